@@ -1,0 +1,447 @@
+using UnityEngine;
+using System.Collections;
+using System.Collections.Generic;
+using System;
+
+namespace A
+{
+	/// <summary>
+	/// Screen controller for the main game page. Instances come only from the static IK factories,
+	/// because the private constructor alone leaves the page content unset.
+	/// </summary>
+	public sealed class AQ : VI
+	{
+		#region VI override methods
+		private AQ (RK interfaceController, VI.TI title, MI type) : base (interfaceController, title, type) {}
+		
+		public static new AQ IK (RK interfaceController, VI.TI title)
+		{
+			// Uses BM.E as the default MI type, so both overloads build the screen the same way
+			// apart from that argument.
+			return IK (interfaceController, title, BM.E);
+		}
+		
+		public static new AQ IK (RK interfaceController, VI.TI title, MI type)
+		{
+			AQ zGameScreenController = new AQ (interfaceController, title, type);
+			// The page has to exist and be attached before BD runs, because BD may reach the page
+			// through na.
+			zGameScreenController.IK (AQ.ZP.A (zGameScreenController, (SK) interfaceController));
+			zGameScreenController.BD ();
+			return zGameScreenController;
+		}
+		
+		public new AQ.ZP IK ()
+		{
+			// The cast holds only while na is the ZP that the factory attached. Any other WI
+			// stored there makes this throw InvalidCastException.
+			return (AQ.ZP) na;
+		}
+		#endregion
+		
+		public static new ZP IK (VI owner, SK context)
+		{
+			return ZP.A (owner, context);
+		}
+		
+		/// <summary>
+		/// Page content for the game screen. It owns the panel table and the HUD button groups, and
+		/// decides which groups stay visible while each panel is up.
+		/// </summary>
+		public sealed class ZP : WI
+		{
+			#region Type
+			/// <summary>
+			/// The order of these values is the order in which UpdateHudGroups walks the groups.
+			/// </summary>
+			private enum HudButtonGroupId
+			{
+				PLAYER_NAME = 0,
+				MENU,
+				DEBUG
+			}
+			
+			public enum WP
+			{
+				A = 0,
+				B,
+				C,
+				D,
+				E,
+				F,
+				G,
+				H,
+				I,
+				J,
+				K
+			}
+			
+			/// <summary>
+			/// Plays one show or hide animation on one element. When hiding, it clears visibility
+			/// only after the animation ends, so the element stays on screen while it slides out.
+			/// </summary>
+			private sealed class VisibilityAnimator
+			{
+				private SI element;
+				
+				public VisibilityAnimator (SI element)
+				{
+					this.element = element;
+				}
+				
+				public void Play (bool visible, string animationName)
+				{
+					System.Action onFinished = null;
+					
+					if (visible) {
+						// Visibility must be switched on before the appearance plays, or the
+						// slide-in would run on an element that is not shown.
+						element.IK = visible;
+					} else {
+						onFinished = new System.Action(this.Hide);
+					}
+					
+					YK yk = element.cdz (animationName);
+					
+					// If the element registered no animation under this name, nothing happens. A
+					// hide then leaves the element visible.
+					if (yk != null) {
+						element.JK (yk, onFinished);
+					}
+				}
+				
+				public void Hide ()
+				{
+					element.IK = false;
+				}
+			}
+			
+			/// <summary>
+			/// Links a panel element to the HUD groups that remain visible while it is shown. An
+			/// empty list hides every group.
+			/// </summary>
+			private sealed class PanelEntry
+			{
+				public SI element;
+				public System.Action onShown;
+				public System.Collections.Generic.List<HudButtonGroupId> visibleGroups = new System.Collections.Generic.List<HudButtonGroupId>();
+				
+				public PanelEntry (SI element, params HudButtonGroupId[] groups)
+				{
+					this.element = element;
+					this.visibleGroups.AddRange (groups);
+				}
+			}
+			
+			/// <summary>
+			/// Keeps the panel and the caller's callback for the end of the hide animation. The
+			/// element is hidden first and the callback runs after it.
+			/// </summary>
+			private sealed class HideCallback
+			{
+				internal PanelEntry entry;
+				internal System.Action callback;
+				
+				public HideCallback ()
+				{
+				}
+				
+				internal void OnHidden ()
+				{
+					ZP.HideElement (this.entry.element);
+					
+					if (this.callback != null) {
+						this.callback ();
+					}
+				}
+			}
+			#endregion
+				
+			public ZDB aht;
+			
+			private BQ mainElement;
+			
+			private XB<HudButtonGroupId, SI> hudButtonGroups = new XB<HudButtonGroupId, SI> ();
+			
+			private Dictionary<WP, PanelEntry> panels = new Dictionary<WP, PanelEntry> ();
+			
+			private ZP (string name, long id) : base (name, id)
+			{
+				// Picks up whatever content the base already holds. The factory then replaces it
+				// through A(SI).
+				this.main = (BQ) base.A ();
+			}
+			
+			public BQ main
+			{
+				get
+				{
+					return this.mainElement;
+				}
+				private set
+				{
+					this.mainElement = value;
+				}
+			}
+
+			#region static method
+			public static ZP A (VI owner, SK context)
+			{
+				// The panel table and HUD groups are still empty here, so H must run before A(WP)
+				// or B(WP) is used.
+				ZP page = new ZP (ZPB.A (16628), 1355152883000);
+				SI content = new BQ (page);
+				content.XC (context);
+				page.A (content);
+				return page;
+			}
+			#endregion
+			
+			public void A (SI content)
+			{
+				base.A (content);
+				// Keeps main in step with the base content. Passing anything other than a BQ
+				// throws here.
+				this.main = (BQ) content;
+			}
+			
+			#region controll showing and hiding behavior methods
+			public void A (ZDB controller)
+			{
+				this.aht = controller;
+				// Forwards the controller to the menu bar as well. IQ later reads aht when its
+				// button is pressed.
+				this.main.hubScreen.menuBarInstance.A.A (controller);
+			}
+			
+			public void A ()
+			{
+				// Passing an empty list animates every HUD group out.
+				this.UpdateHudGroups (new System.Collections.Generic.List<HudButtonGroupId> ());
+			}
+			
+			private void UpdateHudGroups (System.Collections.Generic.List<HudButtonGroupId> visibleGroups)
+			{
+				// Walks every enum value, not only the registered groups, so a group with no
+				// elements still gets a lookup through ccd.
+				Array hudButtonGroupIdArray = Enum.GetValues (typeof (ZP.HudButtonGroupId));
+				
+				foreach (ZP.HudButtonGroupId groupId in hudButtonGroupIdArray) {
+					if (visibleGroups.Contains (groupId)) {
+						ShowElements (this.hudButtonGroups.ccd (groupId));
+					} else {
+						HideElements (this.hudButtonGroups.ccd (groupId));
+					}
+				}
+			}
+			
+			private void HideElements (System.Collections.Generic.List<SI> elements)
+			{
+				Animate (elements, ZPB.A (16635), false);
+			}
+			
+			private void ShowElements (System.Collections.Generic.List<SI> elements)
+			{
+				Animate (elements, ZPB.A (16662), true);
+			}
+			
+			private static void Animate (System.Collections.Generic.List<SI> elements, string animationName, bool visible)
+			{
+				SI element;
+				List<SI>.Enumerator list = elements.GetEnumerator();
+				try
+				{
+					while (list.MoveNext())
+					{
+						element = list.Current;
+						// Skips elements that already have the target visibility. Calling this
+						// again does not restart a running animation.
+						if (element.IK == visible)
+						{
+							continue;
+						}
+						VisibilityAnimator animator = new VisibilityAnimator (element);
+						animator.Play (visible, animationName);
+					}
+				}
+				finally
+				{
+					((System.IDisposable)list).Dispose();
+				}
+			}
+			#endregion
+			
+			/// <summary>
+			/// Shows a panel. It throws KeyNotFoundException if H has not registered panelId.
+			/// </summary>
+			public void A (WP panelId)
+			{
+				PanelEntry panel = this.panels [panelId];
+				panel.element.IK = true;
+				// C is set together with IK when shown and cleared first when hidden. It seems to
+				// gate interaction while the panel is visible.
+				panel.element.C = true;
+				YK appearance = panel.element.cdz (ZPB.A (16662));
+				
+				if (appearance != null) {
+					System.Action onShown = panel.onShown;
+					// onShown runs only once the appearance animation ends. With no animation
+					// registered it never runs.
+					panel.element.JK (appearance, onShown);
+				}
+				
+				// The HUD groups are updated right away and do not wait for the panel animation.
+				this.UpdateHudGroups (panel.visibleGroups);
+			}
+			
+			public void B (WP panelId)
+			{
+				this.A (panelId, null);
+			}
+			
+			public void A (WP panelId, System.Action onHidden)
+			{
+				HideCallback hideCallback = new HideCallback();
+				hideCallback.callback = onHidden;
+				hideCallback.entry = panels [panelId];
+				// C is cleared before the slide-out starts, so the panel is already off while it
+				// animates.
+				hideCallback.entry.element.C = false;
+				YK disappearance = hideCallback.entry.element.cdz (ZPB.A (16635));
+				
+				if (disappearance != null) {
+					System.Action onFinished = new System.Action(hideCallback.OnHidden);
+					hideCallback.entry.element.JK (disappearance, onFinished);
+				} else {
+					hideCallback.entry.element.IK = false;
+					
+					if (hideCallback.callback != null) {
+						hideCallback.callback ();
+					}
+				}
+			}
+			
+			private static void HideElement (SI element)
+			{
+				element.IK = false;
+			}
+			
+			private void PressResumeButton ()
+			{
+				// Sends a press with null sender and args, the same as a click. These handlers are
+				// hooked up only when BX.anz is set.
+				this.main.startScreenInstance.A.main.startScreen.resumeButton.image.IK (null, null);
+			}
+			
+			private void PressEnergyUpgradeButton ()
+			{
+				this.main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.main.upgradeButton.icon.IK (null, null);
+			}
+			
+			private void PressNextLevelButton ()
+			{
+				this.main.successPanelInstance.A.main.levelSuccessScreen.levelSuccessPanel.nextLevelButton.IK (null, null);
+			}
+			
+			private void PressNeverButton ()
+			{
+				this.main.applicationRatingScreenInstance.A.main.applicationRatingScreen.panel.neverButton.IK (null, null);
+			}
+			
+			private void PressOkButton ()
+			{
+				this.main.messagePanelInstance.A.main.messagePanel.panel.okButton.IK (null, null);
+			}
+			
+			private void PressStartPushBackground ()
+			{
+				this.main.startPushPanelInstance.A.main.bg.IK (null, null);
+			}
+			
+			/// <summary>
+			/// One-time setup. Calling it twice makes Dictionary.Add throw on duplicate keys and
+			/// adds the same HUD elements to their groups again.
+			/// </summary>
+			public void H ()
+			{
+				// Several elements can share a group id. MENU ends up with three buttons and DEBUG
+				// with three refill buttons.
+				this.hudButtonGroups.A (HudButtonGroupId.PLAYER_NAME, this.main.hubScreen.menuBarInstance.A.main.playerNameTextFieldInstance);
+				this.hudButtonGroups.A (HudButtonGroupId.MENU, this.main.hubScreen.menuBarInstance.A.main.rankingButton);
+				this.hudButtonGroups.A (HudButtonGroupId.MENU, this.main.hubScreen.menuBarInstance.A.main.freeCoinsButton);
+				this.hudButtonGroups.A (HudButtonGroupId.MENU, this.main.hubScreen.menuBarInstance.A.main.shopButton);
+				this.hudButtonGroups.A (HudButtonGroupId.DEBUG, this.main.hubScreen.refillEnergyButton);
+				this.hudButtonGroups.A (HudButtonGroupId.DEBUG, this.main.hubScreen.refillHealthButton);
+				this.hudButtonGroups.A (HudButtonGroupId.DEBUG, this.main.hubScreen.refillTreasureButton);
+				this.panels.Add (WP.A, new PanelEntry (this.main.startScreenInstance, new HudButtonGroupId[] {
+					HudButtonGroupId.PLAYER_NAME,
+					HudButtonGroupId.MENU
+				}));
+				// A panel with an empty group list hides the whole HUD while it is shown.
+				this.panels.Add (WP.D, new PanelEntry (this.main.applicationRatingScreenInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.C, new PanelEntry (this.main.cannotPlayScreenInstance, new HudButtonGroupId[] {
+					HudButtonGroupId.PLAYER_NAME,
+					HudButtonGroupId.MENU
+				}));
+				this.panels.Add (WP.E, new PanelEntry (this.main.levelUpScreenInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.B, new PanelEntry (this.main.rankingScreenInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.F, new PanelEntry (this.main.shopPanelInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.G, new PanelEntry (this.main.successPanelInstance, new HudButtonGroupId[] {
+					HudButtonGroupId.PLAYER_NAME,
+					HudButtonGroupId.MENU
+				}));
+				this.panels.Add (WP.H, new PanelEntry (this.main.freeCoinsPanelInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.I, new PanelEntry (this.main.friendAddingPanelInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.J, new PanelEntry (this.main.messagePanelInstance, new HudButtonGroupId[] {  }));
+				this.panels.Add (WP.K, new PanelEntry (this.main.startPushPanelInstance, new HudButtonGroupId[] {  }));
+				// Assigned before the BX.anz block. When that flag is set, the shop's onShown is
+				// left untouched, since the block never touches WP.F.
+				this.panels [WP.F].onShown = this.main.shopPanelInstance.A.B;
+				
+				// When BX.anz is set, six panels press their own button or background as soon as
+				// they finish appearing.
+				if (BX.anz) {
+					this.panels [WP.A].onShown = new System.Action(this.PressResumeButton);
+					this.panels [WP.E].onShown = new System.Action(this.PressEnergyUpgradeButton);
+					this.panels [WP.G].onShown = new System.Action(this.PressNextLevelButton);
+					this.panels [WP.D].onShown = new System.Action(this.PressNeverButton);
+					this.panels [WP.J].onShown = new System.Action(this.PressOkButton);
+					this.panels [WP.K].onShown = new System.Action(this.PressStartPushBackground);
+				}
+				
+				// Everything starts hidden and non-interactive. Panels appear only through A(WP).
+				Dictionary<WP, PanelEntry>.ValueCollection.Enumerator panelEnumerator = this.panels.Values.GetEnumerator ();
+				
+				try {
+					
+					while (panelEnumerator.MoveNext ()) {
+						PanelEntry panel = panelEnumerator.Current;
+						panel.element.IK = false;
+						panel.element.C = false;
+					}
+				} finally {
+					panelEnumerator.Dispose ();
+				}
+				
+				ICollection<HudButtonGroupId> groupIds = this.hudButtonGroups.A();
+				
+				foreach (HudButtonGroupId groupId in groupIds) {
+					List<SI> groupElements = this.hudButtonGroups.ccd (groupId);
+					SI element;
+					List<SI>.Enumerator elementEnumerator = groupElements.GetEnumerator();
+					
+					try {
+						while (elementEnumerator.MoveNext()) {
+							element = elementEnumerator.Current;
+							// Visibility is set directly with no animation, so Animate's equality
+							// check works from a known starting state.
+							element.IK = false;
+						}
+					} finally {
+						elementEnumerator.Dispose();
+					}
+				}
+			}
+		}
+	}
+}

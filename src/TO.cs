@@ -1,0 +1,81 @@
+using UnityEngine;
+
+using commons;
+using commons.ui;
+using commons.ui.layout;
+using commons.ui.visual;
+
+using Vector2 = commons.Vector2;
+using Rect = commons.Rect;
+
+namespace A
+{
+	/// <summary>
+	/// Third add-friend button; behaves like MO.
+	/// </summary>
+	public sealed class TO : SI
+	{
+		public TO(WI __manager) : base(__manager)
+		{
+		}
+
+		public TO()
+		{
+		}
+
+		public override SI __init(SK __parent)
+		{
+			id = 27;
+			name = "Start button";
+			raycastEnabled = true;
+			clipChildren = false;
+			color = new NF(1f, 1f, 1f, 1f);
+			elementVisual = new FL(GM.ZF(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
+			// Sprite-driven size, centred at 80% across the parent row.
+			layoutElement = new UK(elementVisual, new VK(0.8f, 0.5f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
+
+			AddDecorator(new IJ());
+
+			__getManager().A(__buildChild__0(__parent));
+
+			AddEventHandler<PK>("onTouchDown", ActionHandlerMethod);
+	  
+			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			return this;
+		}
+
+		private SI __buildChild__0(SK __parent)
+		{
+			SI elementInstance = new SI(interfacePageContent);
+			
+			elementInstance.id = 28;
+			elementInstance.name = string.Empty;
+			elementInstance.raycastEnabled = true;
+			elementInstance.clipChildren = false;
+			elementInstance.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
+			elementInstance.elementVisual = new DL(
+				"id_add_friend_label", 
+				new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), 
+				ItemVerticalAlignType.GEOMETRY_CENTER, 
+				22, 
+				null, 
+				TextFormattingType.NONE
+			);
+			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+	  
+			return elementInstance;
+		}
+		
+		private CO.BO __getInterfacePageContent()
+		{
+			return (CO.BO) interfacePageContent;
+		}
+		
+		public void ActionHandlerMethod(object __eventInitiator, PK __initializationParameters)
+		{
+			// Same MH call as MO, so either button triggers the same action.
+			__getInterfacePageContent().freeCoinsController.MH();
+		}
+
+	}
+}
