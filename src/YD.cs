@@ -1,0 +1,11 @@
+namespace A
+{
+	/// <summary>
+	/// Input keys: B faster, C slower and D reset of the debug clock; E and O the keys the
+	/// full-screen pages answer.
+	/// </summary>
+	public enum YD
+	{
+		B, C, D, E, O
+	}
+}
