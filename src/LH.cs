@@ -1,0 +1,9 @@
+namespace A
+{
+	/// <summary>
+	/// A tracker handed out by MH.QC.
+	/// </summary>
+	public interface LH
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace A
+{
+	/// <summary>
+	/// Handles one in-process request.
+	/// </summary>
+	public interface QC
+	{
+		void K(NC request, RC response);
+	}
+}

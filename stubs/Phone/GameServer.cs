@@ -1,0 +1,43 @@
+// Stand-in for the game server that DKB talks to (not part of the program), run in-process as
+// DKB's transport. It reads the request bytes DKB writes (command, int32 count, key/int64 pairs)
+// and answers status 0 with an EHB body, or an error status with a message. A purchase
+// confirmation is "not confirmed" unless a test sets Confirms, and even then only for a
+// transaction number the app store has taken payment for.
+using System.Collections.Generic;
+using System.IO;
+using A;
+
+namespace Phone
+{
+	public static class GameServer
+	{
+		/// <summary>Only tests set this, to let the server confirm paid purchases.</summary>
+		public static bool Confirms;
+
+		public static byte[] Handle(byte[] request)
+		{
+			BinaryReader reader = new BinaryReader(new MemoryStream(request));
+			string command = reader.ReadString();
+			int count = reader.ReadInt32();
+			Dictionary<string, long> values = new Dictionary<string, long>();
+			for (int i = 0; i < count; i++)
+			{
+				values[reader.ReadString()] = reader.ReadInt64();
+			}
+			MemoryStream answer = new MemoryStream();
+			BinaryWriter writer = new BinaryWriter(answer);
+			long transaction;
+			if (command != ZPB.A(43725) || !values.TryGetValue(ZPB.A(43756), out transaction))
+			{
+				writer.Write(400);
+				writer.Write("unknown request " + command);
+				return answer.ToArray();
+			}
+			writer.Write(0);
+			EHB result = new EHB();
+			result.bpb = Confirms && AppStore.IsPaid(transaction);
+			new Q().A().A(result, writer);
+			return answer.ToArray();
+		}
+	}
+}
