@@ -1,7 +1,4 @@
 namespace A {
-    using commons;
-    using commons.ui;
-    using commons.ui.visual;
     
     
     /// <summary>
@@ -57,12 +54,12 @@ namespace A {
         }
 
         /// <summary>
-        /// This hides the base IK() with the typed wrapper. The cast throws when pageWrapper was
+        /// This hides the base IK() with the typed wrapper. The cast throws when na was
         /// set to something other than an XN.WN.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
         public new XN.WN IK() {
-            return ((XN.WN)(this.pageWrapper));
+            return ((XN.WN)(this.na));
         }
 
         /// <summary>
@@ -204,7 +201,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @facebookButton
             this.facebookButton = new ZN(this.interfacePageContent);
             this.facebookButton.XC(layoutParams);
@@ -263,7 +260,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @facebookLogo
             this.facebookLogo = new AO(this.interfacePageContent);
             this.facebookLogo.XC(layoutParams);
@@ -297,7 +294,7 @@ namespace A {
             this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
             // @facebookButtonEvent
             this.AB<PK>(
-                "OnClick", 
+                ZPB.A(7792), 
                 new System.EventHandler<PK>(this.IK));
             // end
             this.ID<NI>(new NI("OnPageInitiated"));
@@ -311,7 +308,7 @@ namespace A {
         }
         
         /// <summary>
-        /// Action OnClick event response to change element content.
+        /// Action press event response to change element content.
         /// </summary>
         public void IK(object eventHandler, PK eventParams) {
             // The controller call happens inside the wrapper's A(), so the logo itself knows
@@ -373,12 +370,12 @@ namespace A {
         }
 
         /// <summary>
-        /// This hides the base IK() with the typed wrapper. The cast throws when pageWrapper is not
+        /// This hides the base IK() with the typed wrapper. The cast throws when na is not
         /// a CO.BO.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
         public new CO.BO IK() {
-            return ((CO.BO)(this.pageWrapper));
+            return ((CO.BO)(this.na));
         }
 
         /// <summary>
@@ -521,7 +518,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @freeCoinsScreen
             this.freeCoinsScreen = new EO(this.interfacePageContent);
             this.freeCoinsScreen.XC(layoutParams);
@@ -607,7 +604,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @freeCoinsPanel
             this.freeCoinsPanel = new FO(this.interfacePageContent);
             this.freeCoinsPanel.XC(layoutParams);
@@ -718,7 +715,7 @@ namespace A {
             this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
             // The children are added in this order: title, iOS panel, general panel, back button.
             // The back button comes last of all.
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @titleLabel
             this.IK().A(this.createTitleLabel(layoutParams));
             // end
@@ -796,11 +793,11 @@ namespace A {
             // comes from the sprite.
             this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.87f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
             // The label fills the button, so clicks on it land within the button's area.
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @backButtonLabel
             this.IK().A(this.createBackButtonLabel(layoutParams));
             // end
-            this.AB<PK>("OnClick", new System.EventHandler<PK>(this.IK));
+            this.AB<PK>(ZPB.A(7792), new System.EventHandler<PK>(this.IK));
             this.ID<NI>(new NI("OnPageInitiated"));
             return this;
         }
@@ -936,7 +933,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @addFriendGroup
             this.addFriendGroup = new OO(this.interfacePageContent);
             this.addFriendGroup.XC(layoutParams);
@@ -1039,7 +1036,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @likeFacebookGroup
             this.likeFacebookGroup = new JO(this.interfacePageContent);
             this.likeFacebookGroup.XC(layoutParams);
@@ -1109,7 +1106,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @likeToEarnCoinsLabel
             this.IK().A(this.createLikeToEarnCoinsLabel(layoutParams));
             // end
@@ -1193,7 +1190,7 @@ namespace A {
             this.A = XN.IK((VI)null, layoutParams);
             // The KJ controller gets the wrapper together with the name "facebookButton", which is
             // the id the wrapper was created with.
-            this.controllerList.Add(new KJ(this.A, "facebookButton"));
+            this.IK(new KJ(this.A, "facebookButton"));
             // @Add_page_to_context
             layoutParams.A(this.A);
             // end
@@ -1250,7 +1247,7 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @addFriendLabel
             this.IK().A(this.createAddFriendLabel(layoutParams));
             // end

@@ -1,7 +1,4 @@
 namespace A {
-    using commons;
-    using commons.ui;
-    using commons.ui.visual;
     
     
     /// <summary>
@@ -49,7 +46,7 @@ namespace A {
             this.layout = ((DJ)(new UK(this.elementVisual, new VK(1f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 10f, -10f))));
             // The child must be built with XC before it is added, so that it already has its id,
             // visual and layout when the parent takes it.
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @closeButtonZone
             this.closeButtonZone = new RN(this.interfacePageContent);
             // Construction and XC are separate steps: the constructor only ties the element to its
@@ -97,7 +94,7 @@ namespace A {
                             0f,
                             0f})));
             // @close_button_behaviour
-            this.AB<PK>("OnClick", new System.EventHandler<PK>(this.IK));
+            this.AB<PK>(ZPB.A(7792), new System.EventHandler<PK>(this.IK));
             // end
             this.ID<NI>(new NI("OnPageInitiated"));
             return this;
@@ -222,7 +219,7 @@ namespace A {
             // The anchor puts this panel 79% of the way along one axis while the pivot stays at
             // the centre. Its size comes from the sprite.
             this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.79f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
-            this.controllerList.Add(new IJ());
+            this.IK(new IJ());
             // @fbButton
             this.IK().A(this.createFurtherInfo(layoutParams));
             // end
@@ -236,7 +233,7 @@ namespace A {
             this._disapperance = new YK(0.3f, false, new XK(0f, 0f, 0f, 120f));
             this.IK("disapperanceAnim", this._disapperance);
             // end
-            this.AB<PK>("OnClick", new System.EventHandler<PK>(this.IK));
+            this.AB<PK>(ZPB.A(7792), new System.EventHandler<PK>(this.IK));
             this.ID<NI>(new NI("OnPageInitiated"));
             return this;
         }

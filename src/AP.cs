@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -27,31 +20,31 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 16;
 			name = "FriendAddinPopup_Panel";
-			// The panel itself is not hit-tested; only its close and OK buttons are.
-			raycastEnabled = false;
+			// The popup starts hidden; showing it shows its close and OK buttons too.
+			visible = false;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = new FL(GM.AG(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
 			// Sprite-sized, centred at 55% down the parent.
-			layoutElement = new UK(elementVisual, new VK(0.5f, 0.55f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
+			layout = new UK(elementVisual, new VK(0.5f, 0.55f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
 	  
 			closeButton = new BP(interfacePageContent);
-			closeButton.__init(__parent);
-			__getManager().A(closeButton);
+			closeButton.XC(__parent);
+			IK().A(closeButton);
 	  
 			okButton = new DP(interfacePageContent);
-			okButton.__init(__parent);
-			__getManager().A(okButton);
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			okButton.XC(__parent);
+			IK().A(okButton);
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -61,7 +54,7 @@ namespace A
 			
 			elementInstance.id = 17;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.0627451f, 0.63529414f, 1f, 1f);
 			// Text key for the popup body; the result value is published separately under
@@ -75,7 +68,7 @@ namespace A
 				TextFormattingType.BREAK_LINES
 			);
 			// Text box at 10–90% across and 20–60% down, leaving room for the OK button at 80%.
-			elementInstance.layoutElement = new WK(new float[]{0.1f, 0.2f, 0.9f, 0.6f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0.1f, 0.2f, 0.9f, 0.6f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

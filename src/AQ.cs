@@ -1,4 +1,3 @@
-using UnityEngine;
 using System.Collections;
 using System.Collections.Generic;
 using System;
@@ -96,7 +95,7 @@ namespace A
 					if (visible) {
 						// Visibility must be switched on before the appearance plays, or the
 						// slide-in would run on an element that is not shown.
-						element.IK = visible;
+						element.visible = visible;
 					} else {
 						onFinished = new System.Action(this.Hide);
 					}
@@ -112,7 +111,7 @@ namespace A
 				
 				public void Hide ()
 				{
-					element.IK = false;
+					element.visible = false;
 				}
 			}
 			
@@ -256,7 +255,7 @@ namespace A
 						element = list.Current;
 						// Skips elements that already have the target visibility. Calling this
 						// again does not restart a running animation.
-						if (element.IK == visible)
+						if (element.visible == visible)
 						{
 							continue;
 						}
@@ -277,7 +276,7 @@ namespace A
 			public void A (WP panelId)
 			{
 				PanelEntry panel = this.panels [panelId];
-				panel.element.IK = true;
+				panel.element.visible = true;
 				// C is set together with IK when shown and cleared first when hidden. It seems to
 				// gate interaction while the panel is visible.
 				panel.element.C = true;
@@ -313,7 +312,7 @@ namespace A
 					System.Action onFinished = new System.Action(hideCallback.OnHidden);
 					hideCallback.entry.element.JK (disappearance, onFinished);
 				} else {
-					hideCallback.entry.element.IK = false;
+					hideCallback.entry.element.visible = false;
 					
 					if (hideCallback.callback != null) {
 						hideCallback.callback ();
@@ -323,7 +322,7 @@ namespace A
 			
 			private static void HideElement (SI element)
 			{
-				element.IK = false;
+				element.visible = false;
 			}
 			
 			private void PressResumeButton ()
@@ -416,7 +415,7 @@ namespace A
 					
 					while (panelEnumerator.MoveNext ()) {
 						PanelEntry panel = panelEnumerator.Current;
-						panel.element.IK = false;
+						panel.element.visible = false;
 						panel.element.C = false;
 					}
 				} finally {
@@ -435,7 +434,7 @@ namespace A
 							element = elementEnumerator.Current;
 							// Visibility is set directly with no animation, so Animate's equality
 							// check works from a known starting state.
-							element.IK = false;
+							element.visible = false;
 						}
 					} finally {
 						elementEnumerator.Dispose();

@@ -1,13 +1,3 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	/// <summary>
@@ -25,25 +15,25 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 18;
 			name = "PopupClose";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = new FL(GM.CG(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
 			// Anchor 1/0 with offsets 10 and −10 nudges the icon partly outside the corner.
-			layoutElement = new UK(elementVisual, new VK(1f, 0f, 0f, 0f, false), new VK(0.5f, 0.5f, 10f, -10f, false));
+			layout = new UK(elementVisual, new VK(1f, 0f, 0f, 0f, false), new VK(0.5f, 0.5f, 10f, -10f, false));
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
 	  
 			// The hit zone is a child, so touches on the zone close the popup.
 			closeButtonZone = new CP(interfacePageContent);
-			closeButtonZone.__init(__parent);
-			__getManager().A(closeButtonZone);
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			closeButtonZone.XC(__parent);
+			IK().A(closeButtonZone);
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 

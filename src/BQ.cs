@@ -176,13 +176,13 @@ namespace A
 			id = 1;
 			name = ZPB.A (14113);
 			// The root starts visible, but each child sets its own visibility in its own XC.
-			this.IK = true;
+			this.visible = true;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
 			// Anchors run 0 to 1 on both axes with zero offsets, so the element stretches over its
 			// whole parent.
-			this.IK = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
+			this.layout = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
 			this.IK (new IJ ());
 			// Children are added in this order. When later children share a position, their draw
 			// order probably follows this sequence, so the HUD sits above the start screen but

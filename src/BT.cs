@@ -41,13 +41,13 @@ namespace A
 
             id = 10;
             name = ZPB . A ( 19888 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             // Alpha is 0, so the bar's own image is invisible and only its buttons show.
             color = new NF ( 1F , 1F , 1F , 0F );
             elementVisual = new FL ( GM . WF () , new AG ( new F ( 0F , 0F ) , new F ( 1F , 1F ) ) , ZPB . A ( 10791 ) , new BL ( 1F , 1F ) );
             // The bar fills the panel's lower half, from 0.5 to 0.95 of its height.
-            IK = new WK ( new float[]{ 0F , .5F , 1F , .95F } , new float[]{ 0F , -12F , 0F , 0F } );
+            layout = new WK ( new float[]{ 0F , .5F , 1F , .95F } , new float[]{ 0F , -12F , 0F , 0F } );
 
             IK ( new IJ () );
 

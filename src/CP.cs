@@ -1,17 +1,7 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	/// <summary>
-	/// Invisible touch area: alpha is 0 but raycasts stay on.
+	/// Invisible touch area: alpha is 0 but it still takes touches.
 	/// </summary>
 	public sealed class CP : SI
 	{
@@ -23,21 +13,21 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 19;
 			name = "Close_zone";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(0.9411765f, 0.05882353f, 1f, 0f);
 			elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
 			// Spans from −1 to 2 of the parent, three times the icon's width and height, to make
 			// the tap target larger.
-			layoutElement = new WK(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddEventHandler<PK>("onTouchDown",OnTouchDownEventHandler);
+			AB<PK>(ZPB.A(7792),OnTouchDownEventHandler);
 			
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 

@@ -1,5 +1,3 @@
-using UnityEngine;
-
 namespace A
 {
 	/// <summary>
@@ -44,11 +42,11 @@ namespace A
 		{
 			id = 10;
 			name = ZPB.A (16683);
-			this.IK = false;
+			this.visible = false;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
-			this.IK = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
+			this.layout = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
 			// Page A is created and then registered with the context, so the context tracks it
 			// beside this element.
 			this.A = ZM.IK (null, context);

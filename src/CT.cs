@@ -14,13 +14,13 @@ namespace A
 
             id = 11;
             name = ZPB . A ( 19921 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
             // Both horizontal anchors sit at 0.33, fixing the button's centre line a third of the
             // way across; DT uses 0.68.
-            IK = new WK ( new float[]{ .33F , 0F , .33F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
+            layout = new WK ( new float[]{ .33F , 0F , .33F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             // The widget is registered with w after being wrapped, so it is also known outside
             // this element.

@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -23,24 +16,24 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 20;
 			name = "OK_Button";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
 			// Centred at 80% down the popup, below the body text.
-			layoutElement = new UK(elementVisual, new VK(0.5f, 0.8f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
+			layout = new UK(elementVisual, new VK(0.5f, 0.8f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
-			AddEventHandler<PK>("onTouchDown",OnTouchDownEventHandler);
+			AB<PK>(ZPB.A(7792),OnTouchDownEventHandler);
 			
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -50,7 +43,7 @@ namespace A
 			
 			elementInstance.id = 21;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.45882353f, 0.09803922f, 0f, 1f);
 			elementInstance.elementVisual = new DL(
@@ -61,7 +54,7 @@ namespace A
 				null, 
 				TextFormattingType.NONE
 			);
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

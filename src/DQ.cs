@@ -42,11 +42,11 @@ namespace A
 		{
 			id = 9;
 			name = ZPB.A (16746);
-			this.IK = false;
+			this.visible = false;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
-			this.IK = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
+			this.layout = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
 			// Registers page A with the context in the same way the other panels do.
 			this.A = MN.IK (null, context);
 			this.IK (new KJ (this.A, ZPB.A (14621)));

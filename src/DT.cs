@@ -14,13 +14,13 @@ namespace A
 
             id = 12;
             name = ZPB . A ( 19997 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
             // Both horizontal anchors sit at 0.68, placing this button right of the energy button
             // at 0.33.
-            IK = new WK ( new float[]{ .68F , 0F , .68F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
+            layout = new WK ( new float[]{ .68F , 0F , .68F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             // This button shares its binding string with CT, so both buttons use the same widget
             // setup.

@@ -1,13 +1,3 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	/// <summary>
@@ -25,27 +15,27 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 2;
 			name = "Friendadding_screen";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
-			layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
 	  
 			panel = new FP(interfacePageContent);
-			panel.__init(__parent);
-			__getManager().A(panel);
+			panel.XC(__parent);
+			IK().A(panel);
 
 			// Handles finished text input from descendants.
-			AddEventHandler<OK>("onTextInputFinished",OnSetTextEventHandler);
+			AB<OK>(ZPB.A(7771),OnSetTextEventHandler);
 			
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -57,7 +47,7 @@ namespace A
 		public void OnSetTextEventHandler(object __eventInitiator, OK __initializationParameters)
 		{
 			// Other finish reasons are ignored.
-			if(__initializationParameters.rt == commons.ui.TextInputFinishedReasonType.NEXT)
+			if(__initializationParameters.rt == YD.F)
 			{
 				// Throws if no controller has been set through VO.A(MEB).
 				__getInterfacePageContent().friendAddingScreenController.LH();

@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 namespace A
 {
@@ -47,12 +46,12 @@ namespace A
 		{
 			id = 14;
 			name = ZPB.A (16795);
-			base.IK = false;
+			base.visible = false;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
 			// The second offset is 27 and every other offset is 0.
-			base.IK = new WK (new float[] { 0, 0, 1, 1 }, new float[] { 0, 27, 0, 0 });
+			base.layout = new WK (new float[] { 0, 0, 1, 1 }, new float[] { 0, 27, 0, 0 });
 			this.A = CO.IK (null, context);
 			IK (new KJ (this.A, ZPB.A (14962)));
 			context.A (this.A);

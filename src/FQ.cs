@@ -1,5 +1,4 @@
 using System;
-using UnityEngine;
 
 namespace A
 {
@@ -46,11 +45,11 @@ namespace A
 		{
 			id = 15;
 			name = ZPB.A (16840);
-			base.IK = false;
+			base.visible = false;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
-			base.IK = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
+			base.layout = new WK (new float[] { 0, 0, 1, 1 }, new float[4]);
 			this.A = WO.IK (null, context);
 			IK (new KJ (this.A, ZPB.A (15643)));
 			context.A (this.A);

@@ -72,11 +72,11 @@ namespace A
 			id = 3;
 			name = ZPB.A (16891);
 			// The container stays visible. ZP hides or shows its children one at a time instead.
-			IK = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
-			IK = new WK (new float[] { 0, 0, 1, 1 }, new float[] { 0, 0, 0, 0 });
+			layout = new WK (new float[] { 0, 0, 1, 1 }, new float[] { 0, 0, 0, 0 });
 			IK (new IJ ());
 			this.refillEnergyButton = new IQ (interfacePageContent);
 			this.refillEnergyButton.XC (context);

@@ -16,11 +16,11 @@ namespace A
 		{
 			id = 7;
 			name = ZPB.A (16910);
-			IK = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = CL.A;
-			IK = new WK (new float[] { 0, 0, 1, 1 }, new float[] { 0, 0, 0, 0});
+			layout = new WK (new float[] { 0, 0, 1, 1 }, new float[] { 0, 0, 0, 0});
 			// ZP.A(ZDB) and ZP.H both read A, so XC must run before either of them.
 			A = FT.IK (null, context);
 			IK (new KJ (this.A, ZPB.A (16941)));

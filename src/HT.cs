@@ -45,13 +45,13 @@ namespace A
             id = 9;
             name = ZPB . A ( 11499 );
             // Starts with IK false, unlike its siblings, which set it true.
-            base . IK = false;
+            base . visible = false;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = new FL ( GM . KG () , new AG ( new F ( 0F , 0F ) , new F ( 1F , 1F ) ) , ZPB . A ( 10791 ) , new BL ( 1F , 1F ) );
             // Anchored on the parent's right edge at mid-height; the offset moves it 25 units left
             // and 60 up.
-            base . IK = new UK ( elementVisual , new VK ( 1F , .5F , - 25F , 60F ) , new VK ( 1F , .5F , 0F , 0F ) );
+            base . layout = new UK ( elementVisual , new VK ( 1F , .5F , - 25F , 60F ) , new VK ( 1F , .5F , 0F , 0F ) );
 
             IK ( new IJ () );
 
@@ -94,13 +94,13 @@ namespace A
             SI z = new SI ( interfacePageContent );
             z . id = 10;
             z . name = string . Empty;
-            z . IK = true;
+            z . visible = true;
             z . clipChildren = false;
             z . color = new NF ( 0F , .019607844F , .41568628F , 1F );
             // Both labels share the dark text colour with white in JK, 20-point text and the same
             // font key.
             z . elementVisual = new DL ( ZPB . A ( 20034 ) , new IK ( global::A.IK . HorizontalAlign . HCENTER , global::A.IK . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new JK ( new NF ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
-            z . IK = new WK ( new float[]{ 0F , .7F , 1F , .7F } , new float[]{ 0F , 0F , 0F , 0F } );
+            z . layout = new WK ( new float[]{ 0F , .7F , 1F , .7F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;
 
@@ -113,11 +113,11 @@ namespace A
             SI z = new SI ( interfacePageContent );
             z . id = 11;
             z . name = string . Empty;
-            z . IK = true;
+            z . visible = true;
             z . clipChildren = false;
             z . color = new NF ( 0F , .019607844F , .41568628F , 1F );
             z . elementVisual = new DL ( ZPB . A ( 20073 ) , new IK ( global::A.IK . HorizontalAlign . HCENTER , global::A.IK . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new JK ( new NF ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
-            z . IK = new WK ( new float[]{ 0F , .95F , 1F , .95F } , new float[]{ 0F , 0F , 0F , 0F } );
+            z . layout = new WK ( new float[]{ 0F , .95F , 1F , .95F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;
 

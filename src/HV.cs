@@ -1,9 +1,4 @@
-using commons.ui.elements;
 using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
 
 namespace A
 {
@@ -33,11 +28,11 @@ namespace A
 		{
 			this.id = 13;
 			this.name = "CustomizePageConfiguration";
-			base.IK = true;
+			base.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.ZJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			base.IK = new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			base.layout = new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			base.IK(new IJ());
 			// The label has no stored reference. Only the highlight and the buy text are kept as
 			// properties for later access.
@@ -58,12 +53,12 @@ namespace A
 		{
 			SI element = new SI(this.interfacePageContent);
 			element.id = 14;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			// Text sits centered at the top of the full-size box, with a one-unit vertical offset.
 			element.elementVisual = new DL("CustomizedUnitIdLabel", new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.TOP), "Display", 18, null, TextFormattingType.NONE);
-			element.IK = new WK(new float[]
+			element.layout = new WK(new float[]
 			{
 				0f, 0f, 1f, 1f
 			}, new float[]

@@ -46,7 +46,7 @@ namespace A
 		{
 			id = 4;
 			name = ZPB.A (16956);
-			base.IK = true;
+			base.visible = true;
 			clipChildren = false;
 			color = new NF (1F, 1F, 1F, 1F);
 			elementVisual = new FL (
@@ -54,7 +54,7 @@ namespace A
 					new AG (new F (0.0F, 0.0F), new F (1F, 1F)), 
 					ZPB.A (10791),
 					new BL(1F, 1F));
-			base.IK = new UK (
+			base.layout = new UK (
 					elementVisual,
 					new VK (0.28F, 0.08F, 0, 0),
 					new VK (1F, 0.5F, 0, 0));

@@ -43,12 +43,12 @@ namespace A
 
             id = 2;
             name = ZPB . A ( 20112 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
             // Anchored at the top centre, 30 units down.
-            IK = new WK ( new float[]{ .5F , 1F , .5F , 1F } , new float[]{ 0F , - 30F , 0F , - 30F } );
+            layout = new WK ( new float[]{ .5F , 1F , .5F , 1F } , new float[]{ 0F , - 30F , 0F , - 30F } );
 
             A = PW . IK ( null , w );
             // Wrapped and then registered with w, the same pattern CT and DT use for their

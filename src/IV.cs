@@ -1,10 +1,3 @@
-using commons.ui.elements;
-using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
-
 namespace A
 {
 	/// <summary>
@@ -25,12 +18,12 @@ namespace A
 		{
 			this.id = 15;
 			this.name = "unitHighlight";
-			this.IK = false;
+			this.visible = false;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.EJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
 			// Both anchor pairs use x 0.5 and y 1, which pins the image at its top-center point.
-			this.IK = new UK(this.elementVisual, new VK(0.5f, 1f, 0f, 0f), new VK(0.5f, 1f, 0f, 0f));
+			this.layout = new UK(this.elementVisual, new VK(0.5f, 1f, 0f, 0f), new VK(0.5f, 1f, 0f, 0f));
 			this.ID<NI>(new NI("init"));
 			return this;
 		}

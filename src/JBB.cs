@@ -39,7 +39,7 @@ namespace A
 			if((object)element.elementVisual is FL)
 			{
 				FL fL = (FL)(object)element.elementVisual;
-				fL.IK = path;
+				fL.texturePath = path;
 			}
 			int num = element.IK().D();
 			for(int i = 0; i < num; i++)
@@ -60,7 +60,7 @@ namespace A
 				SI sI = template.IK(context);
 				sI.name = ZPB.A(25569) + num++;
 				((FL)(object)sI.elementVisual).IK(_textures.B(ZPB.A(25531) + item.A));
-				sI.IK = (DJ)new HBB(item);
+				sI.layout = (DJ)new HBB(item);
 				((SI)clouds).IK().A(sI);
 			}
 			((SI)clouds).IK().B(template);
@@ -69,7 +69,7 @@ namespace A
 		private void SetupBackground(FBB settings, RV layers, string prefix)
 		{
 			((FL)(object)layers.background.elementVisual).IK(_textures.B(prefix + ZPB.A(25580)));
-			layers.background.IK = (DJ)new IBB(settings.ban);
+			layers.background.layout = (DJ)new IBB(settings.ban);
 		}
 
 		public void Z(FI time)

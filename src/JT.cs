@@ -42,13 +42,13 @@ namespace A
 
             id = 7;
             name = ZPB . A ( 11738 );
-            base . IK = true;
+            base . visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = new FL ( GM . TG () , new AG ( new F ( 0F , 0F ) , new F ( 1F , 1F ) ) , ZPB . A ( 10791 ) , new BL ( 1F , 1F ) );
             // Anchored on the right edge at mid-height; the offset moves it 25 left and 10 up, so
             // it sits below the free-coins button's 60.
-            base . IK = new UK ( elementVisual , new VK ( 1F , .5F , - 25F , 10F ) , new VK ( 1F , .5F , 0F , 0F ) );
+            base . layout = new UK ( elementVisual , new VK ( 1F , .5F , - 25F , 10F ) , new VK ( 1F , .5F , 0F , 0F ) );
 
             IK ( new IJ () );
 
@@ -86,12 +86,12 @@ namespace A
             SI z = new SI ( interfacePageContent );
             z . id = 8;
             z . name = string . Empty;
-            z . IK = true;
+            z . visible = true;
             z . clipChildren = false;
             z . color = new NF ( 0F , .019607844F , .41568628F , 1F );
             z . elementVisual = new DL ( ZPB . A ( 20167 ) , new IK ( global::A.IK . HorizontalAlign . HCENTER , global::A.IK . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new JK ( new NF ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
             // The label fills the button's upper half, from 0.5 to 1 of its height.
-            z . IK = new WK ( new float[]{ 0F , .5F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
+            z . layout = new WK ( new float[]{ 0F , .5F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;
 

@@ -1,9 +1,4 @@
-using commons.ui.elements;
 using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
 
 namespace A
 {
@@ -24,13 +19,13 @@ namespace A
 		{
 			this.id = 16;
 			this.name = "BuyButtonText";
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(0.4862745f, 0.101960786f, 0f, 1f);
 			this.elementVisual = new DL("BuyButtonIdLabel", new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.BOTTOM), "LilitaOne", 16, null, TextFormattingType.NONE);
 			// Fills the parent box. The last offset of -6 shifts the bottom-aligned text edge by
 			// six units.
-			this.IK = new WK(new float[]
+			this.layout = new WK(new float[]
 			{
 				0f, 0f, 1f, 1f
 			}, new float[]

@@ -1,11 +1,4 @@
-using commons.time;
-using commons.ui.animation;
-using commons.ui.elements;
 using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
 using System;
 
 namespace A
@@ -33,13 +26,13 @@ namespace A
 		{
 			this.id = 3;
 			this.name = "HelpWidget";
-			base.IK = true;
+			base.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.IK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
 			// The first anchor has y offset -28, so the banner is placed 28 units from its
 			// bottom-center reference point.
-			base.IK = new UK(this.elementVisual, new VK(0.5f, 0f, 0f, -28f), new VK(0.5f, 0.5f, 0f, 0f));
+			base.layout = new UK(this.elementVisual, new VK(0.5f, 0f, 0f, -28f), new VK(0.5f, 0.5f, 0f, 0f));
 			base.IK(new IJ());
 			base.IK().A(this.CreateUnlockLabel(context));
 			// Appear and disappear share the same 0.2 s length and curve, and differ only in the
@@ -62,12 +55,12 @@ namespace A
 		{
 			SI element = new SI(this.interfacePageContent);
 			element.id = 4;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(0.4862745f, 0.101960786f, 0f, 1f);
 			element.elementVisual = new DL("UnlockAllItemsLabel", new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), "LilitaOne", 24, new JK(new NF(1f, 0.8901961f, 0.627451f, 1f)), TextFormattingType.NONE);
 			// The label spans the full width on the vertical midline, with a 2-unit offset.
-			element.IK = new WK(new float[]
+			element.layout = new WK(new float[]
 			{
 				0f, 0.5f, 1f, 0.5f
 			}, new float[]

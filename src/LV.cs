@@ -1,9 +1,3 @@
-using commons.ui.elements;
-using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
 using rocketBird.ingame.states.hub.shop;
 using System;
 
@@ -29,11 +23,11 @@ namespace A
 		{
 			this.id = 33;
 			this.name = "TabButtonsContainer";
-			base.IK = true;
+			base.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.GK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			base.IK = new UK(this.elementVisual, new VK(0.5f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 0f, -4f));
+			base.layout = new UK(this.elementVisual, new VK(0.5f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 0f, -4f));
 			base.IK(new IJ());
 			// The four tabs and then the costumes button must be added in the same order as the
 			// categories array (ENERGY, HEALTH, COINS, GEMS, COSTUME). Click and selection both
@@ -57,13 +51,13 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 34;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.HK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
 			// Horizontal anchors of 0.1, 0.3, 0.5, 0.7 and 0.9 across the tabs spread five buttons
 			// evenly. The small x offsets nudge the outer ones.
-			element.IK = new UK(element.elementVisual, new VK(0.1f, 0.5f, 2f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.1f, 0.5f, 2f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			element.IK(new IJ());
 			// The first tab gets only an icon. Tabs 2 to 4 also get a highlight that starts with
 			// the flag false.
@@ -76,12 +70,12 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 35;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.RJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
 			// The -1 y offset lowers the icon by one unit inside its tab.
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, -1f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, -1f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -90,11 +84,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 36;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.HK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.3f, 0.5f, 1f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.3f, 0.5f, 1f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			element.IK(new IJ());
 			element.IK().A(this.CreateTabHighlight2(context));
 			element.IK().A(this.CreateTabIcon2(context));
@@ -106,11 +100,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 37;
 			element.name = string.Empty;
-			element.IK = false;
+			element.visible = false;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.BK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -119,11 +113,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 38;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.YJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -132,11 +126,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 39;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.HK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			element.IK(new IJ());
 			element.IK().A(this.CreateTabHighlight3(context));
 			element.IK().A(this.CreateTabIcon3(context));
@@ -148,11 +142,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 40;
 			element.name = string.Empty;
-			element.IK = false;
+			element.visible = false;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.BK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -161,11 +155,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 41;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.KJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, -1f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, -1f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -174,11 +168,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 42;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.HK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.7f, 0.5f, -1f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.7f, 0.5f, -1f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			element.IK(new IJ());
 			element.IK().A(this.CreateTabHighlight4(context));
 			element.IK().A(this.CreateTabIcon4(context));
@@ -190,11 +184,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 43;
 			element.name = string.Empty;
-			element.IK = false;
+			element.visible = false;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.BK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -203,11 +197,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 44;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.UJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -228,7 +222,7 @@ namespace A
 		{
 			for (int i = 0; i < base.IK().D(); i++)
 			{
-				base.IK().E(i).AB<PK>("click", new global::System.EventHandler<PK>(this.IK));
+				base.IK().E(i).AB<PK>(ZPB.A(7792), new global::System.EventHandler<PK>(this.IK));
 			}
 		}
 

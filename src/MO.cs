@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -24,28 +17,28 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 13;
 			name = "Start button";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			// Sprite-sized image, so the UK layout below takes its size from this visual.
 			elementVisual = new FL(GM.ZF(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
-			layoutElement = new UK(elementVisual, new VK(0.8f, 0.5f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
+			layout = new UK(elementVisual, new VK(0.8f, 0.5f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
 			// The label is registered with the manager right away, so it exists before any touch
 			// handler can fire.
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
 			// Fires on touch-down, not release, so a press that slides off the button still
 			// counts.
-			AddEventHandler<PK>("onTouchDown", ActionHandlerMethod);
+			AB<PK>(ZPB.A(7792), ActionHandlerMethod);
 	  
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -55,7 +48,7 @@ namespace A
 			
 			elementInstance.id = 14;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
 			elementInstance.elementVisual = new DL(
@@ -66,7 +59,7 @@ namespace A
 				null, 
 				TextFormattingType.NONE
 			);
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

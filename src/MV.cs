@@ -1,10 +1,3 @@
-using commons.ui.elements;
-using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
-
 namespace A
 {
 	/// <summary>
@@ -27,12 +20,12 @@ namespace A
 		{
 			this.id = 45;
 			this.name = "CostumesButton";
-			base.IK = true;
+			base.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.HK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
 			// Sits at 0.9 of the width with -2 x offset, to the right of the four tabs.
-			base.IK = new UK(this.elementVisual, new VK(0.9f, 0.5f, -2f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			base.layout = new UK(this.elementVisual, new VK(0.9f, 0.5f, -2f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			base.IK(new IJ());
 			// Order matters for drawing: the highlight goes first, then the icon, and the badge is
 			// added last.
@@ -50,11 +43,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 46;
 			element.name = string.Empty;
-			element.IK = false;
+			element.visible = false;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.BK(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 
@@ -63,11 +56,11 @@ namespace A
 			SI element = new SI(this.interfacePageContent);
 			element.id = 47;
 			element.name = string.Empty;
-			element.IK = true;
+			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
 			element.elementVisual = new FL(GM.OJ(), new AG(new F(0f, 0f), new F(1f, 1f)), "unitImage", new BL(1f, 1f));
-			element.IK = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, -1f), new VK(0.5f, 0.5f, 0f, 0f));
+			element.layout = new UK(element.elementVisual, new VK(0.5f, 0.5f, 0f, -1f), new VK(0.5f, 0.5f, 0f, 0f));
 			return element;
 		}
 	}

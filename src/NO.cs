@@ -1,17 +1,10 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
 	/// <summary>
-	/// Text-only instruction block with raycasts off on the container itself; UO is the same block
+	/// Text-only instruction block, hidden at build time; UO is the same block
 	/// placed lower.
 	/// </summary>
 	public sealed class NO : SI
@@ -24,22 +17,22 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 9;
 			name = "Instruction";
-			raycastEnabled = false;
+			visible = false;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
 			// Anchors as fractions of the parent: 5%–95% across, 55%–70% down.
-			layoutElement = new WK(new float[]{0.05f, 0.55f, 0.95f, 0.7f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0.05f, 0.55f, 0.95f, 0.7f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -49,7 +42,7 @@ namespace A
 			
 			elementInstance.id = 10;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
 			// BREAK_LINES wraps long localized text inside the band instead of letting it
@@ -62,7 +55,7 @@ namespace A
 				null, 
 				TextFormattingType.BREAK_LINES
 			);
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -25,29 +18,29 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 16;
 			name = "Instruction_AddFriendButton";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
 			// The 0.22–0.37 band sits below the social-network row at 0.42–0.57, so the two do not
 			// overlap.
-			layoutElement = new WK(new float[]{0.05f, 0.22f, 0.95f, 0.37f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0.05f, 0.22f, 0.95f, 0.37f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
 	  
 			// Built after the hint label, so the button is registered later and stays reachable
 			// through the addFriendButton property.
 			addFriendButton = new PO(interfacePageContent);
-			addFriendButton.__init(__parent);
-			__getManager().A(addFriendButton);
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			addFriendButton.XC(__parent);
+			IK().A(addFriendButton);
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -57,7 +50,7 @@ namespace A
 			
 			elementInstance.id = 17;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
 			elementInstance.elementVisual = new DL(
@@ -69,7 +62,7 @@ namespace A
 				TextFormattingType.NONE
 			);
 			// Label fills the left 60% and top half of the row and leaves room for the button.
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 0.6f, 0.5f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 0.6f, 0.5f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

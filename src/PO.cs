@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -23,25 +16,25 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 18;
 			name = "Start button";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = new FL(GM.ZF(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
 			// Anchor 0.8/0.5 with pivot 0.5/0.5 centres the sprite at 80% across the row, with
 			// zero offsets.
-			layoutElement = new UK(elementVisual, new VK(0.8f, 0.5f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
+			layout = new UK(elementVisual, new VK(0.8f, 0.5f, 0f, 0f, false), new VK(0.5f, 0.5f, 0f, 0f, false));
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
-			AddEventHandler<PK>("onTouchDown", ActionHandlerMethod);
+			AB<PK>(ZPB.A(7792), ActionHandlerMethod);
 	  
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -51,7 +44,7 @@ namespace A
 			
 			elementInstance.id = 19;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
 			elementInstance.elementVisual = new DL(
@@ -62,7 +55,7 @@ namespace A
 				null, 
 				TextFormattingType.NONE
 			);
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

@@ -1,8 +1,3 @@
-using commons.md.mdfile;
-using commons.ui.elements;
-using commons.ui.widget;
-using HU.WU;
-
 namespace A
 {
 	/// <summary>

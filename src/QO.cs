@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -25,27 +18,27 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 20;
 			name = "Instruction_FBButton";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
 			// Middle band, 0.42–0.57, between the add-friend rows above and below.
-			layoutElement = new WK(new float[]{0.05f, 0.42f, 0.95f, 0.57f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0.05f, 0.42f, 0.95f, 0.57f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
 	  
 			// The button is kept in a property so other code can reach the sign-in element.
 			facebookButtonInstance = new RO(interfacePageContent);
-			facebookButtonInstance.__init(__parent);
-			__getManager().A(facebookButtonInstance);
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			facebookButtonInstance.XC(__parent);
+			IK().A(facebookButtonInstance);
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -55,7 +48,7 @@ namespace A
 			
 			elementInstance.id = 21;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
 			elementInstance.elementVisual = new DL(
@@ -67,7 +60,7 @@ namespace A
 				TextFormattingType.NONE
 			);
 			// Same geometry as the other hint rows, so the text lines up with them.
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 0.6f, 0.5f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 0.6f, 0.5f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

@@ -14,11 +14,11 @@ namespace A
             // if other code looks elements up.
             id = 4;
             name = ZPB . A ( 19543 );
-            base . IK = true;
+            base . visible = true;
             clipChildren = false;
             color = new NF ( 0F , 1F , 1F , 0F );
             elementVisual = new FL ( GM . WF () , new AG ( new F ( 0F , 0F ) , new F ( 1F , 1F ) ) , ZPB . A ( 10791 ) , new BL ( 1F , 1F ) );
-            base . IK = new WK ( new float [] { 0F , 0F , 1F , 1F } , new float [] { 0F , 0F , 0F , 0F } );
+            base . layout = new WK ( new float [] { 0F , 0F , 1F , 1F } , new float [] { 0F , 0F , 0F , 0F } );
 
 
             // Both click handlers are bound here, so a plain click and a qualifying key-style

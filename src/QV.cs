@@ -1,5 +1,3 @@
-using commons.ui.widget;
-
 namespace A
 {
 	/// <summary>
@@ -21,12 +19,12 @@ namespace A
 		{
 			this.id = 1;
 			this.name = "BackgroundContainer";
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = CL.A;
 			// The float[4] offsets default to all zeros, so the box exactly fills the parent.
-			this.IK = new WK(new float[]
+			this.layout = new WK(new float[]
 			{
 				0f, 0f, 1f, 1f
 			}, new float[4]);

@@ -1,19 +1,9 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	public sealed class RO : SI
 	{
 		/// <summary>
-		/// Set in __init; null until then.
+		/// Set in XC; null until then.
 		/// </summary>
 		public XN.WN A;
 		public RO(WI __manager) : base(__manager)
@@ -24,26 +14,26 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 22;
 			name = "auth_button";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
 			// Zero-size anchor at 0.8/0.5 plus ±35 offsets gives a fixed 70×70 box, e.g. −35 to 35
 			// around that point.
-			layoutElement = new WK(new float[]{0.8f, 0.5f, 0.8f, 0.5f}, new float[]{-35f, -35f, 35f, 35f});
+			layout = new WK(new float[]{0.8f, 0.5f, 0.8f, 0.5f}, new float[]{-35f, -35f, 35f, 35f});
 
 			// Built with no owner and attached to __parent, not to this element.
 			A = XN.IK((VI) null, __parent);
 	  
 			// The decorator forwards this element's Click to A.
-			AddDecorator(new KJ(A, "Click"));
+			IK(new KJ(A, "Click"));
 
 			__parent.A(A);
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 

@@ -27,13 +27,13 @@ namespace A
 
             id = 8;
             name = ZPB . A ( 19568 );
-            base . IK = true;
+            base . visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
             // Anchors pin the element to the top-left corner; the offsets give it 80 units of
             // width and 110 of height below the top edge.
-            base . IK = new WK ( new float[]{ 0F , 1F , 0F , 1F } , new float[]{ 0F , -110F , 80F , 0F } );
+            base . layout = new WK ( new float[]{ 0F , 1F , 0F , 1F } , new float[]{ 0F , -110F , 80F , 0F } );
 
             // The container must be installed before any child is added through IK(), or the adds
             // have nowhere to go.

@@ -1,10 +1,3 @@
-using commons.ui.elements;
-using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
-
 namespace A
 {
 	/// <summary>
@@ -30,11 +23,11 @@ namespace A
 		{
 			this.id = 2;
 			this.name = "BodyContainer";
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = CL.A;
-			this.IK = new WK(new float[]
+			this.layout = new WK(new float[]
 			{
 				0f, 0f, 1f, 1f
 			}, new float[4]);

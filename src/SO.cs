@@ -1,12 +1,5 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
 using commons.ui.layout;
 using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
 
 namespace A
 {
@@ -25,27 +18,27 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 25;
 			name = "Friendadding_Button";
-			// Container ignores raycasts; its TO button and label still take them.
-			raycastEnabled = false;
+			// Hidden at build time, together with its TO button and label.
+			visible = false;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
-			layoutElement = new WK(new float[]{0.05f, 0.62f, 0.95f, 0.77f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0.05f, 0.62f, 0.95f, 0.77f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
-			__getManager().A(__buildChild__0(__parent));
+			IK().A(__buildChild__0(__parent));
 
 	  
 			// Creation order sets registration order: label first, then button.
 			addFriendButton = new TO(interfacePageContent);
-			addFriendButton.__init(__parent);
-			__getManager().A(addFriendButton);
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			addFriendButton.XC(__parent);
+			IK().A(addFriendButton);
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 
@@ -55,7 +48,7 @@ namespace A
 			
 			elementInstance.id = 26;
 			elementInstance.name = string.Empty;
-			elementInstance.raycastEnabled = true;
+			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
 			elementInstance.elementVisual = new DL(
@@ -67,7 +60,7 @@ namespace A
 				TextFormattingType.BREAK_LINES
 			);
 			// BREAK_LINES lets the hint wrap within 60% of the width.
-			elementInstance.layoutElement = new WK(new float[]{0f, 0f, 0.6f, 0.5f}, new float[]{0f, 0f, 0f, 0f});
+			elementInstance.layout = new WK(new float[]{0f, 0f, 0.6f, 0.5f}, new float[]{0f, 0f, 0f, 0f});
 	  
 			return elementInstance;
 		}

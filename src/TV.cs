@@ -1,10 +1,3 @@
-using commons.ui.elements;
-using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
-
 namespace A
 {
 	/// <summary>
@@ -26,12 +19,12 @@ namespace A
 		{
 			this.id = 5;
 			this.name = "Background002";
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			// Alpha below 1 makes the clouds partly transparent over the sky.
 			this.color = new NF(1f, 1f, 1f, 0.8f);
 			this.elementVisual = CL.A;
-			this.IK = new WK(new float[]
+			this.layout = new WK(new float[]
 			{
 				0f, 0f, 1f, 1f
 			}, new float[4]);

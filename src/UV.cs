@@ -1,10 +1,3 @@
-using commons.ui.elements;
-using commons.ui.visual;
-using commons.ui.vocabulary;
-using commons.ui.widget;
-using rocketBird.confs;
-using rocketBird.ingame.states.hub.customization;
-
 namespace A
 {
 	/// <summary>
@@ -26,11 +19,11 @@ namespace A
 		{
 			this.id = 6;
 			this.name = "CloudRef";
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(MM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), "common", new BL(1f, 1f));
-			this.IK = new WK(new float[]
+			this.layout = new WK(new float[]
 			{
 				0f, 0f, 1f, 1f
 			}, new float[4]);

@@ -29,11 +29,11 @@ namespace A
 
             id = 1;
             name = ZPB . A ( 14113 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
-            IK = new WK ( new float[]{ 0F , 0F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
+            layout = new WK ( new float[]{ 0F , 0F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             // The container must exist before levelUpScreen is added through IK().
             IK ( new IJ () );

@@ -1,13 +1,3 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	/// <summary>
@@ -69,7 +59,7 @@ namespace A
 
 			SI __elementInstance = new XO(__pageInstance);
 	  
-			__elementInstance.__init(__parent);
+			__elementInstance.XC(__parent);
 	  
 			__pageInstance.A(__elementInstance);
 			return __pageInstance;
@@ -94,11 +84,11 @@ namespace A
 		
 		
 		/// <summary>
-		/// Only the overlay's raycast flag changes; true blocks input beneath it.
+		/// Only the overlay's visibility changes; shown, it blocks input beneath it.
 		/// </summary>
 		public void A(bool value)
 		{
-			main.blockingElement.raycastEnabled = value;
+			main.blockingElement.visible = value;
 		}
 		
 		

@@ -30,11 +30,11 @@ namespace A
 
             id = 2;
             name = ZPB . A ( 19622 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
-            IK = new WK ( new float[]{ 0F , 0F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
+            layout = new WK ( new float[]{ 0F , 0F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             // The container must be installed before levelUpPanel is added.
             IK ( new IJ () );

@@ -1,13 +1,3 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	/// <summary>
@@ -30,34 +20,34 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 1;
 			name = "UI";
-			raycastEnabled = true;
+			visible = true;
 			clipChildren = false;
 			color = new NF(1f, 1f, 1f, 1f);
 			elementVisual = CL.A;
-			layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
 	  
 			friendAddingScreen = new EP(interfacePageContent);
-			friendAddingScreen.__init(__parent);
-			__getManager().A(friendAddingScreen);
+			friendAddingScreen.XC(__parent);
+			IK().A(friendAddingScreen);
 	  
-			// Starts with raycasts off and is turned on only while the popup is shown.
+			// Starts hidden and is shown only while the popup is shown.
 			blockingElement = new YO(interfacePageContent);
-			blockingElement.__init(__parent);
-			__getManager().A(blockingElement);
+			blockingElement.XC(__parent);
+			IK().A(blockingElement);
 	  
 			// Added last so it sits above the overlay it relies on.
 			friendAddingResultPopup = new AP(interfacePageContent);
-			friendAddingResultPopup.__init(__parent);
-			__getManager().A(friendAddingResultPopup);
+			friendAddingResultPopup.XC(__parent);
+			IK().A(friendAddingResultPopup);
 
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 

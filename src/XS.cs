@@ -69,14 +69,14 @@ namespace A
 
             id = 3;
             name = ZPB . A ( 19649 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             // The panel's visual is scaled 1.12 vertically, so the panel comes out slightly taller
             // than the image's natural proportions.
             elementVisual = new FL ( GM . UK () , new AG ( new F ( 0F , 0F ) , new F ( 1F , 1F ) ) , ZPB . A ( 10791 ) , new BL ( 1F , 1.12F ) );
             // The panel is centred in its parent, with the pivot at its own centre.
-            IK = new UK ( elementVisual , new VK ( .5F , .5F , 0F , 0F ) , new VK ( .5F , .5F , 0F , 0F ) );
+            layout = new UK ( elementVisual , new VK ( .5F , .5F , 0F , 0F ) , new VK ( .5F , .5F , 0F , 0F ) );
 
             // Children are added in drawing order: title, level, bonus group, caption and then the
             // button bar, so later items draw over earlier ones.
@@ -118,13 +118,13 @@ namespace A
             SI z = new SI ( interfacePageContent );
             z . id = 9;
             z . name = string . Empty;
-            z . IK = true;
+            z . visible = true;
             z . clipChildren = false;
             z . color = new NF ( .90588236F , .16862746F , 0F , 1F );
             z . elementVisual = new DL ( ZPB . A ( 19674 ) , new IK ( global::A.IK . HorizontalAlign . HCENTER , global::A.IK . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 16 , null , commons . ui . visual . TextFormattingType . NONE );
             // Both vertical anchors are at 0.5, so the caption sits on the panel's midline,
             // shifted 34 units by its offset.
-            z . IK = new WK ( new float[]{ 0F , .5F , 1F , .5F } , new float[]{ 0F , -34F , 0F , 0F } );
+            z . layout = new WK ( new float[]{ 0F , .5F , 1F , .5F } , new float[]{ 0F , -34F , 0F , 0F } );
 
             return z;
 

@@ -1,8 +1,3 @@
-using commons.ui.widget;
-using HU;
-using HU.WU;
-using rocketBird.ingame.states.hub;
-
 namespace A
 {
 	/// <summary>

@@ -1,17 +1,7 @@
-using UnityEngine;
-
-using commons;
-using commons.ui;
-using commons.ui.layout;
-using commons.ui.visual;
-
-using Vector2 = commons.Vector2;
-using Rect = commons.Rect;
-
 namespace A
 {
 	/// <summary>
-	/// Full-screen dim overlay at 75% black; it swallows touches only while raycastEnabled is true.
+	/// Full-screen dim overlay at 75% black; it swallows touches only while visible.
 	/// </summary>
 	public sealed class YO : SI
 	{
@@ -25,33 +15,33 @@ namespace A
 		{
 		}
 
-		public override SI __init(SK __parent)
+		public override SI XC(SK __parent)
 		{
 			id = 14;
 			name = "BlockingElement";
-			raycastEnabled = false;
+			visible = false;
 			// Clipping keeps the message child inside the overlay.
 			clipChildren = true;
 			color = new NF(0f, 0f, 0f, 0.7529412f);
 			elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), "White", new BL(1f, 1f));
-			layoutElement = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 
-			AddDecorator(new IJ());
+			IK(new IJ());
 
 	  
 			inAppMessage = new ZO(interfacePageContent);
-			inAppMessage.__init(__parent);
-			__getManager().A(inAppMessage);
+			inAppMessage.XC(__parent);
+			IK().A(inAppMessage);
 
 			// The empty handlers are registered so touches are consumed here rather than passed
 			// through.
-			AddEventHandler<PK>("onTouchDown",OnTouchDownEventHandler);
+			AB<PK>(ZPB.A(7792),OnTouchDownEventHandler);
 			
-			AddEventHandler<PK>("onTouchUp",OnTouchUpEventHandler);
+			AB<PK>(ZPB.A(7813),OnTouchUpEventHandler);
 			
-			AddEventHandler<OK>("onTextInputFinished",OnSetTextEventHandler);
+			AB<OK>(ZPB.A(7771),OnSetTextEventHandler);
 			
-			AddChild(new NI("ClickEventOldSystemActionComponent"));
+			ID(new NI("ClickEventOldSystemActionComponent"));
 			return this;
 		}
 

@@ -12,13 +12,13 @@ namespace A
 
             id = 5;
             name = ZPB . A ( 19717 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( .0627451F , .63529414F , 1F , 1F );
             elementVisual = new DL ( ZPB . A ( 19728 ) , new IK ( global::A.IK . HorizontalAlign . HCENTER , global::A.IK . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 38 , null , commons . ui . visual . TextFormattingType . NONE );
             // Both vertical anchors sit at 0.24 with an 8-unit offset; the size-38 font makes this
             // the largest text on the panel.
-            IK = new WK ( new float[]{ 0F , .24F , 1F , .24F } , new float[]{ 0F , -8F , 0F , 0F } );
+            layout = new WK ( new float[]{ 0F , .24F , 1F , .24F } , new float[]{ 0F , -8F , 0F , 0F } );
 
 
             ID < NI > ( new NI ( ZPB . A ( 14122 ) ) );

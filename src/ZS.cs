@@ -12,13 +12,13 @@ namespace A
 
             id = 6;
             name = ZPB . A ( 19767 );
-            IK = true;
+            visible = true;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );
             elementVisual = CL . A;
             // This band spans the panel's height from 0.3 to 0.48; the label and icon below are
             // laid out inside it.
-            IK = new WK ( new float[]{ 0F , .3F , 1F , .48F } , new float[]{ 0F , -21F , 0F , 0F } );
+            layout = new WK ( new float[]{ 0F , .3F , 1F , .48F } , new float[]{ 0F , -21F , 0F , 0F } );
 
             IK ( new IJ () );
 
@@ -45,11 +45,11 @@ namespace A
             SI z = new SI ( interfacePageContent );
             z . id = 7;
             z . name = string . Empty;
-            z . IK = true;
+            z . visible = true;
             z . clipChildren = false;
             z . color = new NF ( .6117647F , .003921569F , 1F , 1F );
             z . elementVisual = new DL ( ZPB . A ( 19802 ) , new IK ( global::A.IK . HorizontalAlign . RIGHT , global::A.IK . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 26 , null , commons . ui . visual . TextFormattingType . NONE );
-            z . IK = new WK ( new float[]{ 0F , .5F , .48F , .5F } , new float[]{ 0F , 0F , 0F , 0F } );
+            z . layout = new WK ( new float[]{ 0F , .5F , .48F , .5F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;
 
@@ -62,13 +62,13 @@ namespace A
             SI z = new SI ( interfacePageContent );
             z . id = 8;
             z . name = string . Empty;
-            z . IK = true;
+            z . visible = true;
             z . clipChildren = false;
             z . color = new NF ( 1F , 1F , 1F , 1F );
             z . elementVisual = new FL ( GM . QG () , new AG ( new F ( 0F , 0F ) , new F ( 1F , 1F ) ) , ZPB . A ( 10791 ) , new BL ( 1F , 1F ) );
             // The pivot sits at the icon's left edge, 5 units left of its anchor, so the icon
             // starts just after the label.
-            z . IK = new UK ( z . elementVisual , new VK ( .48F , .5F , 0F , 0F ) , new VK ( 0F , .5F , - 5F , 0F ) );
+            z . layout = new UK ( z . elementVisual , new VK ( .48F , .5F , 0F , 0F ) , new VK ( 0F , .5F , - 5F , 0F ) );
 
             return z;
 

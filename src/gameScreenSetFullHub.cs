@@ -1,13 +1,5 @@
 using System;
-using commons.events;
-using commons.ui.data;
-using commons.ui.visual;
-using commons.ui.layouts;
-using commons.ui.helpers;
-using commons.ui.formation;
-using commons.ui.formation.layouts;
 using rocketBird.ingame.states.hub.shop;
-using UnityEngine;
 namespace A
 {
 	public sealed class EU : SI
@@ -24,11 +16,11 @@ namespace A
 		{
 			this.id = 10;
 			this.name = ZPB.A(20892);
-			((SI) this).IK = true;
+			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(0.458823532f, 0.09803922f, 0f, 1f);
 			this.elementVisual = CL.A;
-			((SI) this).IK = new WK(new float[]{0f, 0.3f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			((SI) this).layout = new WK(new float[]{0f, 0.3f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			// The first handler swaps the visual for three bottom-centred labels; the second
 			// pushes the element's content into them. The event raised on the next lines triggers
 			// the first, so the visual exists before any content update.
@@ -72,11 +64,11 @@ namespace A
 		{
 			this.id = 4;
 			this.name = ZPB.A(20925);
-			((SI) this).IK = true;
+			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.SG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new UK(this.elementVisual, new VK(0.5f, 0.1f, 0f, 0f), new VK(0.5f, 1f, 0f, 0f));
+			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 0.1f, 0f, 0f), new VK(0.5f, 1f, 0f, 0f));
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
@@ -212,13 +204,13 @@ namespace A
 				// The affordable count drives both the badge visibility and its text; zero hides
 				// the badge but its text is still set to "0".
 				Int32 affordableCount = this.A().NG();
-				this.main.shopPanel.thumbsPanel.costumesButton.affordableCostumesIcon.IK = !(affordableCount == 0);
+				this.main.shopPanel.thumbsPanel.costumesButton.affordableCostumesIcon.visible = !(affordableCount == 0);
 				no.A(ZPB.A(20200), String.Empty + affordableCount);
 			}
 			
 			public void A(Boolean blocked)
 			{
-				((SI) this.main.blockingElement).IK = blocked;
+				((SI) this.main.blockingElement).visible = blocked;
 				// The controller message is only fetched when blocking; unblocking leaves the last
 				// message text in place.
 				if (blocked)
@@ -270,22 +262,22 @@ namespace A
 				// message from the controller as non-dismissible, so a tap on the overlay cannot
 				// hide it while the popup is open.
 				this.A(true);
-				((SI) this.main.buyResultPopup).IK = true;
+				((SI) this.main.buyResultPopup).visible = true;
 				no.A(ZPB.A(20996), title);
 				PU logo = this.main.buyResultPopup.logo;
 				((FL) logo.elementVisual).IK(np.nk.B(logoName));
-				VK anchor = ((UK) ((SI) logo).IK).se;
-				VK pivot = ((UK) ((SI) logo).IK).sf;
+				VK anchor = ((UK) ((SI) logo).layout).se;
+				VK pivot = ((UK) ((SI) logo).layout).sf;
 				// A title of 17 characters or fewer gets a -5 vertical offset on the logo anchor;
 				// longer titles get 0. The anchor's other three components and the pivot are
 				// copied from the current layout so only that offset changes.
 				if (title.Length <= 17)
 				{
-					logo.IK = new UK(logo.elementVisual, new VK(anchor.A, anchor.B, anchor.C, -5f), pivot);
+					logo.layout = new UK(logo.elementVisual, new VK(anchor.A, anchor.B, anchor.C, -5f), pivot);
 				}
 				else
 				{
-					logo.IK = new UK(logo.elementVisual, new VK(anchor.A, anchor.B, anchor.C, 0f), pivot);
+					logo.layout = new UK(logo.elementVisual, new VK(anchor.A, anchor.B, anchor.C, 0f), pivot);
 				}
 			}
 			
@@ -295,7 +287,7 @@ namespace A
 				// handler and the shop button all route through this so neither is left visible
 				// alone.
 				this.A(false);
-				((SI) this.main.buyResultPopup).IK = false;
+				((SI) this.main.buyResultPopup).visible = false;
 			}
 			
 			public void A(LFB item)
@@ -400,11 +392,11 @@ namespace A
 		{
 			this.id = 1;
 			this.name = ZPB.A(14113);
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = CL.A;
-			this.IK = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.IK(new IJ());
 			// Children are created and added in this order: shop panel, back, play, overlay,
 			// popup. The overlay and popup come last, which this order relies on to cover the
@@ -443,11 +435,11 @@ namespace A
 		{
 			this.id = 50;
 			this.name = ZPB.A(15076);
-			((SI) this).IK = false;
+			((SI) this).visible = false;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new UK(this.elementVisual, new VK(1f, 1f, -10f, -5f), new VK(1f, 1f, 0f, 0f));
+			((SI) this).layout = new UK(this.elementVisual, new VK(1f, 1f, -10f, -5f), new VK(1f, 1f, 0f, 0f));
 			this.IK(new IJ());
 			((SI) this).IK().A(this.CreateLabel(context));
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
@@ -460,11 +452,11 @@ namespace A
 			SI label = new SI(this.interfacePageContent);
 			label.id = 51;
 			label.name = String.Empty;
-			label.IK = true;
+			label.visible = true;
 			label.clipChildren = false;
 			label.color = new NF(0.458823532f, 0.09803922f, 0f, 1f);
 			label.elementVisual = new DL(ZPB.A(15097), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			label.IK = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			label.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
 		
@@ -509,12 +501,12 @@ namespace A
 		{
 			this.id = 54;
 			this.name = ZPB.A(15725);
-			((SI) this).IK = false;
+			((SI) this).visible = false;
 			// Clipping is on so the in-app message cannot draw outside the dimmed overlay.
 			this.clipChildren = true;
 			this.color = new NF(0f, 0f, 0f, 0.7529412f);
 			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			((SI) this).layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.IK(new IJ());
 			this.inAppMessage = new LU(this.interfacePageContent);
 			this.inAppMessage.XC(context);
@@ -562,11 +554,11 @@ namespace A
 		{
 			this.id = 55;
 			this.name = ZPB.A(15756);
-			((SI) this).IK = true;
+			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new DL(ZPB.A(21037), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
-			((SI) this).IK = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			((SI) this).layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
@@ -666,11 +658,11 @@ namespace A
 		{
 			this.id = 56;
 			this.name = ZPB.A(21111);
-			((SI) this).IK = false;
+			((SI) this).visible = false;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.AG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new UK(this.elementVisual, new VK(0.5f, 0.55f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 0.55f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			this.IK(new IJ());
 			this.title = new RU(this.interfacePageContent);
 			this.title.XC(context);
@@ -732,13 +724,13 @@ namespace A
 		{
 			this.id = 59;
 			this.name = ZPB.A(14675);
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.CG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
 			// Anchored at the popup's bottom-right corner with a pivot offset of 10 and -10, which
 			// places the button partly outside the popup.
-			this.IK = new UK(this.elementVisual, new VK(1f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 10f, -10f));
+			this.layout = new UK(this.elementVisual, new VK(1f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 10f, -10f));
 			this.IK(new IJ());
 			this.closeButtonZone = new OU(this.interfacePageContent);
 			this.closeButtonZone.XC(context);
@@ -762,11 +754,11 @@ namespace A
 		{
 			this.id = 60;
 			this.name = ZPB.A(14698);
-			((SI) this).IK = true;
+			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(0.9411765f, 0.05882353f, 1f, 0f);
 			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new WK(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
+			((SI) this).layout = new WK(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
@@ -797,11 +789,11 @@ namespace A
 		{
 			this.id = 58;
 			this.name = ZPB.A(14803);
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.MG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.IK = new UK(this.elementVisual, new VK(0.5f, 0.55f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			this.layout = new UK(this.elementVisual, new VK(0.5f, 0.55f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
 		}
@@ -824,11 +816,11 @@ namespace A
 		{
 			this.id = 61;
 			this.name = ZPB.A(13001);
-			((SI) this).IK = true;
+			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new UK(this.elementVisual, new VK(0.5f, 0.8f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
+			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 0.8f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			this.IK(new IJ());
 			((SI) this).IK().A(this.CreateLabel(context));
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
@@ -841,11 +833,11 @@ namespace A
 			SI label = new SI(this.interfacePageContent);
 			label.id = 62;
 			label.name = String.Empty;
-			label.IK = true;
+			label.visible = true;
 			label.clipChildren = false;
 			label.color = new NF(0.458823532f, 0.09803922f, 0f, 1f);
 			label.elementVisual = new DL(ZPB.A(14856), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			label.IK = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			label.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
 		
@@ -904,11 +896,11 @@ namespace A
 		{
 			this.id = 57;
 			this.name = ZPB.A(14883);
-			this.IK = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(0.0627451f, 0.63529414f, 1f, 1f);
 			this.elementVisual = new DL(ZPB.A(21140), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
-			this.IK = new WK(new float[]{0.1f, 0.12f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
+			this.layout = new WK(new float[]{0.1f, 0.12f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
 		}
@@ -928,11 +920,11 @@ namespace A
 		{
 			this.id = 52;
 			this.name = ZPB.A(21185);
-			((SI) this).IK = true;
+			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
 			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).IK = new UK(this.elementVisual, new VK(0.5f, 1f, 0f, -5f), new VK(0.5f, 1f, 0f, 0f));
+			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 1f, 0f, -5f), new VK(0.5f, 1f, 0f, 0f));
 			this.IK(new IJ());
 			((SI) this).IK().A(this.CreateLabel(context));
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
@@ -945,11 +937,11 @@ namespace A
 			SI label = new SI(this.interfacePageContent);
 			label.id = 53;
 			label.name = String.Empty;
-			label.IK = true;
+			label.visible = true;
 			label.clipChildren = false;
 			label.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
 			label.elementVisual = new DL(ZPB.A(21206), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 22, new JK(new NF(1f, 1f, 1f, 1f)), global::commons.ui.visual.TextFormattingType.NONE);
-			label.IK = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			label.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
 		

@@ -1,0 +1,16 @@
+namespace A
+{
+	/// <summary>
+	/// Args of a key or text-input event; rt is the key or the way the input was finished. It
+	/// bubbles from the element it is raised on to the first ancestor that handles it.
+	/// </summary>
+	public class OK : NI
+	{
+		public readonly YD rt;
+
+		public OK(string name, YD rt) : base(name)
+		{
+			this.rt = rt;
+		}
+	}
+}

@@ -1,0 +1,16 @@
+namespace A
+{
+	/// <summary>
+	/// Game-screen controller: HG ranking, IG the menu bar's third action, JG free coins, KG refill energy.
+	/// </summary>
+	public interface ZDB
+	{
+		void HG();
+
+		void IG();
+
+		void JG();
+
+		void KG();
+	}
+}

@@ -1,0 +1,201 @@
+using System;
+using System.Collections.Generic;
+using A;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The UI framework through the first commit's screens and elements: building, layout, input,
+	/// animations and text binding, advanced frame by frame with VI.YC.
+	/// </summary>
+	[Collection("global")]
+	public class UiTests
+	{
+		private sealed class Host : VI
+		{
+			public Host(RK context, SI root) : base(context, VI.TI.A, BM.E)
+			{
+				WI page = new WI("host", 0L);
+				page.A(root);
+				this.IK(page);
+				this.BD();
+			}
+		}
+
+		private static SI Box(WI page, float[] anchors, SI parent)
+		{
+			SI element = new SI(page);
+			element.elementVisual = CL.A;
+			element.layout = new WK(anchors, new float[4]);
+			element.IK(new IJ());
+			if(parent != null)
+			{
+				parent.IK().A(element);
+			}
+			return element;
+		}
+
+		public UiTests()
+		{
+			GM.TF(null);
+		}
+
+		[Fact]
+		public void F1_FreeCoinsScreenBuildsAndSlidesInOnItsInitEvent()
+		{
+			CO screen = CO.IK(new RK(800f, 600f), VI.TI.A);
+			FO panel = screen.IK().main.freeCoinsScreen.freeCoinsPanel;
+			Assert.False(panel.contentPanel.visible);
+			Assert.False(panel.contentPanelIOS.visible);
+			Assert.Equal("Facebook Login is NOT active!", ((DL)panel.IK().E(0).elementVisual).A(panel.IK().E(0)));
+			EO sliding = screen.IK().main.freeCoinsScreen;
+			Assert.Equal(800f, sliding.rect.mk.av);
+			screen.YC(0.15f);
+			Assert.Equal(400f, sliding.rect.mk.av, 3);
+			screen.YC(0.2f);
+			Assert.Equal(0f, sliding.rect.mk.av);
+		}
+
+		[Fact]
+		public void F4_FreeCoinsSlideOutEndsAndCallsBack()
+		{
+			CO screen = CO.IK(new RK(800f, 600f), VI.TI.A);
+			screen.YC(0.5f);
+			int calls = 0;
+			screen.IK().A(() => calls++);
+			screen.YC(0.2f);
+			Assert.Equal(0, calls);
+			screen.YC(0.2f);
+			Assert.Equal(1, calls);
+			Assert.Equal(-800f, screen.IK().main.freeCoinsScreen.rect.mk.av);
+			Assert.True(screen.IK().main.freeCoinsScreen.visible);
+		}
+
+		[Fact]
+		public void O3_HelpBannerPlaysItsInitAnimationAndCustomizationUnitBuilds()
+		{
+			RK root = new RK(480f, 320f);
+			WI page = new WI("p", 0L);
+			KV banner = new KV(page);
+			banner.XC(root);
+			Host host = new Host(root, banner);
+			float top = banner.rect.mk.aw;
+			host.YC(0.02f);
+			Assert.Equal(top + banner.rect.ml.B, banner.rect.mk.aw);
+			Assert.NotNull(banner.cdz("appear"));
+			HV unit = new HV(page);
+			unit.XC(root);
+			Assert.Equal(3, unit.IK().D());
+			Assert.Same(unit.buyButtonText, unit.IK().E(2));
+		}
+
+		[Fact]
+		public void V6_SkyPageBuildsAndACloneOfTheCloudGetsItsOwnLayout()
+		{
+			RK root = new RK(400f, 300f);
+			PV sky = PV.IK(root, VI.TI.A, BM.A("sky"));
+			TV clouds = sky.IK().main.sky.clouds;
+			SI template = clouds.cloudRef;
+			SI cloud = template.IK(root);
+			Assert.IsType<UV>(cloud);
+			Assert.NotSame(template.layout, cloud.layout);
+			Assert.NotSame(template.elementVisual, cloud.elementVisual);
+			((WK)cloud.layout).sj[0] = 50f;
+			clouds.IK().A(cloud);
+			clouds.IK().B(template);
+			sky.YC(0.016f);
+			Assert.Equal(50f, cloud.rect.mk.av);
+			Assert.Equal(0f, template.rect.mk.av);
+			Assert.Equal(1, clouds.IK().D());
+		}
+
+		[Fact]
+		public void TouchGoesToTheTopMostShownInteractiveElementWithAHandler()
+		{
+			RK root = new RK(100f, 100f);
+			WI page = new WI("p", 0L);
+			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
+			SI panel = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
+			SI left = Box(page, new float[] { 0f, 0f, 0.5f, 1f }, panel);
+			SI zone = Box(page, new float[] { 0f, 0f, 1f, 1f }, panel);
+			zone.color = new NF(1f, 1f, 1f, 0f);
+			Box(page, new float[] { 0f, 0f, 1f, 1f }, panel);
+			List<SI> pressed = new List<SI>();
+			left.AB<PK>(ZPB.A(7792), (s, e) => pressed.Add((SI)s));
+			zone.AB<PK>(ZPB.A(7792), (s, e) => pressed.Add((SI)s));
+			new Host(root, screen);
+			Assert.True(root.Touch(10f, 10f, false));
+			Assert.False(root.Touch(10f, 10f, true));
+			zone.visible = false;
+			root.Touch(10f, 10f, false);
+			Assert.False(root.Touch(90f, 10f, false));
+			panel.C = false;
+			Assert.False(root.Touch(10f, 10f, false));
+			Assert.Equal(new[] { zone, left }, pressed);
+		}
+
+		[Fact]
+		public void AnchorAndVisualSizedLayoutsPlaceInTheParent()
+		{
+			QI parent = new QI(0f, 0f, 200f, 100f);
+			WK anchored = new WK(new float[] { 0.5f, 0f, 1f, 0.5f }, new float[] { 10f, 20f, -10f, 0f });
+			anchored.A(0f, parent, new RI());
+			QI box = anchored.B();
+			Assert.Equal(new[] { 110f, 20f, 80f, 30f }, new[] { box.mk.av, box.mk.aw, box.ml.A, box.ml.B });
+			FL sprite = new FL(new AJ("s", new AG(), 40, 20, false), new AG(), "a", new BL(1f, 2f));
+			UK sized = new UK(sprite, new VK(0.5f, 1f, 0f, -5f), new VK(0.5f, 1f, 0f, 0f));
+			sized.A(0f, parent, new RI());
+			box = sized.B();
+			Assert.Equal(new[] { 80f, 55f, 40f, 40f }, new[] { box.mk.av, box.mk.aw, box.ml.A, box.ml.B });
+		}
+
+		[Fact]
+		public void AnimationCallsBackAtItsEndWithoutTouchingVisibilityAndUnknownNamesGiveNull()
+		{
+			RK root = new RK(100f, 100f);
+			SI element = Box(new WI("p", 0L), new float[] { 0f, 0f, 1f, 1f }, null);
+			Host host = new Host(root, element);
+			YK hide = new YK(0.5f, false, new XK(0f, 0f, 30f, 0f));
+			element.IK("hide", hide);
+			Assert.Same(hide, element.cdz("hide"));
+			Assert.Null(element.cdz("show"));
+			int calls = 0;
+			element.visible = false;
+			element.JK(element.cdz("hide"), () => calls++);
+			host.YC(0.4f);
+			Assert.Equal(0, calls);
+			host.YC(0.2f);
+			host.YC(0.2f);
+			Assert.Equal(1, calls);
+			Assert.False(element.visible);
+		}
+
+		[Fact]
+		public void LabelShowsTheValuePublishedForItsKey()
+		{
+			WI page = new WI("p", 0L);
+			SI label = new SI(page);
+			DL text = new DL("resultValue", new A.IK(A.IK.HorizontalAlign.HCENTER, A.IK.VerticalAlign.TOP), "Arial", 20, null, commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = text;
+			Assert.Equal("resultValue", text.A(label));
+			page.no.A("resultValue", "Bob added");
+			Assert.Equal("Bob added", text.A(label));
+		}
+
+		[Fact]
+		public void KeyEventBubblesToTheAncestorThatHandlesIt()
+		{
+			RK root = new RK(100f, 100f);
+			WI page = new WI("p", 0L);
+			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
+			SI popup = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
+			Box(page, new float[] { 0f, 0f, 1f, 1f }, popup);
+			YD? received = null;
+			popup.AB<OK>(ZPB.A(7771), (s, e) => received = e.rt);
+			new Host(root, screen);
+			Assert.True(root.Key(YD.O));
+			Assert.Equal(YD.O, received);
+		}
+	}
+}
