@@ -154,8 +154,8 @@ namespace Tests
 			JNB billing = new JNB();
 			billing.CK(this.rec);
 			List<NHB> products = new List<NHB> { new NHB("gems", OHB.C, 2f), new NHB("coins", OHB.B, 1f) };
-			// The native plugin is a later issue: VE keeps the plugin items, then its first native call fails.
-			Assert.ThrowsAny<Exception>(() => billing.VE("https://check", products, "a", "b"));
+			IosNative.Install(this.phone);
+			billing.VE("https://check", products, "a", "b");
 			this.phone.Command(ZPB.A(44000), "gems", "2 EUR", "2");
 			this.phone.Command(ZPB.A(44000), "coins", "1 EUR", "1");
 			this.phone.StorePurchase("gems");

@@ -1,9 +1,11 @@
-// Stand-in for the Android native side of the bridge (not part of the program). It installs
-// itself as UnityEngine.AndroidJavaObject.javaSide, so SNB's static Java call arrives here. It
+// Stand-in for the phone's native side of the bridge (not part of the program). It installs
+// itself as UnityEngine.AndroidJavaObject.javaSide, so SNB's static Java call arrives here; on the
+// iOS path IosNative brings SOB's onMessage and JNB's plugin entry points here too. It
 // reads the Base64 ROB envelope with the program's own serializer and answers as the phone
 // would: Base64 LOB envelopes for typed results (BOB init -> HOB transaction check, DOB
 // purchase -> JOB with the app store's EOB result), and pipe commands on JNB's command channel,
-// each sent with GameObject.Find(receiver).SendMessage(method, text).
+// each sent with GameObject.Find(receiver).SendMessage(method, text). The plugin keeps the
+// settings it is given, and hands a plugin purchase to the app store.
 // A pipe command is "channel|event|args...|marker": the marker ZPB.A(44092), which makes NNB
 // take the text as a command, rides as an extra trailing segment, so NNB's split still gives
 // the command ZPB.A(43894) and the event and arguments in args[0..] (JNB never reads the last).
@@ -19,6 +21,9 @@ namespace Phone
 	{
 		/// <summary>Every message the program sent, in order.</summary>
 		public readonly List<FOB> Received = new List<FOB>();
+
+		/// <summary>Every plugin entry point called, as "entry(value)", in order: the kept settings.</summary>
+		public readonly List<string> Plugins = new List<string>();
 
 		private readonly string receiverName;
 
@@ -37,7 +42,14 @@ namespace Phone
 			{
 				throw new InvalidOperationException("no Java method " + className + "." + method);
 			}
-			BinaryReader reader = new BinaryReader(new MemoryStream(Convert.FromBase64String((string)args[0])));
+			this.Message((string)args[0]);
+			return null;
+		}
+
+		/// <summary>Reads one Base64 ROB envelope from the program and answers it.</summary>
+		public void Message(string text)
+		{
+			BinaryReader reader = new BinaryReader(new MemoryStream(Convert.FromBase64String(text)));
 			FOB message = new Q().ccb().A<ROB>(reader).cad;
 			this.Received.Add(message);
 			if (message is BOB)
@@ -58,7 +70,16 @@ namespace Phone
 				results.bzz = new List<EOB> { result };
 				this.Answer(results);
 			}
-			return null;
+		}
+
+		/// <summary>A plugin entry point: the call is kept, and a purchase goes to the store.</summary>
+		public void Plugin(string entry, string value)
+		{
+			this.Plugins.Add(entry + "(" + value + ")");
+			if (entry == "purchaseProduct")
+			{
+				this.StorePurchase(value);
+			}
 		}
 
 		/// <summary>Sends a typed result as a Base64 LOB envelope.</summary>
