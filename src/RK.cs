@@ -14,7 +14,7 @@ namespace A
 
 		internal readonly RI layoutContext = new RI();
 
-		internal readonly List<VI> screens = new List<VI>();
+		public readonly List<VI> screens = new List<VI>();
 
 		public RK(float width, float height)
 		{

@@ -25,6 +25,9 @@ namespace Phone
 		/// <summary>Every plugin entry point called, as "entry(value)", in order: the kept settings.</summary>
 		public readonly List<string> Plugins = new List<string>();
 
+		/// <summary>Every text the phone sent back to the program, in order.</summary>
+		public readonly List<string> Sent = new List<string>();
+
 		private readonly string receiverName;
 
 		private readonly string methodName;
@@ -114,6 +117,7 @@ namespace Phone
 
 		private void Send(string text)
 		{
+			this.Sent.Add(text);
 			GameObject.Find(this.receiverName).SendMessage(this.methodName, text);
 		}
 	}

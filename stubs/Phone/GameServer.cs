@@ -5,6 +5,8 @@
 // transaction number the app store has taken payment for.
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
+using System.Threading;
 using A;
 
 namespace Phone
@@ -13,6 +15,28 @@ namespace Phone
 	{
 		/// <summary>Only tests set this, to let the server confirm paid purchases.</summary>
 		public static bool Confirms;
+
+		/// <summary>Answers HTTP posts at the address (on this machine) until the process ends.</summary>
+		public static void Listen(string prefix)
+		{
+			HttpListener listener = new HttpListener();
+			listener.Prefixes.Add(prefix);
+			listener.Start();
+			Thread thread = new Thread(() =>
+			{
+				while (true)
+				{
+					HttpListenerContext context = listener.GetContext();
+					MemoryStream body = new MemoryStream();
+					context.Request.InputStream.CopyTo(body);
+					byte[] answer = Handle(body.ToArray());
+					context.Response.OutputStream.Write(answer, 0, answer.Length);
+					context.Response.Close();
+				}
+			});
+			thread.IsBackground = true;
+			thread.Start();
+		}
 
 		public static byte[] Handle(byte[] request)
 		{

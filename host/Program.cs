@@ -1,0 +1,172 @@
+// The host example: it does Unity's part for the program. It installs the stand-ins for the
+// phone and the game server, puts the start component on the first scene's object, runs frames
+// with time advancing, and reads typed commands from standard input:
+//   frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | quit
+// It prints the log, the bridge traffic and what the screen shows.
+using System;
+using System.Globalization;
+using A;
+using Phone;
+using UnityEngine;
+
+namespace Host
+{
+	public static class Program
+	{
+		private const float FrameTime = 1f / 30f;
+
+		private static AndroidPhone phone;
+
+		private static GameStart start;
+
+		private static int received, sent, plugins;
+
+		public static int Main(string[] args)
+		{
+			Application.logMessageReceived += (text, stack, type) => Console.WriteLine("log " + type + ": " + text);
+			phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
+			IosNative.Install(phone);
+			start = new GameObject("Main").AddComponent<GameStart>();
+			Frames(1);
+			GameServer.Listen(start.settings["serverUrl"]);
+			Console.WriteLine("ready: frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | quit");
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				string[] words = line.Trim().Split(new char[] { ' ' }, 2);
+				string rest = words.Length > 1 ? words[1].Trim() : string.Empty;
+				switch (words[0])
+				{
+				case "frames":
+					Frames(int.Parse(rest, CultureInfo.InvariantCulture));
+					break;
+				case "tap":
+					Tap(rest);
+					break;
+				case "key":
+					Key((YD)Enum.Parse(typeof(YD), rest));
+					break;
+				case "screen":
+					foreach (VI screen in start.root.screens)
+					{
+						Print(screen.na.A(), 0);
+					}
+					break;
+				case "quit":
+					return 0;
+				case "":
+					break;
+				default:
+					Console.WriteLine("unknown command " + words[0]);
+					break;
+				}
+				Traffic();
+			}
+			return 0;
+		}
+
+		private static void Frames(int count)
+		{
+			for (int i = 0; i < count; i++)
+			{
+				PlayerLoop.Frame(FrameTime);
+			}
+			Traffic();
+		}
+
+		/// <summary>A tap is a press and a release at one point, then one frame.</summary>
+		private static void Tap(string target)
+		{
+			string[] xy = target.Split(' ');
+			float x, y;
+			if (xy.Length == 2 && float.TryParse(xy[0], NumberStyles.Float, CultureInfo.InvariantCulture, out x) && float.TryParse(xy[1], NumberStyles.Float, CultureInfo.InvariantCulture, out y))
+			{
+				Touch(x, y);
+				return;
+			}
+			SI found = null;
+			foreach (VI screen in start.root.screens)
+			{
+				found = Find(screen.na.A(), target) ?? found;
+			}
+			if (found == null)
+			{
+				Console.WriteLine("no visible element " + target);
+				return;
+			}
+			Touch(found.rect.mk.av + found.rect.ml.A / 2f, found.rect.mk.aw + found.rect.ml.B / 2f);
+		}
+
+		private static void Touch(float x, float y)
+		{
+			Console.WriteLine("tap at " + x.ToString(CultureInfo.InvariantCulture) + " " + y.ToString(CultureInfo.InvariantCulture));
+			start.root.Touch(x, y, false);
+			start.root.Touch(x, y, true);
+			Frames(1);
+		}
+
+		/// <summary>A key goes to the screens and, held for one frame, to the game's input.</summary>
+		private static void Key(YD key)
+		{
+			start.root.Key(key);
+			start.input.A(key, true);
+			Frames(1);
+			start.input.A(key, false);
+		}
+
+		/// <summary>The last visible element, in drawing order, with the name or #id.</summary>
+		private static SI Find(SI element, string target)
+		{
+			if (element == null || !element.visible)
+			{
+				return null;
+			}
+			SI found = element.name == target || "#" + element.id == target ? element : null;
+			for (int i = 0; i < element.IK().D(); i++)
+			{
+				found = Find(element.IK().E(i), target) ?? found;
+			}
+			return found;
+		}
+
+		private static void Print(SI element, int depth)
+		{
+			if (element == null || !element.visible)
+			{
+				return;
+			}
+			QI rect = element.rect;
+			string shown = string.Empty;
+			if (element.elementVisual is FL && ((FL)element.elementVisual).sprite != null)
+			{
+				shown = " sprite " + ((FL)element.elementVisual).sprite.A;
+			}
+			else if (element.elementVisual is DL)
+			{
+				shown = " text \"" + ((DL)element.elementVisual).A(element) + "\"";
+			}
+			Console.WriteLine(new string(' ', depth * 2) + element.name + " #" + element.id + (rect == null ? string.Empty : string.Format(CultureInfo.InvariantCulture, " [{0:0} {1:0} {2:0}x{3:0}]", rect.mk.av, rect.mk.aw, rect.ml.A, rect.ml.B)) + shown);
+			for (int i = 0; i < element.IK().D(); i++)
+			{
+				Print(element.IK().E(i), depth + 1);
+			}
+		}
+
+		/// <summary>Prints what crossed the bridge since the last call.</summary>
+		private static void Traffic()
+		{
+			for (; received < phone.Received.Count; received++)
+			{
+				Console.WriteLine("bridge program->phone: " + phone.Received[received].GetType().Name);
+			}
+			for (; plugins < phone.Plugins.Count; plugins++)
+			{
+				Console.WriteLine("bridge program->plugin: " + phone.Plugins[plugins]);
+			}
+			for (; sent < phone.Sent.Count; sent++)
+			{
+				Console.WriteLine("bridge phone->program: " + phone.Sent[sent]);
+			}
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using System.Globalization;
+
+namespace A
+{
+	/// <summary>
+	/// Formats the shop's figures for display, with group separators.
+	/// </summary>
+	public sealed class NumberFormatter : SIB
+	{
+		public string IK(int value)
+		{
+			return value.ToString("N0", CultureInfo.InvariantCulture);
+		}
+	}
+}
