@@ -154,7 +154,7 @@ namespace A
 			}
 		}
 
-		public void A(ZF renderer)
+		public void A(IMeshService renderer)
 		{
 			// The draw list is only rendered in state C, and it is collected only when the state
 			// is not A.

@@ -53,7 +53,7 @@ namespace A
 
 		private BBB _objects;
 
-		private YF _mesh;
+		private IEditableMesh _mesh;
 
 		private J _graphics;
 
@@ -95,10 +95,10 @@ namespace A
 
 		private void BuildMesh(LKB context)
 		{
-			_mesh = context.D().A().C(_tileSet.B(), ZPB.A(25507));
+			_mesh = context.D().GetFactory().CreateEditable(_tileSet.B(), ZPB.A(25507));
 			// 80 tiles times 9 vertices gives 720. 80 tiles times 4 quads times 6 indices gives
 			// 1920.
-			_mesh.B(720, 1920);
+			_mesh.SetCounts(720, 1920);
 			int num = 0;
 			int num2 = 0;
 			for(int i = 0; i < 80; i++)
@@ -107,12 +107,12 @@ namespace A
 				{
 					for(int k = 0; k < 2; k++)
 					{
-						_mesh.C(num++, num2 + k + j * 3);
-						_mesh.C(num++, num2 + k + 1 + j * 3);
-						_mesh.C(num++, num2 + k + 1 + (j + 1) * 3);
-						_mesh.C(num++, num2 + k + j * 3);
-						_mesh.C(num++, num2 + k + 1 + (j + 1) * 3);
-						_mesh.C(num++, num2 + k + (j + 1) * 3);
+						_mesh.Reserve(num++, num2 + k + j * 3);
+						_mesh.Reserve(num++, num2 + k + 1 + j * 3);
+						_mesh.Reserve(num++, num2 + k + 1 + (j + 1) * 3);
+						_mesh.Reserve(num++, num2 + k + j * 3);
+						_mesh.Reserve(num++, num2 + k + 1 + (j + 1) * 3);
+						_mesh.Reserve(num++, num2 + k + (j + 1) * 3);
 					}
 				}
 				// Each tile owns 9 vertices laid out in 3 rows of 3, so j*3 moves one row.
@@ -140,13 +140,13 @@ namespace A
 							float angleY;
 							projection.A(cell, out angleX, out angleY);
 							G g = projection.A(angleX, angleY, 0f);
-							_mesh.D(num, ref g);
+							_mesh.GetElement(num, ref g);
 							num++;
 						}
 					}
 				}
 			}
-			_mesh.F();
+			_mesh.Begin();
 		}
 
 		public void A(F origin)
@@ -224,18 +224,18 @@ namespace A
 						for(int l = 0; l < 3; l++)
 						{
 							float u = region.jz.av + _columnOffsets[l];
-							_mesh.E(num, u, v);
+							_mesh.SetCoordinates(num, u, v);
 							num++;
 						}
 					}
 				}
 			}
-			_mesh.G();
+			_mesh.End();
 		}
 
-		public void A(ZF renderer)
+		public void A(IMeshService renderer)
 		{
-			renderer.C((WF)_mesh, global::A.B.A());
+			renderer.Submit((WF)_mesh, global::A.B.A());
 			_objects.A(renderer);
 		}
 

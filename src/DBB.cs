@@ -42,7 +42,7 @@ namespace A
 			}
 		}
 
-		public void A(ZF renderer)
+		public void A(IMeshService renderer)
 		{
 			_model.E(renderer, transformation);
 		}

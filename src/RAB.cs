@@ -10,7 +10,7 @@ namespace A
 	{
 		private SAB _cameraController;
 
-		private XF _renderContext;
+		private IMeshFactory _renderContext;
 
 		private MKB _assets;
 
@@ -22,7 +22,7 @@ namespace A
 			_boardType = boardType;
 		}
 
-		public void IK(XF renderContext, MKB assets)
+		public void IK(IMeshFactory renderContext, MKB assets)
 		{
 			_renderContext = renderContext;
 			_assets = assets;

@@ -92,7 +92,7 @@ namespace A
 			_fastBlinkInterval = DX.INSTANCE.apg;
 		}
 
-		public void IK(XF renderContext, MKB assets)
+		public void IK(IMeshFactory renderContext, MKB assets)
 		{
 			_boardCameraController.IK(renderContext, assets);
 			_boardCameraController.IK(_modelName, _modelScale);
@@ -211,7 +211,7 @@ namespace A
 			this.UpdateBlink(deltaTime);
 		}
 
-		public void YC(ZF renderer)
+		public void YC(IMeshService renderer)
 		{
 			if(_visible)
 			{

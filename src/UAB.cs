@@ -13,7 +13,7 @@ namespace A
 
 		private B _transformation;
 
-		public UAB(XF renderContext, MKB assets)
+		public UAB(IMeshFactory renderContext, MKB assets)
 		{
 			OKB library = assets.buh;
 			VF material = new VF(ZPB.A(25452));
@@ -24,7 +24,7 @@ namespace A
 			material.A(VF.CullMode.Back);
 			// ZTest Always draws the box over anything already in the depth buffer.
 			material.A(VF.ZTestType.Always);
-			_model = renderContext.A(assets.A(material), ZPB.A(25452));
+			_model = renderContext.Create(assets.A(material), ZPB.A(25452));
 		}
 
 		public B transformation
@@ -39,12 +39,12 @@ namespace A
 			}
 		}
 
-		public void A(ZF renderer)
+		public void A(IMeshService renderer)
 		{
 			// The scale is applied before the placement transform, so the offset set by SAB is not
 			// scaled.
 			B scale = B.E(75f);
-			renderer.C(_model, B.M(scale, transformation));
+			renderer.Submit(_model, B.M(scale, transformation));
 		}
 	}
 }

@@ -22,7 +22,7 @@ namespace A
 
 		private B _transformation;
 
-		public WAB(string textureName, XF renderContext, MKB assets)
+		public WAB(string textureName, IMeshFactory renderContext, MKB assets)
 		{
 			_frameSize = new F(48f, 118f);
 			_textureSize = new F(256f, 256f);
@@ -70,7 +70,7 @@ namespace A
 		/// <summary>
 		/// The final size is scale times 60.952385 times _size.
 		/// </summary>
-		public void A(ZF renderer, float scale)
+		public void A(IMeshService renderer, float scale)
 		{
 			B transform = global::A.B.E(scale * 60.952385f * _size);
 			// The sprite is moved down by half its scaled height.

@@ -26,7 +26,7 @@ namespace A
 
 		private QF _output;
 
-		private ZF _scene;
+		private IMeshService _scene;
 
 		private bool _parallaxActive;
 
@@ -37,7 +37,7 @@ namespace A
 		public YAB(K engine, FBB settings, DCB boards, JGB facing)
 		{
 			_scene = engine.D();
-			_camera = _scene.B(MF.C);
+			_camera = _scene.CreateLayer(MF.C);
 			// This sets the field of view in radians, near 30 and far 3200.
 			_camera.D(0.9599311f);
 			_camera.F(30f);
@@ -111,7 +111,7 @@ namespace A
 
 		public void IK(MKB assets)
 		{
-			_playerCamera.IK(_scene.A(), assets);
+			_playerCamera.IK(_scene.GetFactory(), assets);
 		}
 
 		public void YB()

@@ -1,0 +1,11 @@
+namespace A
+{
+	/// <summary>
+	/// A mesh the renderer holds. Its transformation is applied before the transform it is
+	/// submitted with; the setter is a plain method (naming.md decision 4).
+	/// </summary>
+	public interface WF
+	{
+		void set_transformation(B transformation);
+	}
+}

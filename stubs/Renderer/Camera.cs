@@ -1,0 +1,21 @@
+// Stand-in for the engine's camera layer (not the project's code): applying it starts a new frame
+// of its scene, drawn from this camera.
+using A;
+
+namespace Renderer
+{
+	public sealed class Camera : LF
+	{
+		private Scene _scene;
+
+		public Camera(Scene scene) : base(Scene.Aspect)
+		{
+			_scene = scene;
+		}
+
+		public override void M()
+		{
+			_scene.BeginFrame(this);
+		}
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for the engine's graphics (not the project's code): one scene that records what the
+// world view submits, and a model factory whose instances live in that scene.
+using A;
+
+namespace Renderer
+{
+	public sealed class Engine : K, J
+	{
+		public readonly Scene scene = new Scene();
+
+		public J C()
+		{
+			return this;
+		}
+
+		public IMeshService D()
+		{
+			return scene;
+		}
+
+		public PF V(LG model)
+		{
+			Model instance = new Model(((Assets.Definition)model).name);
+			scene.models.Add(instance);
+			return instance;
+		}
+	}
+}
