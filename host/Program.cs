@@ -1,12 +1,13 @@
 // The host example: it does Unity's part for the program. It installs the stand-ins for the
 // phone and the game server, puts the start component on the first scene's object, runs frames
 // with time advancing, and reads typed commands from standard input:
-//   frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | quit
+//   frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | drawn | quit
 // It prints the log, the bridge traffic and what the screen shows.
 using System;
 using System.Globalization;
 using A;
 using Phone;
+using Renderer;
 using UnityEngine;
 
 namespace Host
@@ -26,10 +27,14 @@ namespace Host
 			Application.logMessageReceived += (text, stack, type) => Console.WriteLine("log " + type + ": " + text);
 			phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
 			IosNative.Install(phone);
+			Engine engine = new Engine(new RK(800f, 480f));
 			start = new GameObject("Main").AddComponent<GameStart>();
+			start.engine = engine;
+			start.assets = new Assets(engine);
 			Frames(1);
+			Console.WriteLine(engine.scene.Describe());
 			GameServer.Listen(start.settings["serverUrl"]);
-			Console.WriteLine("ready: frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | quit");
+			Console.WriteLine("ready: frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | drawn | quit");
 			string line;
 			while ((line = Console.ReadLine()) != null)
 			{
@@ -45,6 +50,9 @@ namespace Host
 					break;
 				case "key":
 					Key((YD)Enum.Parse(typeof(YD), rest));
+					break;
+				case "drawn":
+					Console.WriteLine(engine.scene.Describe());
 					break;
 				case "screen":
 					foreach (VI screen in start.root.screens)

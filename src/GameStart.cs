@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Net.Http;
 using UnityEngine;
@@ -24,7 +25,16 @@ namespace A
 
 		public ENB billing;
 
+		/// <summary>The engine and its assets, handed in by the host as Unity hands in its own.</summary>
+		public K engine;
+
+		public MKB assets;
+
 		public RK root;
+
+		public QY state;
+
+		public YAB world;
 
 		public SC channel = new SC();
 
@@ -48,15 +58,54 @@ namespace A
 			this.billing = new HNB(this.bridge);
 			UG.B<ENB>(this.billing);
 			new GameObject(typeof(APB).Name).AddComponent<APB>();
-			this.root = new RK(float.Parse(this.settings["screenWidth"]), float.Parse(this.settings["screenHeight"]));
+			this.root = this.engine.H();
 			this.clock = new GI(new ZOB());
 			this.speedControl = new KBB(this.clock, this.input);
+			this.CreateWorld();
 		}
 
 		public void Update()
 		{
 			this.speedControl.B();
 			this.clock.C();
+			this.world.Z(this.clock, true);
+		}
+
+		/// <summary>
+		/// The world view: the track from its data file, the board with one scenery model per
+		/// column, the sky and the player, with the gameplay state attached and started.
+		/// </summary>
+		private void CreateWorld()
+		{
+			SY track = SY.A(Path.Combine(AppContext.BaseDirectory, "data", "track.txt"));
+			this.state = new QY(track);
+			FAB tiles = new FAB(DAB.A(new F(0.5f, 0.5f), 0f), this.assets.A(new VF(this.settings["tiles"])));
+			BAB[] scenery = new BAB[track.asy.ata];
+			for (int i = 0; i < scenery.Length; i++)
+			{
+				scenery[i] = new BAB(this.engine.D().GetFactory().Create(this.assets.A(new VF(this.settings["scenery"])), this.settings["scenery"]), new CF(new G(0f, 0f, 20f), 20f));
+			}
+			CBB board = new CBB(this.engine, tiles, track.tiles, track.asy, scenery);
+			FBB sky = new FBB();
+			sky.A = this.settings["skyGradient"];
+			sky.B = this.settings["skyTextures"];
+			sky.C = this.settings["playerName"];
+			sky.bal = new NF(1f, 1f, 1f, 1f);
+			foreach (string cloud in this.settings["clouds"].Split(';'))
+			{
+				string[] values = cloud.Split(':');
+				GBB item = new GBB();
+				item.A = values[0];
+				item.bap = float.Parse(values[1], CultureInfo.InvariantCulture);
+				item.B = float.Parse(values[2], CultureInfo.InvariantCulture);
+				item.C = float.Parse(values[3], CultureInfo.InvariantCulture);
+				item.D = float.Parse(values[4], CultureInfo.InvariantCulture);
+				sky.bao.Add(item);
+			}
+			this.world = new YAB(this.engine, sky, new DCB(new HCB(1, 40)), new JGB(this.settings["playerModel"], 1.5f));
+			this.world.IK(this.state, board);
+			this.world.IK(this.assets);
+			this.state.Start();
 		}
 
 		private ONB CreatePlatform(string name)
