@@ -1,9 +1,9 @@
 namespace A
 {
 	/// <summary>
-	/// A shop item: K its category.
+	/// A shop item the list shows, handed on to the controller when tapped: K its category.
 	/// </summary>
-	public interface HFB
+	public interface HFB : LFB
 	{
 		rocketBird.ingame.states.hub.shop.DisplayableShopItemCategory K();
 	}

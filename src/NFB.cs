@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Shop controller: AI play, BI an item event, CI the blocking message, LH the shop has left, NG the affordable costume count, YH and ZH the shown amounts.
+	/// Shop controller: AI play, BI an item event, CI the blocking message, LH the shop has left, NG the affordable costume count, XH the items the list shows, YH and ZH the shown amounts.
 	/// </summary>
 	public interface NFB
 	{
@@ -12,6 +12,8 @@ namespace A
 		string CI();
 
 		void LH();
+
+		System.Collections.Generic.List<HFB> XH();
 
 		int NG();
 

@@ -48,7 +48,20 @@ namespace A
 		/// </summary>
 		public bool Key(YD key)
 		{
-			OK args = new OK(ZPB.A(7771), key);
+			return this.Input(new OK(ZPB.A(7771), key));
+		}
+
+		/// <summary>
+		/// Text typed on the keyboard and finished with NEXT: the text field of the top screen gets
+		/// it as its input, raised like a key. Whether one took it.
+		/// </summary>
+		public bool Text(string text)
+		{
+			return this.Input(new OK(ZPB.A(7771), YD.F, text));
+		}
+
+		private bool Input(OK args)
+		{
 			for(int i = this.screens.Count - 1; i >= 0; i--)
 			{
 				SI root = this.screens[i].na.A();

@@ -32,7 +32,7 @@ namespace A
 
 		private DJ placement;
 
-		private readonly ZK manager;
+		private ZK manager;
 
 		private readonly List<IJ> decorators = new List<IJ>();
 
@@ -125,6 +125,15 @@ namespace A
 		public ZK IK()
 		{
 			return this.manager;
+		}
+
+		/// <summary>
+		/// Installs a child manager of another kind (a GJ list, an XEB content) in place of the plain
+		/// one, before any child or text value is added.
+		/// </summary>
+		internal void IK(ZK manager)
+		{
+			this.manager = manager;
 		}
 
 		/// <summary>

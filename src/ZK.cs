@@ -25,7 +25,7 @@ namespace A
 			this.children.Add(child);
 		}
 
-		public void A(string key, string text)
+		public virtual void A(string key, string text)
 		{
 			this.texts.A(key, text);
 		}
