@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Game-screen controller: HG ranking, IG the menu bar's third action, JG free coins, KG refill energy.
+	/// Game-screen controller: HG ranking, IG the menu bar's third action, JG free coins, KG refill energy, LG refill health, MG refill treasure.
 	/// </summary>
 	public interface ZDB
 	{
@@ -12,5 +12,9 @@ namespace A
 		void JG();
 
 		void KG();
+
+		void LG();
+
+		void MG();
 	}
 }

@@ -1,0 +1,52 @@
+namespace A
+{
+	/// <summary>
+	/// Message panel: the label bound to the page's "message" value and the OK button.
+	/// </summary>
+	public sealed class MessagePanel : SI
+	{
+		public MessagePanel(WI page) : base(page)
+		{
+		}
+
+		public MessagePanel()
+		{
+		}
+
+		/// <summary>
+		/// Closes the message.
+		/// </summary>
+		public MessageOkButton okButton { get; private set; }
+
+		public override SI XC(SK context)
+		{
+			this.id = 3;
+			this.name = "panel";
+			this.visible = true;
+			this.clipChildren = false;
+			this.color = new NF(1f, 1f, 1f, 1f);
+			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
+			this.layout = new WK(new float[] { 0.5f, 0.5f, 0.5f, 0.5f }, new float[] { -200f, -120f, 200f, 120f });
+			this.IK(new IJ());
+			this.okButton = new MessageOkButton(this.interfacePageContent);
+			this.okButton.XC(context);
+			this.IK().A(this.okButton);
+			this.IK().A(this.CreateLabel());
+			this.ID<NI>(new NI(ZPB.A(14122)));
+			return this;
+		}
+
+		private SI CreateLabel()
+		{
+			SI label = new SI(this.interfacePageContent);
+			label.id = 4;
+			label.name = string.Empty;
+			label.visible = true;
+			label.clipChildren = false;
+			label.color = new NF(0f, 0.019607844f, 0.41568628f, 1f);
+			label.elementVisual = new DL("message", new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new WK(new float[] { 0f, 0.4f, 1f, 1f }, new float[4]);
+			return label;
+		}
+	}
+}
