@@ -31,5 +31,150 @@ namespace Tests
 			Assert.Equal("Bob", ((DL)label.elementVisual).A(label));
 			Assert.Equal(new[] { 655f, 240f, 120f, 40f }, new[] { main.shopButton.rect.mk.av, main.shopButton.rect.mk.aw, main.shopButton.rect.ml.A, main.shopButton.rect.ml.B });
 		}
+
+		private static AQ Game(RK root)
+		{
+			AQ screen = AQ.IK(root, VI.TI.A);
+			screen.IK().H();
+			return screen;
+		}
+
+		private static SI[] Panels(BQ main)
+		{
+			return new SI[] { main.startScreenInstance, main.rankingScreenInstance, main.cannotPlayScreenInstance, main.applicationRatingScreenInstance, main.levelUpScreenInstance, main.shopPanelInstance, main.successPanelInstance, main.freeCoinsPanelInstance, main.friendAddingPanelInstance, main.messagePanelInstance, main.startPushPanelInstance };
+		}
+
+		private static SI[] Hud(BQ main)
+		{
+			GT menu = main.hubScreen.menuBarInstance.A.main;
+			return new SI[] { menu.playerNameTextFieldInstance, menu.rankingButton, menu.freeCoinsButton, menu.shopButton, main.hubScreen.refillEnergyButton, main.hubScreen.refillHealthButton, main.hubScreen.refillTreasureButton };
+		}
+
+		private static bool[] Shown(SI[] elements)
+		{
+			return Array.ConvertAll(elements, element => element.visible);
+		}
+
+		[Fact]
+		public void G1_GamePageBuildsEveryPanelAndHudAndRegistersTheirPages()
+		{
+			RK root = new RK(800f, 600f);
+			BQ main = AQ.IK(root, VI.TI.A).IK().main;
+			Assert.Equal(12, main.IK().D());
+			Assert.Equal(new SI[] { main.startScreenInstance, main.hubScreen }, new[] { main.IK().E(0), main.IK().E(1) });
+			Assert.Subset(new HashSet<WI>(root.pages), new HashSet<WI> { main.startScreenInstance.A, main.hubScreen.menuBarInstance.A, main.rankingScreenInstance.A, main.cannotPlayScreenInstance.A, main.applicationRatingScreenInstance.A, main.levelUpScreenInstance.A, main.shopPanelInstance.A, main.successPanelInstance.A, main.freeCoinsPanelInstance.A, main.friendAddingPanelInstance.A, main.messagePanelInstance.A, main.startPushPanelInstance.A });
+			Assert.Equal(800f, main.rect.ml.A);
+		}
+
+		[Fact]
+		public void G2_SetupHidesEveryPanelAndHudGroupAndRunsOnlyOnce()
+		{
+			AQ screen = AQ.IK(new RK(800f, 600f), VI.TI.A);
+			AQ.ZP page = screen.IK();
+			page.H();
+			Assert.All(Panels(page.main), panel => Assert.False(panel.visible || panel.C));
+			Assert.All(Hud(page.main), element => Assert.False(element.visible));
+			foreach(AQ.ZP.WP id in Enum.GetValues(typeof(AQ.ZP.WP)))
+			{
+				page.A(id);
+			}
+			Assert.All(Panels(page.main), panel => Assert.True(panel.visible && panel.C));
+			Assert.Throws<ArgumentException>(() => page.H());
+		}
+
+		[Fact]
+		public void G3_ShownPanelSlidesInAndTheHudFollowsAtOnce()
+		{
+			AQ screen = Game(new RK(800f, 600f));
+			BQ main = screen.IK().main;
+			screen.IK().A(AQ.ZP.WP.C);
+			Assert.True(main.cannotPlayScreenInstance.visible && main.cannotPlayScreenInstance.C);
+			Assert.Equal(new[] { true, true, true, true, false, false, false }, Shown(Hud(main)));
+			screen.YC(0.15f);
+			Assert.Equal(400f, main.cannotPlayScreenInstance.rect.mk.av, 3);
+			screen.YC(0.2f);
+			Assert.Equal(0f, main.cannotPlayScreenInstance.rect.mk.av);
+		}
+
+		[Fact]
+		public void G4_HiddenPanelSlidesOutThenHidesAndCallsBackAndTheHudCanBeHidden()
+		{
+			AQ screen = Game(new RK(800f, 600f));
+			AQ.ZP page = screen.IK();
+			page.A(AQ.ZP.WP.G);
+			screen.YC(0.4f);
+			int calls = 0;
+			page.A(AQ.ZP.WP.G, () => calls++);
+			page.A();
+			Assert.True(page.main.successPanelInstance.visible);
+			Assert.False(page.main.successPanelInstance.C);
+			screen.YC(0.15f);
+			Assert.Equal(-400f, page.main.successPanelInstance.rect.mk.av, 3);
+			screen.YC(0.2f);
+			Assert.Equal(1, calls);
+			Assert.False(page.main.successPanelInstance.visible);
+			Assert.All(Hud(page.main), element => Assert.False(element.visible));
+		}
+
+		[Fact]
+		public void G6_AutoplayPanelsPressTheirOwnButtonOnceShown()
+		{
+			BX.anz = true;
+			try
+			{
+				AQ screen = Game(new RK(800f, 600f));
+				AQ.ZP.WP[] panels = { AQ.ZP.WP.A, AQ.ZP.WP.E, AQ.ZP.WP.G, AQ.ZP.WP.D, AQ.ZP.WP.J, AQ.ZP.WP.K };
+				Type[] handlers = { typeof(ResumeButtonImage), typeof(UpgradeButtonIcon), typeof(NextLevelButton), typeof(RatingNeverButton), typeof(MessageOkButton), typeof(StartPushBackground) };
+				for(int i = 0; i < panels.Length; i++)
+				{
+					screen.IK().A(panels[i]);
+					screen.YC(0.2f);
+					// The controllers are the program's; unset, the handler's call to its controller fails.
+					NullReferenceException pressed = Assert.Throws<NullReferenceException>(() => screen.YC(0.2f));
+					Assert.Equal(handlers[i], pressed.TargetSite.DeclaringType);
+				}
+			}
+			finally
+			{
+				BX.anz = false;
+			}
+		}
+
+		[Fact]
+		public void HudGroupsKeptVisiblePerPanel()
+		{
+			AQ screen = Game(new RK(800f, 600f));
+			foreach(AQ.ZP.WP id in Enum.GetValues(typeof(AQ.ZP.WP)))
+			{
+				screen.IK().A(id);
+				screen.YC(0.4f);
+				bool kept = id == AQ.ZP.WP.A || id == AQ.ZP.WP.C || id == AQ.ZP.WP.G;
+				Assert.Equal(new[] { kept, kept, kept, kept, false, false, false }, Shown(Hud(screen.IK().main)));
+			}
+		}
+
+		[Fact]
+		public void PanelWithNoRegisteredAnimationNeverCallsOnShownAndHidesAtOnce()
+		{
+			BX.anz = true;
+			try
+			{
+				AQ screen = Game(new RK(800f, 600f));
+				MQ message = screen.IK().main.messagePanelInstance;
+				message.IK(ZPB.A(16662), null);
+				message.IK(ZPB.A(16635), null);
+				screen.IK().A(AQ.ZP.WP.J);
+				screen.YC(0.4f);
+				Assert.Equal(0f, message.rect.mk.av);
+				int calls = 0;
+				screen.IK().A(AQ.ZP.WP.J, () => calls++);
+				Assert.Equal(1, calls);
+				Assert.False(message.visible);
+			}
+			finally
+			{
+				BX.anz = false;
+			}
+		}
 	}
 }
