@@ -48,6 +48,10 @@ namespace Host
 				case "tap":
 					Tap(rest);
 					break;
+				case "text":
+					start.root.Text(rest);
+					Frames(1);
+					break;
 				case "key":
 					Key((YD)Enum.Parse(typeof(YD), rest));
 					break;
@@ -130,9 +134,9 @@ namespace Host
 				return null;
 			}
 			SI found = element.name == target || "#" + element.id == target ? element : null;
-			for (int i = 0; i < element.IK().D(); i++)
+			foreach (SI child in Children(element))
 			{
-				found = Find(element.IK().E(i), target) ?? found;
+				found = Find(child, target) ?? found;
 			}
 			return found;
 		}
@@ -154,10 +158,28 @@ namespace Host
 				shown = " text \"" + ((DL)element.elementVisual).A(element) + "\"";
 			}
 			Console.WriteLine(new string(' ', depth * 2) + element.name + " #" + element.id + (rect == null ? string.Empty : string.Format(CultureInfo.InvariantCulture, " [{0:0} {1:0} {2:0}x{3:0}]", rect.mk.av, rect.mk.aw, rect.ml.A, rect.ml.B)) + shown);
+			foreach (SI child in Children(element))
+			{
+				Print(child, depth + 1);
+			}
+		}
+
+		/// <summary>The element's children, then the roots of the pages it hosts.</summary>
+		private static System.Collections.Generic.List<SI> Children(SI element)
+		{
+			System.Collections.Generic.List<SI> children = new System.Collections.Generic.List<SI>();
 			for (int i = 0; i < element.IK().D(); i++)
 			{
-				Print(element.IK().E(i), depth + 1);
+				children.Add(element.IK().E(i));
 			}
+			foreach (IJ decorator in element.decorators)
+			{
+				if (decorator is KJ)
+				{
+					children.Add(((KJ)decorator).page.A());
+				}
+			}
+			return children;
 		}
 
 		/// <summary>Prints what crossed the bridge since the last call.</summary>

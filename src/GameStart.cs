@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Net.Http;
+using rocketBird.ingame.states.hub.shop;
 using UnityEngine;
 
 namespace A
@@ -31,6 +32,14 @@ namespace A
 		public MKB assets;
 
 		public RK root;
+
+		public AQ game;
+
+		public HubController hub;
+
+		public ShopController shop;
+
+		public DR speed;
 
 		public QY state;
 
@@ -62,6 +71,7 @@ namespace A
 			this.clock = new GI(new ZOB());
 			this.speedControl = new KBB(this.clock, this.input);
 			this.CreateWorld();
+			this.CreateScreens();
 		}
 
 		public void Update()
@@ -69,6 +79,59 @@ namespace A
 			this.speedControl.B();
 			this.clock.C();
 			this.world.Z(this.clock, true);
+			this.speed.YC(Time.deltaTime);
+			this.game.YC(Time.deltaTime);
+		}
+
+		/// <summary>
+		/// The game page with every panel, each embedded page handed its controller, the shop
+		/// filled and the store asked for its products; the start screen shows first.
+		/// </summary>
+		private void CreateScreens()
+		{
+			// The speed page lies under the game page: a tap that no button takes goes to it.
+			this.speed = DR.IK(this.root, VI.TI.A);
+			this.game = AQ.IK(this.root, VI.TI.A);
+			AQ.ZP page = this.game.IK();
+			page.H();
+			this.hub = new HubController(page);
+			page.A(this.hub);
+			BQ main = page.main;
+			main.startScreenInstance.A.A(this.hub);
+			main.levelUpScreenInstance.A.A(this.hub);
+			main.cannotPlayScreenInstance.A.A((WDB)this.hub);
+			FacebookButtonController facebook = new FacebookButtonController();
+			main.cannotPlayScreenInstance.A.A((VDB)facebook);
+			main.applicationRatingScreenInstance.A.A(this.hub);
+			XS levelUpPanel = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel;
+			levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.A(this.hub);
+			levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.A(this.hub);
+			main.successPanelInstance.A.A(this.hub);
+			main.messagePanelInstance.A.A(this.hub);
+			main.startPushPanelInstance.A.A(this.hub);
+			CO.BO freeCoins = main.freeCoinsPanelInstance.A;
+			freeCoins.A(new FreeCoinsController(this.hub, page));
+			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
+			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanel.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
+			WO.VO friends = main.friendAddingPanelInstance.A;
+			friends.A(new FriendAddingController(friends));
+			List<HFB> items = new List<HFB>();
+			List<NHB> products = new List<NHB>();
+			foreach (string entry in this.settings["shopItems"].Split(';'))
+			{
+				string[] values = entry.Split(':');
+				ShopItem item = new ShopItem(values[0], (DisplayableShopItemCategory)Enum.Parse(typeof(DisplayableShopItemCategory), values[1]), float.Parse(values[2], CultureInfo.InvariantCulture));
+				items.Add(item);
+				products.Add(new NHB(item.id, OHB.B, item.price));
+			}
+			HU.GU shopPage = main.shopPanelInstance.A;
+			this.shop = new ShopController(this.hub, page, shopPage, this.billing, items);
+			shopPage.A(this.shop);
+			shopPage.D();
+			this.billing.CK(this.shop);
+			this.billing.VE(this.settings["checkUrl"], products, this.settings["playerName"], this.settings["edition"]);
+			this.speed.IK().A(this.hub);
+			page.A(AQ.ZP.WP.A);
 		}
 
 		/// <summary>

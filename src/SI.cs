@@ -34,7 +34,7 @@ namespace A
 
 		private ZK manager;
 
-		private readonly List<IJ> decorators = new List<IJ>();
+		public readonly List<IJ> decorators = new List<IJ>();
 
 		private readonly Dictionary<string, List<Action<object, NI>>> handlers = new Dictionary<string, List<Action<object, NI>>>();
 

@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using rocketBird.ingame.states.hub.shop;
+
+namespace A
+{
+	/// <summary>
+	/// The shop's controller and the billing service's listener: it gives the shop its items and
+	/// figures, buys a tapped item through the billing service, and shows the store's answer in
+	/// the result popup.
+	/// </summary>
+	public sealed class ShopController : NFB, FNB
+	{
+		private readonly HubController hub;
+
+		private readonly AQ.ZP game;
+
+		private readonly HU.GU page;
+
+		private readonly ENB billing;
+
+		private readonly List<HFB> items;
+
+		public int coins;
+
+		public int gems;
+
+		public ShopController(HubController hub, AQ.ZP game, HU.GU page, ENB billing, List<HFB> items)
+		{
+			this.hub = hub;
+			this.game = game;
+			this.page = page;
+			this.billing = billing;
+			this.items = items;
+		}
+
+		public void AI()
+		{
+			this.game.B(AQ.ZP.WP.F);
+		}
+
+		public void BI(LFB item)
+		{
+			this.page.A(true);
+			this.billing.BK(((ShopItem)item).id);
+		}
+
+		public string CI()
+		{
+			return "Please wait";
+		}
+
+		public void LH()
+		{
+			this.hub.Close(AQ.ZP.WP.F);
+		}
+
+		public List<HFB> XH()
+		{
+			return this.items;
+		}
+
+		public int NG()
+		{
+			return this.items.FindAll((item) => item.K() == DisplayableShopItemCategory.COSTUME).Count;
+		}
+
+		public int YH()
+		{
+			return this.coins;
+		}
+
+		public int ZH()
+		{
+			return this.gems;
+		}
+
+		public void WI(string message)
+		{
+			ME.A(typeof(ShopController)).D("store not available: " + message);
+		}
+
+		public void GI(string productId, string message)
+		{
+			this.page.B("Purchase failed: " + message, productId, "OK");
+		}
+
+		public void FI(string productId)
+		{
+			this.page.B("Purchased", productId, "OK");
+		}
+
+		public void VI(NHB product, string priceText, float price)
+		{
+			ME.A(typeof(ShopController)).B("product " + (product == null ? "?" : product.bpl) + " " + priceText);
+		}
+	}
+}
