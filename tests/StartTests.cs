@@ -1,0 +1,100 @@
+using System.Linq;
+using A;
+using Phone;
+using Renderer;
+using rocketBird.ingame.states.hub.shop;
+using UnityEngine;
+using Xunit;
+
+namespace Tests
+{
+	/// <summary>
+	/// The jobs that end in the program's controllers, run from the start as the host runs it:
+	/// the start component on a GameObject, frames from the engine's loop, taps on the root.
+	/// </summary>
+	[Collection("global")]
+	public class StartTests
+	{
+		private readonly AndroidPhone phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
+
+		private readonly Engine engine = new Engine(new RK(800f, 480f));
+
+		private readonly GameStart start;
+
+		public StartTests()
+		{
+			GameObject.DestroyAll();
+			AppStore.Reset();
+			BX.anz = false;
+			this.start = new GameObject("Main").AddComponent<GameStart>();
+			this.start.engine = this.engine;
+			this.start.assets = new Assets(this.engine);
+			this.Frames(6);
+		}
+
+		private void Frames(int count)
+		{
+			for (int i = 0; i < count; i++)
+			{
+				PlayerLoop.Frame(0.05f);
+			}
+		}
+
+		private void Tap(SI element)
+		{
+			float x = element.rect.mk.av + element.rect.ml.A / 2f;
+			float y = element.rect.mk.aw + element.rect.ml.B / 2f;
+			this.start.root.Touch(x, y, false);
+			this.start.root.Touch(x, y, true);
+			this.Frames(10);
+		}
+
+		private BQ Main()
+		{
+			return this.start.game.IK().main;
+		}
+
+		[Fact]
+		public void Start_ConnectsBridgeBillingScreensAndWorld()
+		{
+			Assert.Contains(this.phone.Received, (message) => message is BOB);
+			Assert.Contains(this.phone.Received, (message) => message is UNB);
+			Assert.True(this.Main().startScreenInstance.visible);
+			Assert.False(this.Main().shopPanelInstance.visible);
+			Assert.Contains(this.engine.scene.drawn, (drawn) => drawn.mesh.name == ZPB.A(25507));
+			Assert.Equal(5, this.start.shop.XH().Count);
+		}
+
+		[Fact]
+		public void MenuBarRankingButton_OpensTheRankingPanel()
+		{
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton);
+			Assert.True(this.Main().rankingScreenInstance.visible);
+		}
+
+		[Fact]
+		public void Shop_MenuButtonThenTab_ShowsThatCategory()
+		{
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			HU.GU shop = this.Main().shopPanelInstance.A;
+			Assert.True(this.Main().shopPanelInstance.visible);
+			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(3));
+			ShopItemsBackground list = shop.main.shopPanel.shopItemsList.itemsBg;
+			Assert.Equal(DisplayableShopItemCategory.GEMS, list.category);
+			Assert.Equal(1, list.itemsContainer.IK().D());
+		}
+
+		[Fact]
+		public void FriendAdding_NameFinishedWithNext_ShowsTheResultPopup()
+		{
+			this.start.hub.JG();
+			this.Frames(10);
+			this.Main().freeCoinsPanelInstance.A.freeCoinsController.MH();
+			this.Frames(20);
+			this.start.root.Text("Ann");
+			WO.VO friends = this.Main().friendAddingPanelInstance.A;
+			Assert.True(friends.main.friendAddingResultPopup.visible);
+			Assert.Equal("Ann", friends.no.B("friendAddingResultValue"));
+		}
+	}
+}
