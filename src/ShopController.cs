@@ -6,7 +6,7 @@ namespace A
 	/// <summary>
 	/// The shop's controller and the billing service's listener: it gives the shop its items and
 	/// figures, buys a tapped item through the billing service, and shows the store's answer in
-	/// the result popup.
+	/// the result popup, under the popup's own logo.
 	/// </summary>
 	public sealed class ShopController : NFB, FNB
 	{
@@ -81,12 +81,12 @@ namespace A
 
 		public void GI(string productId, string message)
 		{
-			this.page.B("Purchase failed: " + message, productId, "OK");
+			this.page.B("Purchase failed: " + message, GM.MG().A, "OK");
 		}
 
 		public void FI(string productId)
 		{
-			this.page.B("Purchased", productId, "OK");
+			this.page.B("Purchased", GM.MG().A, "OK");
 		}
 
 		public void VI(NHB product, string priceText, float price)

@@ -127,7 +127,7 @@ namespace A
 		public void IK(object sender, PK args)
 		{
 			HFB item = this.shown[this.itemsContainer.IK().F((SI)sender)];
-			((HU.GU)this.interfacePageContent).A(item);
+			((HU.GU)this.interfacePageContent).A((LFB)item);
 		}
 
 		private void Show()

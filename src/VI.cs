@@ -44,6 +44,15 @@ namespace A
 			{
 				this.root.screens.Add(this);
 			}
+			// Pages embedded while this screen was built were registered on the context without a
+			// screen of their own: this screen shows them, and its atlas is theirs.
+			foreach(WI page in this.root.pages)
+			{
+				if(page.np == null)
+				{
+					page.np = this;
+				}
+			}
 			this.YC(0f);
 		}
 

@@ -73,7 +73,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Shop_MenuButtonThenTab_ShowsThatCategory()
+		public void Shop_TabThenItem_BuysThroughTheStoreWhichAnswersUnpaid()
 		{
 			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
 			HU.GU shop = this.Main().shopPanelInstance.A;
@@ -81,7 +81,10 @@ namespace Tests
 			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(3));
 			ShopItemsBackground list = shop.main.shopPanel.shopItemsList.itemsBg;
 			Assert.Equal(DisplayableShopItemCategory.GEMS, list.category);
-			Assert.Equal(1, list.itemsContainer.IK().D());
+			this.Tap(list.itemsContainer.IK().E(0));
+			Assert.Contains(this.phone.Received, (message) => message is DOB && ((DOB)message).bzs == "gems50");
+			Assert.True(shop.main.buyResultPopup.visible);
+			Assert.StartsWith("Purchase failed", shop.no.B(ZPB.A(20996)));
 		}
 
 		[Fact]
