@@ -45,13 +45,13 @@ namespace A
 
 		public void OnSetTextEventHandler(object __eventInitiator, OK __initializationParameters)
 		{
-			// A key brings no text and leaves the typed text as it is.
+			// A key brings no text and leaves the typed text as it is; EP hears keys itself.
 			if(__initializationParameters.text != null)
 			{
 				text = __initializationParameters.text;
 				IK().A(TextKey, text);
+				parent.ID(__initializationParameters);
 			}
-			parent.ID(__initializationParameters);
 		}
 	}
 }

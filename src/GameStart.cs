@@ -97,6 +97,7 @@ namespace A
 			this.hub = new HubController(page);
 			page.A(this.hub);
 			BQ main = page.main;
+			main.hubScreen.menuBarInstance.A.main.playerNameTextFieldInstance.A.no.A("playerName", this.settings["playerName"]);
 			main.startScreenInstance.A.A(this.hub);
 			main.levelUpScreenInstance.A.A(this.hub);
 			main.cannotPlayScreenInstance.A.A((WDB)this.hub);

@@ -31,6 +31,14 @@ namespace A
 			return null;
 		}
 
+		internal virtual void Handlers(SI owner, string eventName, System.Collections.Generic.List<SI> found)
+		{
+			foreach(SI child in owner.IK().children)
+			{
+				child.Handlers(eventName, found);
+			}
+		}
+
 		internal virtual SI Last(SI owner)
 		{
 			for(int i = owner.IK().children.Count - 1; i >= 0; i--)

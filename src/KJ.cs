@@ -32,6 +32,12 @@ namespace A
 			return this.page.A().Hit(x, y, eventName) ?? base.Hit(owner, x, y, eventName);
 		}
 
+		internal override void Handlers(SI owner, string eventName, System.Collections.Generic.List<SI> found)
+		{
+			base.Handlers(owner, eventName, found);
+			this.page.A().Handlers(eventName, found);
+		}
+
 		internal override SI Last(SI owner)
 		{
 			return this.page.A().Last() ?? base.Last(owner);

@@ -43,25 +43,40 @@ namespace A
 		}
 
 		/// <summary>
-		/// A key: raised on the top-most shown element of the top screen, from where it bubbles to
-		/// the first ancestor that handles it. Whether one did.
+		/// A key: raised on every shown element that handles it, of the top-most screen that has
+		/// any, each checking rt for its own key. Whether one took it.
 		/// </summary>
 		public bool Key(YD key)
 		{
-			return this.Input(new OK(ZPB.A(7771), key));
+			OK args = new OK(ZPB.A(7771), key);
+			for(int i = this.screens.Count - 1; i >= 0; i--)
+			{
+				SI root = this.screens[i].na.A();
+				List<SI> found = new List<SI>();
+				if(root != null)
+				{
+					root.Handlers(args.name, found);
+				}
+				foreach(SI element in found)
+				{
+					element.Raise(args);
+				}
+				if(found.Count > 0)
+				{
+					return true;
+				}
+			}
+			return false;
 		}
 
 		/// <summary>
-		/// Text typed on the keyboard and finished with NEXT: the text field of the top screen gets
-		/// it as its input, raised like a key. Whether one took it.
+		/// Text typed on the keyboard and finished with NEXT: the text field of the top screen (its
+		/// last shown element) gets it, from where it bubbles to the first ancestor that handles it.
+		/// Whether one took it.
 		/// </summary>
 		public bool Text(string text)
 		{
-			return this.Input(new OK(ZPB.A(7771), YD.F, text));
-		}
-
-		private bool Input(OK args)
-		{
+			OK args = new OK(ZPB.A(7771), YD.F, text);
 			for(int i = this.screens.Count - 1; i >= 0; i--)
 			{
 				SI root = this.screens[i].na.A();

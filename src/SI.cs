@@ -249,6 +249,26 @@ namespace A
 		}
 
 		/// <summary>
+		/// Adds the shown, interactive elements of this subtree that handle the event, in drawing
+		/// order.
+		/// </summary>
+		internal void Handlers(string eventName, List<SI> found)
+		{
+			if(!this.visible || !this.C)
+			{
+				return;
+			}
+			if(this.handlers.ContainsKey(eventName))
+			{
+				found.Add(this);
+			}
+			foreach(IJ decorator in this.decorators)
+			{
+				decorator.Handlers(this, eventName, found);
+			}
+		}
+
+		/// <summary>
 		/// The last drawn shown, interactive element of this subtree.
 		/// </summary>
 		internal SI Last()

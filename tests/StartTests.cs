@@ -99,5 +99,40 @@ namespace Tests
 			Assert.True(friends.main.friendAddingResultPopup.visible);
 			Assert.Equal("Ann", friends.no.B("friendAddingResultValue"));
 		}
+	
+		[Fact]
+		public void BackAndPlayButtons_LeaveFreeCoinsAndShop()
+		{
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.freeCoinsButton);
+			Assert.True(this.Main().freeCoinsPanelInstance.visible);
+			this.Tap(this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.backButton);
+			this.Frames(10);
+			Assert.False(this.Main().freeCoinsPanelInstance.visible);
+			this.Tap(this.Main().startScreenInstance.A.main.startScreen.resumeButton);
+			Assert.False(this.Main().startScreenInstance.visible);
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			this.Tap(this.Main().shopPanelInstance.A.main.playButton);
+			this.Frames(10);
+			Assert.False(this.Main().shopPanelInstance.visible);
+		}
+
+		[Fact]
+		public void SpeedPage_TakesTheTapsAndKeysTheGamePageLeaves()
+		{
+			System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+			Application.LogCallback record = (text, stack, type) => log.Add(text);
+			Application.logMessageReceived += record;
+			try
+			{
+				this.start.root.Touch(100f, 100f, false);
+				this.start.root.Key(YD.O);
+				this.start.root.Key(YD.E);
+			}
+			finally
+			{
+				Application.logMessageReceived -= record;
+			}
+			Assert.Equal(new[] { "HubController: flap", "HubController: flap", "HubController: slow down" }, log);
+		}
 	}
 }

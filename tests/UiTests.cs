@@ -184,18 +184,26 @@ namespace Tests
 		}
 
 		[Fact]
-		public void KeyEventBubblesToTheAncestorThatHandlesIt()
+		public void KeyReachesEveryShownHandlerAndTextBubblesToAnAncestor()
 		{
 			RK root = new RK(100f, 100f);
 			WI page = new WI("p", 0L);
 			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
-			SI popup = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
-			Box(page, new float[] { 0f, 0f, 1f, 1f }, popup);
-			YD? received = null;
-			popup.AB<OK>(ZPB.A(7771), (s, e) => received = e.rt);
+			SI first = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
+			SI second = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
+			SI hidden = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
+			Box(page, new float[] { 0f, 0f, 1f, 1f }, second);
+			hidden.visible = false;
+			System.Collections.Generic.List<string> received = new System.Collections.Generic.List<string>();
+			first.AB<OK>(ZPB.A(7771), (s, e) => received.Add("first " + e.rt));
+			second.AB<OK>(ZPB.A(7771), (s, e) => received.Add("second " + e.rt));
+			hidden.AB<OK>(ZPB.A(7771), (s, e) => received.Add("hidden " + e.rt));
 			new Host(root, screen);
 			Assert.True(root.Key(YD.O));
-			Assert.Equal(YD.O, received);
+			Assert.Equal(new[] { "first O", "second O" }, received);
+			received.Clear();
+			Assert.True(root.Text("Bob"));
+			Assert.Equal(new[] { "second F" }, received);
 		}
 	}
 }
