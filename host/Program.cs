@@ -2,7 +2,8 @@
 // phone and the game server, puts the start component on the first scene's object, runs frames
 // with time advancing, and reads typed commands from standard input:
 //   frames N | tap X Y | tap NAME | tap #ID | key K | text S | screen | drawn | quit
-// It prints the log, the bridge traffic and what the screen shows.
+// It prints the log, the bridge traffic and what the screen shows. An argument names another
+// settings file.
 using System;
 using System.Globalization;
 using A;
@@ -24,6 +25,10 @@ namespace Host
 
 		public static int Main(string[] args)
 		{
+			if (args.Length > 0)
+			{
+				GameStart.settingsFile = args[0];
+			}
 			Application.logMessageReceived += (text, stack, type) => Console.WriteLine("log " + type + ": " + text);
 			phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
 			IosNative.Install(phone);
