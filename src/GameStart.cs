@@ -31,6 +31,8 @@ namespace A
 
 		public MKB assets;
 
+		public BNB trackers;
+
 		public RK root;
 
 		public AQ game;
@@ -65,7 +67,7 @@ namespace A
 			UG.B<DKB>(new DKB((request) => Post(serverUrl, request)));
 			UG.B<SIB>(new NumberFormatter());
 			this.billing = new HNB(this.bridge);
-			UG.B<ENB>(this.billing);
+			this.trackers = new BNB(new BG());
 			new GameObject(typeof(APB).Name).AddComponent<APB>();
 			this.root = this.engine.H();
 			this.clock = new GI(new ZOB());
