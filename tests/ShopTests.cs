@@ -12,36 +12,6 @@ namespace Tests
 	[Collection("global")]
 	public class ShopTests
 	{
-		private sealed class Item : HFB
-		{
-			private readonly DisplayableShopItemCategory category;
-
-			public Item(DisplayableShopItemCategory category)
-			{
-				this.category = category;
-			}
-
-			public DisplayableShopItemCategory K()
-			{
-				return this.category;
-			}
-		}
-
-		/// <summary>
-		/// The overlay asks the controller for its message; nothing else is answered.
-		/// </summary>
-		private sealed class Blocking : NFB
-		{
-			public void AI() { }
-			public void BI(LFB item) { }
-			public string CI() { return "wait"; }
-			public void LH() { }
-			public List<HFB> XH() { return null; }
-			public int NG() { return 0; }
-			public int YH() { return 0; }
-			public int ZH() { return 0; }
-		}
-
 		private readonly RK root = new RK(800f, 600f);
 
 		public ShopTests()
@@ -88,7 +58,7 @@ namespace Tests
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			TU panel = shop.IK().main.shopPanel;
-			panel.shopItemsList.itemsBg.IK(new List<HFB> { new Item(DisplayableShopItemCategory.COINS), new Item(DisplayableShopItemCategory.GEMS) });
+			panel.shopItemsList.itemsBg.IK(new List<HFB> { new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f), new ShopItem("GEMS", DisplayableShopItemCategory.GEMS, 1f) });
 			Assert.True(this.Tap(shop, panel.thumbsPanel.IK().E(2)));
 			Assert.Equal(DisplayableShopItemCategory.COINS, panel.shopItemsList.itemsBg.category);
 			Assert.Equal(1, panel.shopItemsList.itemsBg.itemsContainer.IK().D());
@@ -101,8 +71,8 @@ namespace Tests
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
 			ShopItemsBackground list = page.main.shopPanel.shopItemsList.itemsBg;
-			Item chosen = new Item(DisplayableShopItemCategory.HEALTH);
-			list.IK(new List<HFB> { new Item(DisplayableShopItemCategory.HEALTH), new Item(DisplayableShopItemCategory.COINS), chosen });
+			ShopItem chosen = new ShopItem("HEALTH", DisplayableShopItemCategory.HEALTH, 1f);
+			list.IK(new List<HFB> { new ShopItem("HEALTH", DisplayableShopItemCategory.HEALTH, 1f), new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f), chosen });
 			page.A(DisplayableShopItemCategory.HEALTH, false);
 			Assert.False(page.cex());
 			page.A(chosen, true);
@@ -121,10 +91,11 @@ namespace Tests
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
-			page.A(new Blocking());
+			ShopController controller = new ShopController(null, null, page, null, new List<HFB>());
+			page.A(controller);
 			page.A(true);
 			LU message = page.main.blockingElement.inAppMessage;
-			Assert.Equal("wait", message.IK().texts.B(ZPB.A(21076)));
+			Assert.Equal(controller.CI(), message.IK().texts.B(ZPB.A(21076)));
 			Assert.True(this.Tap(shop, message));
 			Assert.True(page.main.blockingElement.visible);
 			Assert.True(this.root.Touch(1f, 1f, false));
@@ -139,7 +110,7 @@ namespace Tests
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
 			MU popup = page.main.buyResultPopup;
-			page.A(new Blocking());
+			page.A(new ShopController(null, null, page, null, new List<HFB>()));
 			page.B("Thanks!", ZPB.A(11149), "OK");
 			Assert.True(popup.visible && page.main.blockingElement.visible);
 			Assert.Equal("Thanks!", page.no.B(ZPB.A(20996)));
