@@ -21,6 +21,8 @@ namespace Tests
 
 		private readonly GameStart start;
 
+		private static bool serverListening;
+
 		public StartTests()
 		{
 			GameObject.DestroyAll();
@@ -85,6 +87,33 @@ namespace Tests
 			Assert.Contains(this.phone.Received, (message) => message is DOB && ((DOB)message).bzs == "gems50");
 			Assert.True(shop.main.buyResultPopup.visible);
 			Assert.StartsWith("Purchase failed", shop.no.B(ZPB.A(20996)));
+		}
+
+		[Fact]
+		public void Shop_PaidPurchaseIsConfirmedByTheGameServerOverHttp()
+		{
+			lock (typeof(GameServer))
+			{
+				if (!serverListening)
+				{
+					GameServer.Listen(this.start.settings["serverUrl"]);
+					serverListening = true;
+				}
+			}
+			AppStore.Pays = true;
+			GameServer.Confirms = true;
+			try
+			{
+				this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+				HU.GU shop = this.Main().shopPanelInstance.A;
+				this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
+				Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
+			}
+			finally
+			{
+				AppStore.Reset();
+				GameServer.Confirms = false;
+			}
 		}
 
 		[Fact]
