@@ -58,7 +58,14 @@ namespace Host
 					Frames(1);
 					break;
 				case "key":
-					Key((YD)Enum.Parse(typeof(YD), rest));
+					if (Enum.IsDefined(typeof(YD), rest))
+					{
+						Key((YD)Enum.Parse(typeof(YD), rest));
+					}
+					else
+					{
+						Console.WriteLine("unknown key " + rest);
+					}
 					break;
 				case "drawn":
 					Console.WriteLine(engine.scene.Describe());
@@ -122,13 +129,14 @@ namespace Host
 			Frames(1);
 		}
 
-		/// <summary>A key goes to the screens and, held for one frame, to the game's input.</summary>
+		/// <summary>A key goes to the screens and, held for one frame, to the game's input; one frame sees it released.</summary>
 		private static void Key(YD key)
 		{
 			start.root.Key(key);
 			start.input.A(key, true);
 			Frames(1);
 			start.input.A(key, false);
+			Frames(1);
 		}
 
 		/// <summary>The last visible element, in drawing order, with the name or #id.</summary>

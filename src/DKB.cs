@@ -1,12 +1,14 @@
 using System;
 using System.IO;
+using System.Net.Http;
 
 namespace A
 {
 	/// <summary>
 	/// Game-server client. HJ encodes the request, hands it to the transport set at construction
 	/// and calls back with the answer: status 0 and a body go to FB, another status and its
-	/// message to OD, a transport failure to PD.
+	/// message to OD, as does an error status of the transport; a request that could not be made
+	/// or an unreadable answer goes to PD.
 	/// </summary>
 	public sealed class DKB : TG
 	{
@@ -21,24 +23,26 @@ namespace A
 		{
 			MemoryStream stream = new MemoryStream();
 			request.Write(new BinaryWriter(stream));
-			byte[] answer;
 			try
 			{
-				answer = this.transport(stream.ToArray());
+				byte[] answer = this.transport(stream.ToArray());
+				BinaryReader reader = new BinaryReader(new MemoryStream(answer));
+				int status = reader.ReadInt32();
+				if (status != 0)
+				{
+					callback.OD(status, reader.ReadString());
+					return;
+				}
+				callback.FB(new XJB(reader.ReadBytes(answer.Length - 4)));
 			}
-			catch (IOException e)
+			catch (HttpRequestException e) when (e.StatusCode.HasValue)
+			{
+				callback.OD((int)e.StatusCode.Value, e.Message);
+			}
+			catch (Exception e) when (e is IOException || e is HttpRequestException || e is OperationCanceledException)
 			{
 				callback.PD(e.Message);
-				return;
 			}
-			BinaryReader reader = new BinaryReader(new MemoryStream(answer));
-			int status = reader.ReadInt32();
-			if (status != 0)
-			{
-				callback.OD(status, reader.ReadString());
-				return;
-			}
-			callback.FB(new XJB(reader.ReadBytes(answer.Length - 4)));
 		}
 	}
 }

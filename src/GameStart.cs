@@ -18,6 +18,9 @@ namespace A
 		/// <summary>The settings file, shipped beside the program.</summary>
 		public static string settingsFile = Path.Combine(AppContext.BaseDirectory, "settings.txt");
 
+		/// <summary>How long a game-server request may take before it counts as failed.</summary>
+		private const int ServerTimeoutSeconds = 5;
+
 		public Dictionary<string, string> settings;
 
 		public ONB platform;
@@ -66,7 +69,7 @@ namespace A
 			string serverUrl = this.settings["serverUrl"];
 			UG.B<DKB>(new DKB((request) => Post(serverUrl, request)));
 			UG.B<SIB>(new NumberFormatter());
-			this.billing = new HNB(this.bridge);
+			this.billing = this.CreateBilling(this.settings["billing"]);
 			this.trackers = new BNB(new BG());
 			new GameObject(typeof(APB).Name).AddComponent<APB>();
 			this.root = this.engine.H();
@@ -125,7 +128,7 @@ namespace A
 				string[] values = entry.Split(':');
 				ShopItem item = new ShopItem(values[0], (DisplayableShopItemCategory)Enum.Parse(typeof(DisplayableShopItemCategory), values[1]), float.Parse(values[2], CultureInfo.InvariantCulture));
 				items.Add(item);
-				products.Add(new NHB(item.id, OHB.B, item.price));
+				products.Add(new NHB(item.id, this.billing is JNB ? OHB.C : OHB.B, item.price));
 			}
 			HU.GU shopPage = main.shopPanelInstance.A;
 			this.shop = new ShopController(this.hub, page, shopPage, this.billing, items);
@@ -174,6 +177,20 @@ namespace A
 			this.state.Start();
 		}
 
+		/// <summary>The billing service: bridge messages (HNB), the native plugin (JNB) or none (CNB).</summary>
+		private ENB CreateBilling(string name)
+		{
+			switch (name)
+			{
+			case "plugin":
+				return new JNB();
+			case "none":
+				return new CNB();
+			default:
+				return new HNB(this.bridge);
+			}
+		}
+
 		private ONB CreatePlatform(string name)
 		{
 			switch (name)
@@ -206,20 +223,21 @@ namespace A
 			}
 		}
 
+		/// <summary>
+		/// Posts the request; an error status or a failed request throws, for DKB to report.
+		/// </summary>
 		private static byte[] Post(string url, byte[] body)
 		{
-			try
+			using (HttpClient client = new HttpClient())
 			{
-				using (HttpClient client = new HttpClient())
-				{
-					HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, url);
-					request.Content = new ByteArrayContent(body);
-					return client.Send(request).Content.ReadAsByteArrayAsync().Result;
-				}
-			}
-			catch (HttpRequestException e)
-			{
-				throw new IOException(e.Message, e);
+				client.Timeout = TimeSpan.FromSeconds(ServerTimeoutSeconds);
+				HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, url);
+				request.Content = new ByteArrayContent(body);
+				HttpResponseMessage response = client.Send(request);
+				response.EnsureSuccessStatusCode();
+				MemoryStream answer = new MemoryStream();
+				response.Content.ReadAsStream().CopyTo(answer);
+				return answer.ToArray();
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace Tests
 
 		private readonly Engine engine = new Engine(new RK(800f, 480f));
 
-		private readonly GameStart start;
+		private GameStart start;
 
 		private static bool serverListening;
 
@@ -32,6 +32,42 @@ namespace Tests
 			this.start.engine = this.engine;
 			this.start.assets = new Assets(this.engine);
 			this.Frames(6);
+		}
+
+		/// <summary>Starts the program again with the shipped settings and these lines after them.</summary>
+		private void Begin(params string[] lines)
+		{
+			GameObject.DestroyAll();
+			string file = System.IO.Path.GetTempFileName();
+			System.IO.File.WriteAllText(file, System.IO.File.ReadAllText(GameStart.settingsFile) + "\n" + string.Join("\n", lines));
+			string shipped = GameStart.settingsFile;
+			GameStart.settingsFile = file;
+			IosNative.Install(this.phone);
+			this.start = new GameObject("Main").AddComponent<GameStart>();
+			this.start.engine = this.engine;
+			this.start.assets = new Assets(this.engine);
+			this.Frames(6);
+			GameStart.settingsFile = shipped;
+		}
+
+		/// <summary>Opens the shop and taps its first item; gives the title of the result popup.</summary>
+		private string BuyFirstItem()
+		{
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			HU.GU shop = this.Main().shopPanelInstance.A;
+			this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
+			Assert.True(shop.main.buyResultPopup.visible);
+			return shop.no.B(ZPB.A(20996));
+		}
+
+		/// <summary>An address on this machine where nothing listens.</summary>
+		private static int FreePort()
+		{
+			System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			probe.Start();
+			int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+			probe.Stop();
+			return port;
 		}
 
 		private void Frames(int count)
@@ -113,6 +149,56 @@ namespace Tests
 			{
 				AppStore.Reset();
 				GameServer.Confirms = false;
+			}
+		}
+
+		[Fact]
+		public void P1_PluginBilling_ATappedItemReachesThePluginAndTheUnpaidAnswerShowsTheFailure()
+		{
+			this.Begin("billing=plugin");
+			Assert.Contains("initializeInAppPurchaseService()", this.phone.Plugins);
+			Assert.Equal("Purchase failed: payment declined for energy5", this.BuyFirstItem());
+			Assert.Equal("purchaseProduct(energy5)", this.phone.Plugins.Last());
+		}
+
+		[Fact]
+		public void P5_NoBilling_ATappedItemFails()
+		{
+			this.Begin("billing=none");
+			Assert.Equal("Purchase failed: " + ZPB.A(42687), this.BuyFirstItem());
+			Assert.DoesNotContain(this.phone.Received, (message) => message is DOB);
+		}
+
+		[Fact]
+		public void P3_PaidPurchaseWithNoServerListeningEndsInTheFailurePopup()
+		{
+			this.Begin("serverUrl=http://127.0.0.1:" + FreePort() + "/");
+			AppStore.Pays = true;
+			Assert.StartsWith("Purchase failed: ", this.BuyFirstItem());
+		}
+
+		[Fact]
+		public void P3_PaidPurchaseAnsweredWithAnErrorStatusEndsInTheFailurePopup()
+		{
+			string url = "http://127.0.0.1:" + FreePort() + "/";
+			System.Net.HttpListener server = new System.Net.HttpListener();
+			server.Prefixes.Add(url);
+			server.Start();
+			server.BeginGetContext((result) =>
+			{
+				System.Net.HttpListenerResponse response = server.EndGetContext(result).Response;
+				response.StatusCode = 503;
+				response.Close();
+			}, null);
+			try
+			{
+				this.Begin("serverUrl=" + url);
+				AppStore.Pays = true;
+				Assert.Contains("503", this.BuyFirstItem());
+			}
+			finally
+			{
+				server.Close();
 			}
 		}
 
