@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A camera layer made by the renderer. It looks along its local +z; K places it in the
+	/// A camera layer made by the renderer. It looks along local +z with local -y up on screen; K places it in the
 	/// world and L gives the view-projection matrix that culling tests against. The renderer
 	/// decides what M, applying the camera for the next draws, does.
 	/// </summary>
@@ -71,7 +71,7 @@ namespace A
 			float focal = 1f / (float)System.Math.Tan(_fieldOfView / 2f);
 			B projection = default(B);
 			projection.m00 = focal / _aspect;
-			projection.m11 = focal;
+			projection.m11 = -focal;
 			projection.m22 = (_far + _near) / (_far - _near);
 			projection.m23 = 1f;
 			projection.m32 = -2f * _far * _near / (_far - _near);

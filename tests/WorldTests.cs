@@ -85,10 +85,14 @@ namespace Tests
 		public void V1_TheCameraLayerHasTheWorldViewsFieldOfViewAndDepthRange()
 		{
 			LF camera = engine.scene.layers.Single();
-			Assert.Equal(1f / (float)Math.Tan(0.9599311f / 2f), camera.L().m11, 3);
 			Assert.Equal(WE.VE.A, WE.A(camera.L(), Ahead(100f)));
 			Assert.Equal(WE.VE.B, WE.A(camera.L(), Ahead(20f)));
 			Assert.Equal(WE.VE.B, WE.A(camera.L(), Ahead(3300f)));
+			// Placed by the rig, the camera shows a point above the board centre above the centre.
+			Ready();
+			Frames(1);
+			Func<float, float> screenHeight = z => { B clip = B.M(B.cbh(new G(0f, 0f, z)), camera.L()); return clip.m31 / clip.m33; };
+			Assert.True(screenHeight(130f) > screenHeight(0f));
 		}
 
 		[Fact]

@@ -8,7 +8,7 @@ namespace Renderer
 	{
 		private Scene _scene;
 
-		public Camera(Scene scene) : base(Scene.Aspect)
+		public Camera(Scene scene) : base(scene.Aspect)
 		{
 			_scene = scene;
 		}

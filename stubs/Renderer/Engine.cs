@@ -6,7 +6,7 @@ namespace Renderer
 {
 	public sealed class Engine : K, J
 	{
-		public readonly Scene scene = new Scene();
+		public readonly Scene scene;
 
 		private readonly RK root;
 
@@ -14,6 +14,7 @@ namespace Renderer
 		public Engine(RK root = null)
 		{
 			this.root = root ?? new RK(800f, 480f);
+			this.scene = new Scene(this.root);
 		}
 
 		public RK H()

@@ -1,6 +1,6 @@
 // Stand-in for the engine's renderer (not the project's code). A camera's M() starts a frame; every
 // submitted mesh is kept with its world transform and that camera until the next frame, so a run
-// can print what was drawn, together with the shown model instances.
+// can print what was drawn, together with the shown model instances, and where each lands on the screen.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -20,8 +20,14 @@ namespace Renderer
 			public LF camera;
 		}
 
-		/// <summary>The screen's width over its height (a portrait phone).</summary>
-		public const float Aspect = 2f / 3f;
+		/// <summary>The screen the engine is given.</summary>
+		public readonly RK screen;
+
+		/// <summary>The screen's width over its height.</summary>
+		public float Aspect
+		{
+			get { return screen.width / screen.height; }
+		}
 
 		public readonly List<Drawn> drawn = new List<Drawn>();
 
@@ -32,6 +38,11 @@ namespace Renderer
 		public LF camera;
 
 		public int frames;
+
+		public Scene(RK screen)
+		{
+			this.screen = screen;
+		}
 
 		public IMeshFactory GetFactory()
 		{
@@ -90,16 +101,31 @@ namespace Renderer
 			text.AppendLine("frame " + frames + ", camera at " + Format(camera.I()));
 			foreach(Drawn item in drawn)
 			{
-				text.AppendLine("mesh " + item.mesh.Describe() + " at " + Format(item.transform.F()));
+				text.AppendLine("mesh " + item.mesh.Describe() + " at " + Format(item.transform.F()) + ", " + Project(item.camera, item.transform.F()));
 			}
 			foreach(Model model in models)
 			{
 				if(model.shown && model.enabled && !model.destroyed)
 				{
-					text.AppendLine("model " + model.name + model.variant + " at " + Format(model.placement.jo) + " scale " + model.scale.ToString(CultureInfo.InvariantCulture));
+					text.AppendLine("model " + model.name + model.variant + " at " + Format(model.placement.jo) + " scale " + model.scale.ToString(CultureInfo.InvariantCulture) + ", " + Project(camera, model.placement.jo));
 				}
 			}
 			return text.ToString();
+		}
+
+		/// <summary>
+		/// Where the point lands through the camera's view-projection, in screen pixels from the
+		/// top-left corner; out of view behind the camera or outside the frustum.
+		/// </summary>
+		private string Project(LF layer, G p)
+		{
+			B clip = B.M(B.cbh(p), layer.L());
+			float w = clip.m33;
+			if(w <= 0f || Math.Abs(clip.m30) > w || Math.Abs(clip.m31) > w || Math.Abs(clip.m32) > w)
+			{
+				return "out of view";
+			}
+			return string.Format(CultureInfo.InvariantCulture, "on screen at ({0:0.#}, {1:0.#})", (clip.m30 / w + 1f) / 2f * screen.width, (1f - clip.m31 / w) / 2f * screen.height);
 		}
 
 		private static string Format(G p)
