@@ -57,10 +57,10 @@ namespace A
 			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new NF(0.0627451f, 0.63529414f, 1f, 1f);
-			// Text key for the popup body; the result value is published separately under
+			// Text key for the popup body: the result value, published under
 			// "friendAddingResultValue".
 			elementInstance.elementVisual = new DL(
-				"IA_pop_up_TM_text", 
+				"friendAddingResultValue", 
 				new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				20, 

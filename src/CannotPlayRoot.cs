@@ -1,7 +1,9 @@
 namespace A
 {
 	/// <summary>
-	/// Root of the cannot-play page, filling its parent, with the elements of A.cs.
+	/// Root of the cannot-play page: a panel centred in its parent and sized by its sprite, as the
+	/// free-coins panel is, so the close button on its corner lies on the screen; it holds the
+	/// elements of A.cs.
 	/// </summary>
 	public sealed class CannotPlayRoot : SI
 	{
@@ -45,8 +47,8 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.elementVisual = new FL(GM.UK(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1.12f));
+			this.layout = new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			this.IK(new IJ());
 			this.errorZone = new VN(this.interfacePageContent);
 			this.errorZone.XC(context);

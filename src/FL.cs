@@ -28,7 +28,9 @@ namespace A
 		}
 
 		/// <summary>
-		/// The sprite's key; setting it shows the sprite of that name from the atlas.
+		/// The sprite's key; setting it shows the sprite of that name from the atlas. A sprite the
+		/// atlas lacks (the catalogue has none of the name; a named atlas has no art) is a blank
+		/// placeholder of that name, the size of the sprite it replaces.
 		/// </summary>
 		public string JK
 		{
@@ -38,7 +40,9 @@ namespace A
 			}
 			set
 			{
-				this.sprite = BM.A(this.atlas).B(value);
+				MI sprites = BM.A(this.atlas);
+				AJ found = sprites is MM ? null : sprites.B(value);
+				this.sprite = found ?? new AJ(value, new AG(), this.sprite.width, this.sprite.height, false);
 			}
 		}
 

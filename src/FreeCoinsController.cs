@@ -1,7 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// The free-coins page's controller: back closes the panel, the add-friend buttons open friend
+	/// The free-coins page's controller: the screen opens with the content panel of the platform in
+	/// use and its missions shown, back closes the panel, the add-friend buttons open friend
 	/// adding, and the Facebook invitation needs the sign-in service, which is not part of the game.
 	/// </summary>
 	public sealed class FreeCoinsController : KEB
@@ -10,10 +11,26 @@ namespace A
 
 		private readonly AQ.ZP page;
 
-		public FreeCoinsController(HubController hub, AQ.ZP page)
+		/// <summary>
+		/// Both content panels are built hidden: the one of the platform (ios: the iOS bridge) is
+		/// shown with its missions group; nothing detects a lost network, so its no-network group
+		/// stays hidden.
+		/// </summary>
+		public FreeCoinsController(HubController hub, AQ.ZP page, bool ios)
 		{
 			this.hub = hub;
 			this.page = page;
+			FO panel = page.main.freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel;
+			if (ios)
+			{
+				panel.contentPanelIOS.visible = true;
+				panel.contentPanelIOS.missionsGroup.visible = true;
+			}
+			else
+			{
+				panel.contentPanel.visible = true;
+				panel.contentPanel.missionsGroup.visible = true;
+			}
 		}
 
 		public void LH()

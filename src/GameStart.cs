@@ -106,6 +106,7 @@ namespace A
 			FacebookButtonController facebook = new FacebookButtonController();
 			main.cannotPlayScreenInstance.A.A((VDB)facebook);
 			main.applicationRatingScreenInstance.A.A(this.hub);
+			main.rankingScreenInstance.A.A(this.hub);
 			XS levelUpPanel = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel;
 			levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.A(this.hub);
 			levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.A(this.hub);
@@ -113,7 +114,7 @@ namespace A
 			main.messagePanelInstance.A.A(this.hub);
 			main.startPushPanelInstance.A.A(this.hub);
 			CO.BO freeCoins = main.freeCoinsPanelInstance.A;
-			freeCoins.A(new FreeCoinsController(this.hub, page));
+			freeCoins.A(new FreeCoinsController(this.hub, page, this.platform is TOB));
 			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
 			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanel.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
 			WO.VO friends = main.friendAddingPanelInstance.A;

@@ -1,9 +1,9 @@
 namespace A
 {
 	/// <summary>
-	/// The game page's controller: the menu bar's buttons open their panels, the refill buttons
-	/// refill energy, health and treasure, and each panel's own button closes it again, bringing
-	/// back the start screen.
+	/// The game page's controller: the menu bar's buttons open their panels in the start screen's
+	/// place, the refill buttons refill energy, health and treasure, and each panel's own button
+	/// closes it again, bringing back the start screen.
 	/// </summary>
 	public sealed class HubController : ZDB, BGB, REB, RatingController, MessageController, StartPushController, LevelSuccessController, UpgradeButtonController, WDB, XDB
 	{
@@ -24,16 +24,21 @@ namespace A
 
 		public void HG()
 		{
+			this.page.B(AQ.ZP.WP.A);
 			this.page.A(AQ.ZP.WP.B);
 		}
 
+		/// <summary>The shop opened from the menu bar shows its back button.</summary>
 		public void IG()
 		{
+			this.page.B(AQ.ZP.WP.A);
+			this.page.main.shopPanelInstance.A.main.backButton.visible = true;
 			this.page.A(AQ.ZP.WP.F);
 		}
 
 		public void JG()
 		{
+			this.page.B(AQ.ZP.WP.A);
 			this.page.A(AQ.ZP.WP.H);
 		}
 

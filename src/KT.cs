@@ -1,7 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Shop button of the menu bar, below the ranking button; it slides along x with JT and HT.
+	/// Shop button of the menu bar, sized by its sprite as JT and HT are, placed whole above the
+	/// ranking button in either catalogue edition; it slides along x with JT and HT.
 	/// </summary>
 	public sealed class KT : SI
 	{
@@ -20,8 +21,8 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new WK(new float[] { 1f, 0.5f, 1f, 0.5f }, new float[] { -145f, -60f, -25f, -20f });
+			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
+			this.layout = new UK(this.elementVisual, new VK(1f, 0.5f, -25f, -50f), new VK(1f, 1f, 0f, 0f));
 			this.IK(new IJ());
 			this.IK().A(this.CreateLabel());
 			// Slides horizontally over 120 units in 0.3 s, matching JT and HT.

@@ -40,7 +40,7 @@ namespace A
 			element.visible = true;
 			element.clipChildren = false;
 			element.color = new NF(1f, 1f, 1f, 1f);
-			element.elementVisual = new DL("CostumeAffordableBadgeLabelId", new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), "Display", 18, null, TextFormattingType.NONE);
+			element.elementVisual = new DL(ZPB.A(20200), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), "Display", 18, null, TextFormattingType.NONE);
 			// The label fills the badge, shifted 3 units on x and 1 unit on y.
 			element.layout = new WK(new float[]
 			{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Root of the ranking page, filling its parent.
+	/// Root of the ranking page, filling its parent: the ranking screen and the back button.
 	/// </summary>
 	public sealed class RankingRoot : SI
 	{
@@ -14,6 +14,8 @@ namespace A
 		}
 
 		public RankingScreen rankingScreen { get; private set; }
+
+		public RankingBackButton backButton { get; private set; }
 
 		public override SI XC(SK context)
 		{
@@ -28,6 +30,9 @@ namespace A
 			this.rankingScreen = new RankingScreen(this.interfacePageContent);
 			this.rankingScreen.XC(context);
 			this.IK().A(this.rankingScreen);
+			this.backButton = new RankingBackButton(this.interfacePageContent);
+			this.backButton.XC(context);
+			this.IK().A(this.backButton);
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
 		}

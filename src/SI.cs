@@ -229,11 +229,12 @@ namespace A
 		}
 
 		/// <summary>
-		/// The top-most shown, interactive element at the point with a handler for the event.
+		/// The top-most shown, interactive element at the point with a handler for the event; outside
+		/// the rectangle of an element that clips its children, neither it nor they are hit.
 		/// </summary>
 		internal SI Hit(float x, float y, string eventName)
 		{
-			if(!this.visible || !this.C || this.rect == null)
+			if(!this.visible || !this.C || this.rect == null || this.clipChildren && !this.rect.A(x, y))
 			{
 				return null;
 			}

@@ -33,9 +33,17 @@ namespace A
 			this.items = items;
 		}
 
+		/// <summary>
+		/// Play leaves the shop and resumes the game as the start screen's Resume does: the start
+		/// screen and its menu come back as the shop goes, and Resume takes the start screen away.
+		/// </summary>
 		public void AI()
 		{
-			this.game.B(AQ.ZP.WP.F);
+			this.game.A(AQ.ZP.WP.F, () =>
+			{
+				this.game.A(AQ.ZP.WP.A);
+				this.hub.Resume();
+			});
 		}
 
 		public void BI(LFB item)

@@ -1,12 +1,13 @@
 using System.Collections.Generic;
+using System.Globalization;
 using rocketBird.ingame.states.hub.shop;
 
 namespace A
 {
 	/// <summary>
 	/// Background of the shop's item list. It shows one row per item of the shown category in
-	/// itemsContainer (a GJ list), scrolled up by the scroll position, and marks the selected
-	/// item's row. A tap on a row hands its item on to the page.
+	/// itemsContainer (a GJ list), with the item's id and price, scrolled up by the scroll
+	/// position, and marks the selected item's row. A tap on a row hands its item on to the page.
 	/// </summary>
 	public sealed class ShopItemsBackground : SI
 	{
@@ -142,7 +143,7 @@ namespace A
 			{
 				if(item.K() == this.category)
 				{
-					rows.A(this.CreateRow(this.shown.Count));
+					rows.A(this.CreateRow((ShopItem)item, this.shown.Count));
 					this.shown.Add(item);
 				}
 			}
@@ -157,7 +158,7 @@ namespace A
 			}
 		}
 
-		private SI CreateRow(int index)
+		private SI CreateRow(ShopItem item, int index)
 		{
 			SI row = new SI(this.interfacePageContent);
 			row.id = 7;
@@ -177,6 +178,15 @@ namespace A
 			highlight.elementVisual = new FL(GM.BK(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
 			highlight.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
 			row.IK().A(highlight);
+			SI label = new SI(this.interfacePageContent);
+			label.id = 9;
+			label.name = string.Empty;
+			label.visible = true;
+			label.clipChildren = false;
+			label.color = new NF(0f, 0.019607844f, 0.41568628f, 1f);
+			label.elementVisual = new DL(item.id + " " + item.price.ToString(CultureInfo.InvariantCulture), new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			row.IK().A(label);
 			row.AB<PK>(ZPB.A(7792), this.IK);
 			return row;
 		}

@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Shop panel of the shop page: the title, the item list and the tab row (LV) that picks the
-	/// category the list shows.
+	/// Shop panel of the shop page: the title, the item list and, on the list's top edge, the tab
+	/// row (LV) that picks the category the list shows.
 	/// </summary>
 	public sealed class TU : SI
 	{
@@ -36,10 +36,10 @@ namespace A
 			this.shopItemsList = new ShopItemsList(this.interfacePageContent);
 			this.shopItemsList.XC(context);
 			this.IK().A(this.shopItemsList);
-			// The tab row is added last so it draws over the list's top edge.
+			// The tab row is added to the list, last, so it draws over the list's top edge.
 			this.thumbsPanel = new LV(this.interfacePageContent);
 			this.thumbsPanel.XC(context);
-			this.IK().A(this.thumbsPanel);
+			this.shopItemsList.IK().A(this.thumbsPanel);
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;
 		}

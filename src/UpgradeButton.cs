@@ -1,7 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Upgrade button: a fixed-size box centred in its parent, with its icon and label.
+	/// Upgrade button: a box sized by its sprite, as the first commit's buttons are, centred in its
+	/// parent, with its icon and label.
 	/// </summary>
 	public sealed class UpgradeButton : SI
 	{
@@ -25,8 +26,8 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new WK(new float[] { 0.5f, 0.5f, 0.5f, 0.5f }, new float[] { -60f, -40f, 60f, 40f });
+			this.elementVisual = new FL(GM.ZF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
+			this.layout = new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
 			this.IK(new IJ());
 			this.icon = new UpgradeButtonIcon(this.interfacePageContent);
 			this.icon.XC(context);

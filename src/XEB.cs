@@ -1,24 +1,36 @@
+using System.Collections.Generic;
+
 namespace A
 {
 	/// <summary>
-	/// Child manager of an element whose text values are the content that a YEB shows; setting a
-	/// value raises the content-updated event ZPB.A(7461) on the element.
+	/// Child manager of an element whose text values are the content that a YEB shows, in the
+	/// order their keys were first set; setting a value raises the content-updated event
+	/// ZPB.A(7461) on the element.
 	/// </summary>
 	public class XEB : ZK
 	{
+		private readonly List<string> keys = new List<string>();
+
 		public XEB(SI owner) : base(owner)
 		{
 		}
 
 		public override void A(string key, string text)
 		{
+			if(!this.keys.Contains(key))
+			{
+				this.keys.Add(key);
+			}
 			base.A(key, text);
 			this.owner.ID<NI>(new NI(ZPB.A(7461)));
 		}
 
-		internal string B(string key)
+		/// <summary>
+		/// The value of the index-th key set, or null past the last.
+		/// </summary>
+		internal string B(int index)
 		{
-			return this.texts.B(key);
+			return index < this.keys.Count ? this.texts.B(this.keys[index]) : null;
 		}
 	}
 }

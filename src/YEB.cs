@@ -1,8 +1,9 @@
 namespace A
 {
 	/// <summary>
-	/// Visual of three labels; IK gives them content whose text values they show for their keys.
-	/// Its natural size is that of the widest label by the height of the three.
+	/// Visual of three labels; IK gives them content whose text values they show in order, the
+	/// first value set on the first label. Its natural size is that of the widest label by the
+	/// height of the three.
 	/// </summary>
 	public sealed class YEB : EL
 	{
@@ -21,11 +22,11 @@ namespace A
 		}
 
 		/// <summary>
-		/// The words label i shows: the content's value for its key, or the key itself.
+		/// The words label i shows: the content's i-th value, or the label's own text.
 		/// </summary>
 		public string A(int i)
 		{
-			string value = this.content != null ? this.content.B(this.labels[i].text) : null;
+			string value = this.content != null ? this.content.B(i) : null;
 			return value ?? this.labels[i].text;
 		}
 

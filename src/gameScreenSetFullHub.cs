@@ -557,7 +557,7 @@ namespace A
 			((SI) this).visible = true;
 			this.clipChildren = false;
 			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new DL(ZPB.A(21037), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
+			this.elementVisual = new DL(ZPB.A(21076), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
 			((SI) this).layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
 			this.ID<NI>(new NI(ZPB.A(14122)));
@@ -899,7 +899,7 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new NF(0.0627451f, 0.63529414f, 1f, 1f);
-			this.elementVisual = new DL(ZPB.A(21140), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
+			this.elementVisual = new DL(ZPB.A(20996), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
 			this.layout = new WK(new float[]{0.1f, 0.12f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
 			this.ID<NI>(new NI(ZPB.A(14122)));
 			return this;

@@ -29,7 +29,32 @@ namespace Tests
 			name.no.A("playerName", "Bob");
 			SI label = name.main.IK().E(0);
 			Assert.Equal("Bob", ((DL)label.elementVisual).A(label));
-			Assert.Equal(new[] { 655f, 240f, 120f, 40f }, new[] { main.shopButton.rect.mk.av, main.shopButton.rect.mk.aw, main.shopButton.rect.ml.A, main.shopButton.rect.ml.B });
+		}
+
+		private static bool Within(QI inner, float x0, float y0, float x1, float y1)
+		{
+			return inner.mk.av >= x0 && inner.mk.aw >= y0 && inner.mk.av + inner.ml.A <= x1 && inner.mk.aw + inner.ml.B <= y1;
+		}
+
+		[Fact]
+		public void ShopUpgradeAndCloseButtonsLieWholeAndApartInEitherEdition()
+		{
+			BQ main = null;
+			foreach(string edition in new[] { "doom2", null })
+			{
+				GM.TF(edition);
+				AQ screen = Game(new RK(800f, 480f));
+				screen.IK().A(AQ.ZP.WP.E);
+				screen.IK().A(AQ.ZP.WP.C);
+				screen.YC(0.4f);
+				main = screen.IK().main;
+				GT menu = main.hubScreen.menuBarInstance.A.main;
+				Assert.True(Within(menu.shopButton.rect, 0f, 0f, 800f, menu.rankingButton.rect.mk.aw));
+				BT bar = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar;
+				QI energy = bar.energyUpgradeButton.A.main.upgradeButton.rect;
+				Assert.True(Within(bar.speedUpgradeButton.A.main.upgradeButton.rect, energy.mk.av + energy.ml.A, 0f, 800f, 480f));
+			}
+			Assert.True(Within(main.cannotPlayScreenInstance.A.main.mainPage.closeButtonZone.rect, 0f, 0f, 800f, 480f));
 		}
 
 		private static AQ Game(RK root)

@@ -67,11 +67,25 @@ namespace Tests
 			Assert.Equal(5, this.start.shop.XH().Count);
 		}
 
+		private static string Text(SI label)
+		{
+			return ((DL)label.elementVisual).A(label);
+		}
+
 		[Fact]
-		public void MenuBarRankingButton_OpensTheRankingPanel()
+		public void Ranking_OpensInTheStartScreensPlaceScrollsAndGoesBack()
 		{
 			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton);
 			Assert.True(this.Main().rankingScreenInstance.visible);
+			Assert.False(this.Main().startScreenInstance.visible || this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
+			RankingRoot ranking = this.Main().rankingScreenInstance.A.main;
+			SI firstRow = ranking.rankingScreen.sheet.scoreListClipper.scoreListScroller.IK().E(0);
+			float top = firstRow.rect.mk.aw;
+			this.Tap(ranking.rankingScreen.sheet.IK().E(1));
+			Assert.Equal(top - 50f, firstRow.rect.mk.aw);
+			this.Tap(ranking.backButton);
+			Assert.False(this.Main().rankingScreenInstance.visible);
+			Assert.True(this.Main().startScreenInstance.visible && this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
 		}
 
 		[Fact]
@@ -80,8 +94,12 @@ namespace Tests
 			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
 			HU.GU shop = this.Main().shopPanelInstance.A;
 			Assert.True(this.Main().shopPanelInstance.visible);
-			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(3));
+			Assert.False(this.Main().startScreenInstance.visible);
 			ShopItemsBackground list = shop.main.shopPanel.shopItemsList.itemsBg;
+			Assert.Equal("energy5 0.49", Text(list.itemsContainer.IK().E(0).IK().E(1)));
+			Assert.Equal("1", Text(shop.main.shopPanel.thumbsPanel.costumesButton.affordableCostumesIcon.IK().E(0)));
+			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(2));
+			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(3));
 			Assert.Equal(DisplayableShopItemCategory.GEMS, list.category);
 			this.Tap(list.itemsContainer.IK().E(0));
 			Assert.Contains(this.phone.Received, (message) => message is DOB && ((DOB)message).bzs == "gems50");
@@ -117,18 +135,35 @@ namespace Tests
 		}
 
 		[Fact]
-		public void FriendAdding_NameFinishedWithNext_ShowsTheResultPopup()
+		public void FreeCoins_ShowsItsContentWhoseButtonsReachTheControllersAndFriendAddingShowsTheName()
 		{
-			this.start.hub.JG();
-			this.Frames(10);
-			this.Main().freeCoinsPanelInstance.A.freeCoinsController.MH();
-			this.Frames(20);
+			System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+			Application.LogCallback record = (text, stack, type) => log.Add(text);
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.freeCoinsButton);
+			Assert.False(this.Main().startScreenInstance.visible);
+			HO content = this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanel;
+			Assert.True(content.visible && content.missionsGroup.visible);
+			Assert.False(content.missionsNoNetworkGroup.visible || this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
+			Application.logMessageReceived += record;
+			try
+			{
+				this.Tap(content.addFriendGroup.addFriendButton);
+				this.Tap(content.likeFacebookGroup.facebookButtonInstance.A.main.facebookButton.facebookLogo);
+			}
+			finally
+			{
+				Application.logMessageReceived -= record;
+			}
+			Assert.Equal(new[] { "FreeCoinsController: Facebook sign-in is not available", "FacebookButtonController: Facebook sign-in is not available" }, log);
+			this.Tap(content.missionsGroup.addFriendButton);
 			this.start.root.Text("Ann");
-			WO.VO friends = this.Main().friendAddingPanelInstance.A;
-			Assert.True(friends.main.friendAddingResultPopup.visible);
-			Assert.Equal("Ann", friends.no.B("friendAddingResultValue"));
+			this.Frames(1);
+			AP popup = this.Main().friendAddingPanelInstance.A.main.friendAddingResultPopup;
+			Assert.Equal("Ann", Text(popup.IK().E(0)));
+			this.Tap(popup.okButton);
+			Assert.False(popup.visible);
 		}
-	
+
 		[Fact]
 		public void BackAndPlayButtons_LeaveFreeCoinsAndShop()
 		{
@@ -140,9 +175,16 @@ namespace Tests
 			this.Tap(this.Main().startScreenInstance.A.main.startScreen.resumeButton);
 			Assert.False(this.Main().startScreenInstance.visible);
 			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-			this.Tap(this.Main().shopPanelInstance.A.main.playButton);
+			this.Tap(this.Main().shopPanelInstance.A.main.backButton);
 			this.Frames(10);
 			Assert.False(this.Main().shopPanelInstance.visible);
+			Assert.True(this.Main().startScreenInstance.visible);
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			this.Tap(this.Main().shopPanelInstance.A.main.playButton);
+			this.Frames(10);
+			Assert.False(this.Main().shopPanelInstance.visible || this.Main().startScreenInstance.visible);
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			Assert.True(this.Main().shopPanelInstance.visible);
 		}
 
 		[Fact]

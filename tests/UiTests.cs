@@ -136,6 +136,36 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TouchOutsideAClippingAncestorReachesNoneOfItsChildren()
+		{
+			RK root = new RK(100f, 100f);
+			WI page = new WI("p", 0L);
+			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
+			SI clip = Box(page, new float[] { 0f, 0f, 1f, 0.5f }, screen);
+			clip.clipChildren = true;
+			SI row = Box(page, new float[] { 0f, 0f, 1f, 2f }, clip);
+			row.AB<PK>(ZPB.A(7792), (s, e) => { });
+			new Host(root, screen);
+			Assert.True(root.Touch(10f, 40f, false));
+			Assert.False(root.Touch(10f, 60f, false));
+		}
+
+		[Fact]
+		public void ThreeLabelsShowTheContentInTheOrderItWasSet()
+		{
+			SI score = new SI(new WI("p", 0L));
+			XEB content = new XEB(score);
+			score.IK(content);
+			DL label = new DL(string.Empty, new A.IK(A.IK.HorizontalAlign.HCENTER, A.IK.VerticalAlign.BOTTOM), "Arial", 20, null, commons.ui.visual.TextFormattingType.NONE);
+			YEB labels = new YEB(label, (DL)label.D(), (DL)label.D());
+			labels.IK(content);
+			content.A("rank", "1");
+			content.A("name", "Ann");
+			content.A("rank", "2");
+			Assert.Equal(new[] { "2", "Ann", string.Empty }, new[] { labels.A(0), labels.A(1), labels.A(2) });
+		}
+
+		[Fact]
 		public void AnchorAndVisualSizedLayoutsPlaceInTheParent()
 		{
 			QI parent = new QI(0f, 0f, 200f, 100f);
