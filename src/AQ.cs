@@ -406,6 +406,8 @@ namespace A
 					this.panels [WP.D].onShown = new System.Action(this.PressNeverButton);
 					this.panels [WP.J].onShown = new System.Action(this.PressOkButton);
 					this.panels [WP.K].onShown = new System.Action(this.PressStartPushBackground);
+					// The refill buttons show with the start screen.
+					this.panels [WP.A].visibleGroups.Add (HudButtonGroupId.DEBUG);
 				}
 				
 				// Everything starts hidden and non-interactive. Panels appear only through A(WP).

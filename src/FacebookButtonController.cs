@@ -2,13 +2,22 @@ namespace A
 {
 	/// <summary>
 	/// The Facebook buttons' controller. Sign-in is an outside service that is not part of the
-	/// game, so a press is logged and nothing else happens.
+	/// game, so a press shows the refusal in the message panel.
 	/// </summary>
 	public sealed class FacebookButtonController : YDB, VDB
 	{
+		public const string SignInRefused = "Facebook sign-in is not available";
+
+		private readonly HubController hub;
+
+		public FacebookButtonController(HubController hub)
+		{
+			this.hub = hub;
+		}
+
 		public void GG()
 		{
-			ME.A(typeof(FacebookButtonController)).D("Facebook sign-in is not available");
+			this.hub.Message(SignInRefused);
 		}
 
 		public void IG()

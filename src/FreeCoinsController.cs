@@ -3,7 +3,8 @@ namespace A
 	/// <summary>
 	/// The free-coins page's controller: the screen opens with the content panel of the platform in
 	/// use and its missions shown, back closes the panel, the add-friend buttons open friend
-	/// adding, and the Facebook invitation needs the sign-in service, which is not part of the game.
+	/// adding, and the Facebook invitation needs the sign-in service, which is not part of the game:
+	/// the refusal shows in the message panel.
 	/// </summary>
 	public sealed class FreeCoinsController : KEB
 	{
@@ -45,7 +46,7 @@ namespace A
 
 		public void KH()
 		{
-			ME.A(typeof(FreeCoinsController)).D("Facebook sign-in is not available");
+			this.hub.Message(FacebookButtonController.SignInRefused);
 		}
 	}
 }

@@ -50,6 +50,9 @@ namespace A
 
 		public YAB world;
 
+		/// <summary>The player's model, which a bought costume changes.</summary>
+		public JGB facing;
+
 		public SC channel = new SC();
 
 		public CE input = new CE();
@@ -61,6 +64,7 @@ namespace A
 		public void Start()
 		{
 			this.settings = ReadSettings(settingsFile);
+			BX.anz = this.settings["debug"] == "true";
 			GM.TF(this.settings["edition"]);
 			this.platform = this.CreatePlatform(this.settings["bridge"]);
 			this.bridge = new KNB(this.platform.A(), this.platform.B());
@@ -83,6 +87,7 @@ namespace A
 		{
 			this.speedControl.B();
 			this.clock.C();
+			this.hub.Advance(this.clock.D());
 			this.world.Z(this.clock, true);
 			this.speed.YC(Time.deltaTime);
 			this.game.YC(Time.deltaTime);
@@ -90,7 +95,7 @@ namespace A
 
 		/// <summary>
 		/// The game page with every panel, each embedded page handed its controller, the shop
-		/// filled and the store asked for its products; the start screen shows first.
+		/// filled and the store asked for its products; the start push shows first.
 		/// </summary>
 		private void CreateScreens()
 		{
@@ -99,23 +104,24 @@ namespace A
 			this.game = AQ.IK(this.root, VI.TI.A);
 			AQ.ZP page = this.game.IK();
 			page.H();
-			this.hub = new HubController(page);
+			this.hub = new HubController(page, this.state);
 			page.A(this.hub);
 			BQ main = page.main;
 			main.hubScreen.menuBarInstance.A.main.playerNameTextFieldInstance.A.no.A("playerName", this.settings["playerName"]);
 			main.startScreenInstance.A.A(this.hub);
 			main.levelUpScreenInstance.A.A(this.hub);
 			main.cannotPlayScreenInstance.A.A((WDB)this.hub);
-			FacebookButtonController facebook = new FacebookButtonController();
+			FacebookButtonController facebook = new FacebookButtonController(this.hub);
 			main.cannotPlayScreenInstance.A.A((VDB)facebook);
 			main.applicationRatingScreenInstance.A.A(this.hub);
 			main.rankingScreenInstance.A.A(this.hub);
 			XS levelUpPanel = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel;
 			levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.A(this.hub);
-			levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.A(this.hub);
+			levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.A(this.hub.speedUpgrade);
 			main.successPanelInstance.A.A(this.hub);
 			main.messagePanelInstance.A.A(this.hub);
 			main.startPushPanelInstance.A.A(this.hub);
+			main.startPushPanelInstance.A.no.A("message", "Tap to start");
 			CO.BO freeCoins = main.freeCoinsPanelInstance.A;
 			freeCoins.A(new FreeCoinsController(this.hub, page, this.platform is TOB));
 			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
@@ -132,13 +138,13 @@ namespace A
 				products.Add(new NHB(item.id, this.billing is JNB ? OHB.C : OHB.B, item.price));
 			}
 			HU.GU shopPage = main.shopPanelInstance.A;
-			this.shop = new ShopController(this.hub, page, shopPage, this.billing, items);
+			this.shop = new ShopController(this.hub, page, shopPage, this.billing, items, this.facing);
 			shopPage.A(this.shop);
 			shopPage.D();
 			this.billing.CK(this.shop);
 			this.billing.VE(this.settings["checkUrl"], products, this.settings["playerName"], this.settings["edition"]);
 			this.speed.IK().A(this.hub);
-			page.A(AQ.ZP.WP.A);
+			page.A(AQ.ZP.WP.K);
 		}
 
 		/// <summary>
@@ -149,6 +155,7 @@ namespace A
 		{
 			SY track = SY.A(Path.Combine(AppContext.BaseDirectory, "data", "track.txt"));
 			this.state = new QY(track);
+			this.state.speed = float.Parse(this.settings["runSpeed"], CultureInfo.InvariantCulture);
 			FAB tiles = new FAB(DAB.A(new F(0.5f, 0.5f), 0f), this.assets.A(new VF(this.settings["tiles"])));
 			BAB[] scenery = new BAB[track.asy.ata];
 			for (int i = 0; i < scenery.Length; i++)
@@ -172,7 +179,8 @@ namespace A
 				item.D = float.Parse(values[4], CultureInfo.InvariantCulture);
 				sky.bao.Add(item);
 			}
-			this.world = new YAB(this.engine, sky, new DCB(new HCB(1, 40)), new JGB(this.settings["playerModel"], 1.5f));
+			this.facing = new JGB(this.settings["playerModel"], 1.5f);
+			this.world = new YAB(this.engine, sky, new DCB(new HCB(1, 40)), this.facing);
 			this.world.IK(this.state, board);
 			this.world.IK(this.assets);
 			this.state.Start();

@@ -20,12 +20,15 @@ namespace A
 
 		private readonly List<HFB> items;
 
+		private readonly JGB facing;
+
 		public int coins;
 
 		public int gems;
 
-		public ShopController(HubController hub, AQ.ZP game, HU.GU page, ENB billing, List<HFB> items)
+		public ShopController(HubController hub, AQ.ZP game, HU.GU page, ENB billing, List<HFB> items, JGB facing)
 		{
+			this.facing = facing;
 			this.hub = hub;
 			this.game = game;
 			this.page = page;
@@ -92,8 +95,13 @@ namespace A
 			this.page.B("Purchase failed: " + message, GM.MG().A, "OK");
 		}
 
+		/// <summary>A confirmed costume changes the player's model: the item's id is the model name.</summary>
 		public void FI(string productId)
 		{
+			if (this.items.Exists((item) => ((ShopItem)item).id == productId && item.K() == DisplayableShopItemCategory.COSTUME))
+			{
+				this.facing.Change(productId, this.facing.cic());
+			}
 			this.page.B("Purchased", GM.MG().A, "OK");
 		}
 

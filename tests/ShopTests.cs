@@ -91,7 +91,7 @@ namespace Tests
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
-			ShopController controller = new ShopController(null, null, page, null, new List<HFB>());
+			ShopController controller = new ShopController(null, null, page, null, new List<HFB>(), null);
 			page.A(controller);
 			page.A(true);
 			LU message = page.main.blockingElement.inAppMessage;
@@ -110,7 +110,7 @@ namespace Tests
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
 			MU popup = page.main.buyResultPopup;
-			page.A(new ShopController(null, null, page, null, new List<HFB>()));
+			page.A(new ShopController(null, null, page, null, new List<HFB>(), null));
 			page.B("Thanks!", ZPB.A(11149), "OK");
 			Assert.True(popup.visible && page.main.blockingElement.visible);
 			Assert.Equal("Thanks!", page.no.B(ZPB.A(20996)));

@@ -25,19 +25,17 @@ namespace Tests
 
 		public StartTests()
 		{
-			GameObject.DestroyAll();
-			AppStore.Reset();
-			BX.anz = false;
-			this.start = new GameObject("Main").AddComponent<GameStart>();
-			this.start.engine = this.engine;
-			this.start.assets = new Assets(this.engine);
-			this.Frames(6);
+			this.Begin();
 		}
 
-		/// <summary>Starts the program again with the shipped settings and these lines after them.</summary>
+		/// <summary>
+		/// Starts the program with the shipped settings and these lines after them; the start push
+		/// shows first, and a tap on it (unless the debug autoplay presses it) leads to the start screen.
+		/// </summary>
 		private void Begin(params string[] lines)
 		{
 			GameObject.DestroyAll();
+			AppStore.Reset();
 			string file = System.IO.Path.GetTempFileName();
 			System.IO.File.WriteAllText(file, System.IO.File.ReadAllText(GameStart.settingsFile) + "\n" + string.Join("\n", lines));
 			string shipped = GameStart.settingsFile;
@@ -48,6 +46,13 @@ namespace Tests
 			this.start.assets = new Assets(this.engine);
 			this.Frames(6);
 			GameStart.settingsFile = shipped;
+			if (!BX.anz)
+			{
+				Assert.True(this.Main().startPushPanelInstance.visible && !this.Main().startScreenInstance.visible);
+				this.Tap(this.Main().startPushPanelInstance.A.main.bg);
+				this.Frames(10);
+				Assert.True(this.Main().startScreenInstance.visible && !this.Main().startPushPanelInstance.visible);
+			}
 		}
 
 		/// <summary>Opens the shop and taps its first item; gives the title of the result popup.</summary>
@@ -109,10 +114,12 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Ranking_OpensInTheStartScreensPlaceScrollsAndGoesBack()
+		public void Ranking_OpensInTheStartScreensPlaceWithThePlayersEntryScrollsAndGoesBack()
 		{
 			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton);
 			Assert.True(this.Main().rankingScreenInstance.visible);
+			SI entry = this.Main().rankingScreenInstance.A.main.rankingScreen.sheet.scoreListClipper.scoreListScroller.IK().E(0).IK().E(0);
+			Assert.Equal(new[] { "1", "Player", "0" }, new[] { ((YEB)entry.elementVisual).A(0), ((YEB)entry.elementVisual).A(1), ((YEB)entry.elementVisual).A(2) });
 			Assert.False(this.Main().startScreenInstance.visible || this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
 			RankingRoot ranking = this.Main().rankingScreenInstance.A.main;
 			SI firstRow = ranking.rankingScreen.sheet.scoreListClipper.scoreListScroller.IK().E(0);
@@ -144,7 +151,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Shop_PaidPurchaseIsConfirmedByTheGameServerOverHttp()
+		public void Shop_PaidCostumeIsConfirmedByTheGameServerOverHttpAndChangesThePlayer()
 		{
 			lock (typeof(GameServer))
 			{
@@ -160,8 +167,11 @@ namespace Tests
 			{
 				this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
 				HU.GU shop = this.Main().shopPanelInstance.A;
+				this.Tap(shop.main.shopPanel.thumbsPanel.costumesButton);
 				this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
 				Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
+				// The costume changes the player's model: its id is the model name, the digit the variant.
+				Assert.Equal(new[] { "costume" + ZPB.A(25449), " variant 1" }, new[] { this.engine.scene.models.Last().name, this.engine.scene.models.Last().variant });
 			}
 			finally
 			{
@@ -223,24 +233,21 @@ namespace Tests
 		[Fact]
 		public void FreeCoins_ShowsItsContentWhoseButtonsReachTheControllersAndFriendAddingShowsTheName()
 		{
-			System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
-			Application.LogCallback record = (text, stack, type) => log.Add(text);
 			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.freeCoinsButton);
 			Assert.False(this.Main().startScreenInstance.visible);
 			HO content = this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanel;
 			Assert.True(content.visible && content.missionsGroup.visible);
 			Assert.False(content.missionsNoNetworkGroup.visible || this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
-			Application.logMessageReceived += record;
-			try
+			MessagePanel message = this.Main().messagePanelInstance.A.main.messagePanel.panel;
+			foreach (SI button in new SI[] { content.addFriendGroup.addFriendButton, content.likeFacebookGroup.facebookButtonInstance.A.main.facebookButton.facebookLogo })
 			{
-				this.Tap(content.addFriendGroup.addFriendButton);
-				this.Tap(content.likeFacebookGroup.facebookButtonInstance.A.main.facebookButton.facebookLogo);
+				this.Tap(button);
+				Assert.True(this.Main().messagePanelInstance.visible);
+				Assert.Equal(FacebookButtonController.SignInRefused, Text(message.IK().E(1)));
+				this.Tap(message.okButton);
+				Assert.False(this.Main().messagePanelInstance.visible);
+				Assert.True(this.Main().freeCoinsPanelInstance.visible);
 			}
-			finally
-			{
-				Application.logMessageReceived -= record;
-			}
-			Assert.Equal(new[] { "FreeCoinsController: Facebook sign-in is not available", "FacebookButtonController: Facebook sign-in is not available" }, log);
 			this.Tap(content.missionsGroup.addFriendButton);
 			this.start.root.Text("Ann");
 			this.Frames(1);
@@ -273,23 +280,132 @@ namespace Tests
 			Assert.True(this.Main().shopPanelInstance.visible);
 		}
 
-		[Fact]
-		public void SpeedPage_TakesTheTapsAndKeysTheGamePageLeaves()
+		private KY Player()
 		{
-			System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
-			Application.LogCallback record = (text, stack, type) => log.Add(text);
-			Application.logMessageReceived += record;
-			try
+			return this.start.state.cft();
+		}
+
+		private Model PlayerModel()
+		{
+			return this.engine.scene.models.Last();
+		}
+
+		private void Resume()
+		{
+			this.Tap(this.Main().startScreenInstance.A.main.startScreen.resumeButton);
+		}
+
+		/// <summary>Runs frames until the level success shows (at most 10 s), then taps its next-level button.</summary>
+		private void FinishLevel()
+		{
+			for (int i = 0; i < 200 && !this.Main().successPanelInstance.visible; i++)
 			{
-				this.start.root.Touch(100f, 100f, false);
-				this.start.root.Key(YD.O);
-				this.start.root.Key(YD.E);
+				this.Frames(1);
 			}
-			finally
-			{
-				Application.logMessageReceived -= record;
-			}
-			Assert.Equal(new[] { "HubController: flap", "HubController: flap", "HubController: slow down" }, log);
+			this.Frames(10);
+			this.Tap(this.Main().successPanelInstance.A.main.levelSuccessScreen.levelSuccessPanel.nextLevelButton);
+			Assert.True(this.Main().levelUpScreenInstance.visible);
+		}
+
+		[Fact]
+		public void Run_ResumeRunsAlongTheTrackWithTheWorldFollowingToTheZoomShotAndTheLevelSuccess()
+		{
+			Mesh board = this.engine.scene.drawn.First((drawn) => drawn.mesh.name == ZPB.A(25507)).mesh;
+			int uploads = board.uvUploads;
+			Assert.EndsWith("out of view", this.engine.scene.Describe().Split('\n').Last((line) => line.StartsWith("model")).Trim());
+			this.Resume();
+			Assert.Equal(HubController.Full - 1, this.start.hub.energy);
+			Assert.False(this.Main().startScreenInstance.visible);
+			this.Frames(10);
+			Assert.Contains("on screen", this.engine.scene.Describe().Split('\n').Last((line) => line.StartsWith("model")));
+			Assert.InRange(this.Player().cfq().y, 1.5f, 2.5f);
+			this.Frames(100);
+			Assert.True(board.uvUploads > uploads);
+			Assert.Equal(11f, this.Player().cfq().y);
+			Assert.True(this.Main().successPanelInstance.visible);
+			Assert.Equal(1, this.start.hub.levels);
+			Assert.NotEqual(0f, this.PlayerModel().placement.jo.bk);
+		}
+
+		[Fact]
+		public void Run_PausesUnderAPanelAndGoesOnWithoutAnotherEnergy()
+		{
+			this.Resume();
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton);
+			float row = this.Player().cfq().y;
+			float far = this.engine.scene.camera.I().bm;
+			this.Frames(20);
+			Assert.Equal(row, this.Player().cfq().y);
+			Assert.True(this.engine.scene.camera.I().bm < far);
+			this.Tap(this.Main().rankingScreenInstance.A.main.backButton);
+			this.Resume();
+			Assert.Equal(HubController.Full - 1, this.start.hub.energy);
+			Assert.True(this.Player().cfq().y > row);
+		}
+
+		[Fact]
+		public void Levels_SuccessLevelUpAndTheRatingOnlyOnceThenTheStartScreen()
+		{
+			this.Begin("runSpeed=22");
+			this.Resume();
+			this.FinishLevel();
+			this.Tap(this.Main().levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.main.upgradeButton.icon);
+			Assert.Equal(22f + QY.SpeedStep, this.start.state.speed);
+			Assert.True(this.Main().applicationRatingScreenInstance.visible);
+			this.Tap(this.Main().applicationRatingScreenInstance.A.main.applicationRatingScreen.panel.neverButton);
+			this.Frames(10);
+			Assert.True(this.Main().startScreenInstance.visible);
+			this.Resume();
+			Assert.Equal(HubController.Full - 2, this.start.hub.energy);
+			this.FinishLevel();
+			this.Tap(this.Main().levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.main.upgradeButton.icon);
+			this.Frames(10);
+			Assert.Equal(HubController.Full - 1, this.start.hub.energy);
+			Assert.False(this.Main().applicationRatingScreenInstance.visible);
+			Assert.True(this.Main().startScreenInstance.visible);
+		}
+
+		[Fact]
+		public void Debug_PanelsPressTheirOwnButtonsAndTheRefillButtonShowsWithTheStartScreen()
+		{
+			this.Begin("debug=true");
+			this.start.hub.energy = 0;
+			this.Frames(30);
+			// The start push pressed itself away and the start screen's Resume, with no energy, gave the cannot-play panel.
+			Assert.False(this.Main().startPushPanelInstance.visible);
+			Assert.True(this.Main().cannotPlayScreenInstance.visible);
+			this.Tap(this.Main().cannotPlayScreenInstance.A.main.mainPage.closeButtonZone);
+			Assert.True(this.Main().hubScreen.refillEnergyButton.visible);
+			this.start.root.Touch(this.Main().hubScreen.refillEnergyButton.rect.mk.av + 5f, this.Main().hubScreen.refillEnergyButton.rect.mk.aw + 5f, false);
+			Assert.Equal(HubController.Full, this.start.hub.energy);
+			// Resume, then the level success, level-up and rating press themselves on.
+			this.Frames(60);
+			Assert.True(this.start.hub.levels >= 2);
+			this.start.hub.Message("hi");
+			this.Frames(20);
+			Assert.False(this.Main().messagePanelInstance.visible);
+		}
+
+		[Fact]
+		public void SpeedPage_TapAndKeyFlapDuringARunAndTheSlowDownKeyDropsTheSpeed()
+		{
+			this.start.root.Key(YD.O);
+			Assert.False(this.Player().raised);
+			this.Resume();
+			E level = this.PlayerModel().placement.jp;
+			this.start.root.Touch(100f, 100f, false);
+			Assert.True(this.Player().raised);
+			this.Frames(5);
+			Assert.NotEqual(level, this.PlayerModel().placement.jp);
+			this.Frames(6);
+			Assert.False(this.Player().raised);
+			this.start.root.Key(YD.O);
+			Assert.True(this.Player().raised);
+			this.start.root.Key(YD.E);
+			this.start.root.Key(YD.E);
+			this.start.root.Key(YD.E);
+			this.start.root.Key(YD.E);
+			Assert.Equal(QY.SpeedStep, this.start.state.speed);
 		}
 	}
 }

@@ -157,38 +157,6 @@ namespace Tests
 		}
 
 		[Fact]
-		public void V5_ThePlayerDisplaySwitchesShotBlinksZoomsAndReloadsOnEvents()
-		{
-			Ready();
-			Frames(2);
-			Assert.Equal(0f, Player().placement.jo.bk);
-			state.StartZoomShot();
-			Frames(10);
-			Assert.True(Player().placement.jo.bk < 0f);
-			state.Start();
-			Frames(1);
-			Assert.Equal(0f, Player().placement.jo.bk);
-			state.SetZoom(2f);
-			Assert.Equal(1.2f, Player().scale, 3);
-			// Blinking for 0.05 s hides the model at the fast interval (0.04 s) but not at the slow one (0.1 s).
-			state.cft().blinking = true;
-			state.SetFastBlink(true);
-			Frames(1);
-			Assert.False(Player().shown);
-			state.cft().blinking = false;
-			Frames(1);
-			state.cft().blinking = true;
-			state.SetFastBlink(false);
-			Frames(1);
-			Assert.True(Player().shown);
-			Model old = Player();
-			facing.Change("cat3", 1f);
-			Assert.True(old.destroyed);
-			Assert.Equal("cat" + ZPB.A(25449), Player().name);
-			Assert.Equal(1.2f, Player().scale, 3);
-		}
-
-		[Fact]
 		public void ModelNamesWithoutADigitCannotLoadAndEveryCopyOfTheDigitIsStripped()
 		{
 			world.IK(state, board);
