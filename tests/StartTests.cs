@@ -181,12 +181,24 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P1_PluginBilling_ATappedItemReachesThePluginAndTheUnpaidAnswerShowsTheFailure()
+		public void P1_PluginBilling_InitialisesOnceAndATappedItemIsInFlightUntilTheUnpaidAnswer()
 		{
 			this.Begin("billing=plugin");
-			Assert.Contains("initializeInAppPurchaseService()", this.phone.Plugins);
-			Assert.Equal("Purchase failed: payment declined for energy5", this.BuyFirstItem());
-			Assert.Equal("purchaseProduct(energy5)", this.phone.Plugins.Last());
+			this.start.billing.VE("https://other", new System.Collections.Generic.List<NHB>(), "", "");
+			Assert.Equal(new[] { "setTransactionCheckServiceURL(http://127.0.0.1:8765/check" + ZPB.A(43788) + ")", "initializeInAppPurchaseService()" }, this.phone.Plugins.Where((call) => call.StartsWith("setTrans") || call.StartsWith("init")));
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			HU.GU shop = this.Main().shopPanelInstance.A;
+			SI row = shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0);
+			float x = row.rect.mk.av + 10f;
+			float y = row.rect.mk.aw + 10f;
+			this.start.root.Touch(x, y, false);
+			this.start.root.Touch(x, y, false);
+			Assert.Equal("purchaseProduct(energy5)", Assert.Single(this.phone.Plugins, (call) => call.StartsWith("purchase")));
+			// A purchase asked for while one is in flight is refused.
+			this.start.billing.BK("coins100");
+			Assert.Equal("Purchase failed: " + ZPB.A(43847), shop.no.B(ZPB.A(20996)));
+			this.Frames(1);
+			Assert.Equal("Purchase failed: payment declined for energy5", shop.no.B(ZPB.A(20996)));
 		}
 
 		[Fact]

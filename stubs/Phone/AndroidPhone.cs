@@ -5,7 +5,7 @@
 // would: Base64 LOB envelopes for typed results (BOB init -> HOB transaction check, DOB
 // purchase -> JOB with the app store's EOB result), and pipe commands on JNB's command channel,
 // each sent with GameObject.Find(receiver).SendMessage(method, text). The plugin keeps the
-// settings it is given, and hands a plugin purchase to the app store.
+// settings it is given, and hands a plugin purchase to the app store, answering it on the next frame.
 // A pipe command is "channel|event|args...|marker": the marker ZPB.A(44092), which makes NNB
 // take the text as a command, rides as an extra trailing segment, so NNB's split still gives
 // the command ZPB.A(43894) and the event and arguments in args[0..] (JNB never reads the last).
@@ -75,13 +75,32 @@ namespace Phone
 			}
 		}
 
-		/// <summary>A plugin entry point: the call is kept, and a purchase goes to the store.</summary>
+		/// <summary>
+		/// A plugin entry point: the call is kept, and a purchase goes to the store, whose sheet
+		/// answers on the next frame, so the purchase is in flight until then.
+		/// </summary>
 		public void Plugin(string entry, string value)
 		{
 			this.Plugins.Add(entry + "(" + value + ")");
 			if (entry == "purchaseProduct")
 			{
-				this.StorePurchase(value);
+				StoreSheet sheet = new GameObject("StoreSheet").AddComponent<StoreSheet>();
+				sheet.phone = this;
+				sheet.productId = value;
+			}
+		}
+
+		/// <summary>The store's purchase sheet: it answers on its first frame and goes.</summary>
+		private sealed class StoreSheet : MonoBehaviour
+		{
+			public AndroidPhone phone;
+
+			public string productId;
+
+			public void Update()
+			{
+				UnityEngine.Object.Destroy(this.gameObject);
+				this.phone.StorePurchase(this.productId);
 			}
 		}
 
