@@ -277,7 +277,7 @@ namespace A
 			{
 				PanelEntry panel = this.panels [panelId];
 				panel.element.visible = true;
-				// C is set together with IK when shown and cleared first when hidden. It seems to
+				// C is set together with visible when shown and cleared first when hidden. It seems to
 				// gate interaction while the panel is visible.
 				panel.element.C = true;
 				YK appearance = panel.element.cdz (ZPB.A (16662));

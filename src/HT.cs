@@ -44,7 +44,7 @@ namespace A
 
             id = 9;
             name = ZPB . A ( 11499 );
-            // Starts with IK false, unlike its siblings, which set it true.
+            // Starts hidden (visible false), unlike its siblings, which start shown.
             base . visible = false;
             clipChildren = false;
             color = new NF ( 1F , 1F , 1F , 1F );

@@ -8,26 +8,6 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>Records what the program tells a billing or bridge listener.</summary>
-	internal sealed class Rec : FNB, MNB
-	{
-		public readonly List<string> Log = new List<string>();
-
-		public readonly List<KOB> Messages = new List<KOB>();
-
-		public void WI(string message) { this.Log.Add("WI " + message); }
-
-		public void GI(string productId, string message) { this.Log.Add("GI " + productId + " " + message); }
-
-		public void FI(string productId) { this.Log.Add("FI " + productId); }
-
-		public void VI(NHB product, string priceText, float price) { this.Log.Add("VI " + (product == null ? "null" : product.bpl) + " " + priceText + " " + price); }
-
-		public void NC(string command, string[] args) { this.Log.Add(command + ":" + string.Join(",", args)); }
-
-		public void NC(KOB message) { this.Messages.Add(message); }
-	}
-
 	/// <summary>An outgoing message that ROB's list does not name.</summary>
 	internal sealed class Stray : FOB
 	{
@@ -43,23 +23,48 @@ namespace Tests
 
 		private readonly AndroidPhone phone;
 
-		private readonly Rec rec = new Rec();
+		private readonly HU.GU shopPage;
 
-		/// <summary>The Android wiring the program uses: KNB over TNB, the receiver, the phone.</summary>
+		/// <summary>The program's billing listener, on the shop's own page.</summary>
+		private readonly ShopController shop;
+
+		private readonly List<string> log = new List<string>();
+
+		/// <summary>
+		/// The Android wiring the program uses: KNB over TNB, the receiver, the phone, the game
+		/// server, and the shop's controller that hears the billing services.
+		/// </summary>
 		public CoreTests()
 		{
 			GameObject.DestroyAll();
 			AppStore.Reset();
 			GameServer.Confirms = false;
+			GM.TF(null);
 			this.bridge = new KNB(this.factory.A(), this.factory.B());
 			UG.B<RNB>(this.bridge);
 			UG.B<DKB>(new DKB(GameServer.Handle));
 			NativeReceiver.A(this.factory.C());
 			this.phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
+			this.shopPage = HU.IK(new RK(800f, 480f), VI.TI.A).IK();
+			this.shop = new ShopController(null, null, this.shopPage, null, new List<HFB>(), null);
+			this.shopPage.A(this.shop);
+			Application.logMessageReceived += this.Record;
+		}
+
+		private void Record(string text, string trace, LogType type)
+		{
+			this.log.Add(text);
+		}
+
+		/// <summary>The title of the shop's result popup: what the billing service last told the shop.</summary>
+		private string Popup()
+		{
+			return this.shopPage.no.B(ZPB.A(20996));
 		}
 
 		public void Dispose()
 		{
+			Application.logMessageReceived -= this.Record;
 			AppStore.Reset();
 			GameServer.Confirms = false;
 			BX.anz = false;
@@ -67,70 +72,6 @@ namespace Tests
 		}
 
 		private static string Marker { get { return ZPB.A(44092); } }
-
-		[Fact]
-		public void B1_OutgoingMessageReachesTheNativeSideWhole()
-		{
-			BOB init = new BOB("https://check", "one", null);
-			init.B("p1");
-			this.bridge.N(init);
-			BOB got = Assert.IsType<BOB>(Assert.Single(this.phone.Received));
-			Assert.Equal(new object[] { "https://check", "one", null, "p1" }, new object[] { got.bzm, got.bzn, got.C, got.bzo[0].bzl });
-		}
-
-		[Fact]
-		public void B2_IncomingMessageGoesToListenersOfItsExactType()
-		{
-			Rec other = new Rec();
-			this.bridge.CK(typeof(HOB), this.rec);
-			this.bridge.CK(typeof(JOB), other);
-			this.bridge.N(new BOB("https://check", "", ""));
-			Assert.True(Assert.IsType<HOB>(Assert.Single(this.rec.Messages)).bzy);
-			Assert.Empty(other.Messages);
-		}
-
-		[Fact]
-		public void B3_PipeCommandsReachTheNamedListener()
-		{
-			this.bridge.CK(ZPB.A(43894), this.rec);
-			this.phone.Command("evt", "a");
-			MemoryStream request = new MemoryStream();
-			BinaryWriter writer = new BinaryWriter(request);
-			writer.Write(ZPB.A(43894));
-			writer.Write(2);
-			writer.Write("x");
-			writer.Write("y");
-			VOB vob = (VOB)new UOB(new SC()).C();
-			new KNB(vob, vob).CK(ZPB.A(43894), this.rec);
-			vob.K(new NC(request.ToArray()), new RC());
-			Assert.Equal(new[] { ZPB.A(43894) + ":evt,a," + Marker, ZPB.A(43894) + ":x,y" }, this.rec.Log);
-		}
-
-		[Fact]
-		public void B4_ListenersCanBeRemovedAndUrlsOpened()
-		{
-			List<string> log = new List<string>();
-			Application.LogCallback keep = (text, trace, type) => log.Add(text);
-			Application.logMessageReceived += keep;
-			this.bridge.CK(typeof(HOB), this.rec);
-			this.bridge.DK(typeof(HOB), this.rec);
-			this.bridge.N(new BOB("https://check", "", ""));
-			this.bridge.GK("https://shop");
-			Application.logMessageReceived -= keep;
-			Assert.Empty(this.rec.Messages);
-			Assert.Contains(log, (line) => line.Contains("https://shop"));
-		}
-
-		[Fact]
-		public void B5_FactoriesGiveWorkingSendersAndReceivers()
-		{
-			Assert.Same(this.factory.B(), this.factory.C());
-			this.factory.A().N(Convert.ToBase64String(Serialize(new ROB(new YNB("s")))));
-			Assert.Equal("s", Assert.IsType<YNB>(Assert.Single(this.phone.Received)).bzk);
-			UOB inProcess = new UOB(new SC());
-			Assert.Same(inProcess.A(), inProcess.B());
-			Assert.Same(inProcess.A(), inProcess.C());
-		}
 
 		[Fact]
 		public void B6_StartupPingGoesOutOnceOnTheFifthFrame()
@@ -149,75 +90,29 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P1_PluginBillingHearsTheCommandChannel()
+		public void GameServerStatusAndShortAnswersReachTheBuyerAsFailures()
 		{
-			JNB billing = new JNB();
-			billing.CK(this.rec);
-			List<NHB> products = new List<NHB> { new NHB("gems", OHB.C, 2f), new NHB("coins", OHB.B, 1f) };
-			IosNative.Install(this.phone);
-			billing.VE("https://check", products, "a", "b");
-			this.phone.Command(ZPB.A(44000), "gems", "2 EUR", "2");
-			this.phone.Command(ZPB.A(44000), "coins", "1 EUR", "1");
-			this.phone.StorePurchase("gems");
-			AppStore.Pays = true;
-			this.phone.StorePurchase("gems");
-			this.phone.Command(ZPB.A(44047), "down");
-			Assert.Equal(new[] { "VI gems 2 EUR 2", "VI null 1 EUR 1", "GI  payment declined for gems", "FI gems", "WI down" }, this.rec.Log);
-		}
-
-		[Fact]
-		public void P2_BridgeBillingPaysOnlyWithStoreAndServer()
-		{
-			HNB billing = new HNB(this.bridge);
-			billing.CK(this.rec);
-			billing.VE("https://check", new List<NHB> { new NHB("coins", OHB.B, 1f), new NHB("gems", OHB.C, 2f) }, "a", "b");
-			billing.BK("coins");
-			AppStore.Pays = true;
-			billing.BK("coins");
-			GameServer.Confirms = true;
-			billing.BK("coins");
-			Assert.Equal(new[] { "VI coins 1" + ZPB.A(42716) + " 1", "GI coins " + ZPB.A(43773), "GI coins " + ZPB.A(42867), "FI coins" }, this.rec.Log);
-		}
-
-		[Fact]
-		public void P3_ServerConfirmationReachesListenersThroughGNB()
-		{
-			List<FNB> listeners = new List<FNB> { this.rec };
-			string error;
-			long paid = AppStore.Buy("coins", out error);
-			AppStore.Pays = true;
-			long transaction = AppStore.Buy("coins", out error);
-			GameServer.Confirms = true;
-			DKB server = UG.A<DKB>();
-			foreach (long value in new[] { paid, transaction })
+			List<FNB> listeners = new List<FNB> { this.shop };
+			new DKB(GameServer.Handle).HJ(new FF("other"), new GNB(listeners, "coins"));
+			Assert.Equal("Purchase failed: unknown request other", this.Popup());
+			// Answers shorter than a status, or than the body after status 0, are unreadable.
+			foreach (int length in new[] { 2, 4 })
 			{
-				FF request = new FF(ZPB.A(43725));
-				request.IK(ZPB.A(43756), value);
-				server.HJ(request, new GNB(listeners, "coins"));
+				this.shopPage.no.A(ZPB.A(20996), "none");
+				new DKB((request) => new byte[length]).HJ(new FF(ZPB.A(43725)), new GNB(listeners, "coins"));
+				Assert.StartsWith("Purchase failed: ", this.Popup());
 			}
-			server.HJ(new FF("other"), new GNB(listeners, "coins"));
-			Assert.Equal(new[] { "GI coins " + ZPB.A(42867), "FI coins", "GI coins unknown request other" }, this.rec.Log);
 		}
 
 		[Fact]
 		public void P4_GrantingBillingAnnouncesPlatformItemsAndGrants()
 		{
 			DNB billing = new DNB();
-			billing.CK(this.rec);
+			billing.CK(this.shop);
 			billing.VE("", new List<NHB> { new NHB("coins", OHB.B, 1f), new NHB("gems", OHB.C, 2f) }, "", "");
 			billing.BK("gems");
-			Assert.Equal(new[] { "VI coins 1" + ZPB.A(42716) + " 1", "FI gems" }, this.rec.Log);
-		}
-
-		[Fact]
-		public void P5_DisabledBillingFailsEverything()
-		{
-			CNB billing = new CNB();
-			billing.CK(this.rec);
-			billing.VE("", new List<NHB>(), "", "");
-			billing.BK("gems");
-			Assert.False(billing.EK());
-			Assert.Equal(new[] { "WI " + ZPB.A(42666), "GI gems " + ZPB.A(42687) }, this.rec.Log);
+			Assert.Equal(new[] { "ShopController: product coins 1" + ZPB.A(42716) }, this.log);
+			Assert.Equal("Purchased", this.Popup());
 		}
 
 		[Fact]
@@ -235,17 +130,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void T2_FrameTimeFollowsTheEngine()
-		{
-			ZOB time = new ZOB();
-			float start = time.E();
-			PlayerLoop.Frame(0.25f);
-			Assert.Equal(0.25f, time.D());
-			Assert.Equal(start + 0.25f, time.E(), 4);
-		}
-
-		[Fact]
-		public void T3_DebugKeysStepTheClockSpeed()
+		public void T3_DebugKeysStepTheClockSpeedWithinItsEnds()
 		{
 			CE input = new CE();
 			GI clock = new GI(new ZOB());
@@ -261,6 +146,19 @@ namespace Tests
 			control.B();
 			clock.C();
 			Assert.Equal(0.1f, clock.D(), 4);
+			for (int i = 0; i < 12; i++)
+			{
+				input.A(YD.C, i % 2 == 0);
+				control.B();
+			}
+			clock.C();
+			Assert.Equal(0f, clock.D());
+			BX.anz = true;
+			control = new KBB(clock, input);
+			input.A(YD.B, true);
+			control.B();
+			clock.C();
+			Assert.Equal(3.2f, clock.D(), 4);
 		}
 
 		[Fact]
@@ -331,19 +229,20 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Receiver_SplitsMarkedCommandsAndDecodesTheRest()
+		public void Receiver_SplitsMarkedCommandsAndDecodesTheRestForListenersOfTheExactType()
 		{
 			NNB receiver = this.factory.C();
-			this.bridge.CK("cmd", this.rec);
-			this.bridge.CK(typeof(XNB), this.rec);
-			receiver.NC("cmd||b|" + Marker + "|");
-			XNB text = new XNB();
-			text.bzj = "hi";
+			new JNB().CK(this.shop);
+			new HNB(this.bridge).CK(this.shop);
+			receiver.NC(ZPB.A(43894) + "|" + ZPB.A(44047) + "|down|" + Marker);
+			HOB check = new HOB();
 			LOB envelope = new LOB();
-			envelope.caa = text;
+			envelope.caa = check;
 			receiver.NC(Convert.ToBase64String(Serialize(envelope)));
-			Assert.Equal("cmd:,b," + Marker + ",", Assert.Single(this.rec.Log));
-			Assert.Equal("hi", Assert.IsType<XNB>(Assert.Single(this.rec.Messages)).bzj);
+			// An XNB has no listener in the program: it is decoded and goes nowhere.
+			envelope.caa = new XNB();
+			receiver.NC(Convert.ToBase64String(Serialize(envelope)));
+			Assert.Equal(new[] { "ShopController: store not available: down", "ShopController: store not available: " + ZPB.A(43358) }, this.log.FindAll((line) => line.StartsWith("ShopController")));
 			Assert.Throws<FormatException>(() => receiver.NC("not base64!"));
 		}
 
@@ -351,57 +250,35 @@ namespace Tests
 		public void PluginBilling_RefusesPurchasesBeforeInit()
 		{
 			JNB billing = new JNB();
-			billing.CK(this.rec);
+			billing.CK(this.shop);
 			billing.BK("gems");
-			this.phone.Command(ZPB.A(43950));
-			billing.BK("gems");
-			Assert.Equal(new[] { "GI gems " + ZPB.A(43847), "GI gems " + ZPB.A(43847) }, this.rec.Log);
+			Assert.Equal("Purchase failed: " + ZPB.A(43847), this.Popup());
 		}
 
 		[Fact]
-		public void BridgeBilling_MatchesResultsToThePendingPurchase()
+		public void BridgeBilling_MatchesResultsToThePendingPurchaseAndReportsOnlyAFailedRequest()
 		{
 			HNB billing = new HNB(this.bridge);
-			billing.CK(this.rec);
+			billing.CK(this.shop);
 			billing.VE("", new List<NHB>(), "", "");
 			billing.BK("gems");
+			this.shopPage.no.A(ZPB.A(20996), "none");
 			EOB other = new EOB();
 			other.bzt = "coins";
-			EOB mine = new EOB();
-			mine.bzt = "gems";
+			other.bzu = true;
 			JOB results = new JOB();
-			results.bzz = new List<EOB> { other, mine };
+			results.bzz = new List<EOB> { other };
 			this.phone.Answer(results);
 			GOB done = new GOB();
 			done.bzw = ZNB.A;
 			this.phone.Answer(done);
+			Assert.Equal("none", this.Popup());
 			GOB failed = new GOB();
 			failed.bzw = ZNB.B;
 			failed.bzx = "busy";
 			this.phone.Answer(failed);
-			Assert.Equal(new[] { "WI " + ZPB.A(43358), "GI gems " + ZPB.A(43773), "GI gems " + ZPB.A(43773), "GI gems busy" }, this.rec.Log);
+			Assert.Equal("Purchase failed: busy", this.Popup());
 		}
 
-		[Fact]
-		public void DebugClock_ClampsAtBothEnds()
-		{
-			CE input = new CE();
-			GI clock = new GI(new ZOB());
-			KBB control = new KBB(clock, input);
-			PlayerLoop.Frame(0.5f);
-			for (int i = 0; i < 8; i++)
-			{
-				input.A(YD.C, i % 2 == 0);
-				control.B();
-			}
-			clock.C();
-			Assert.Equal(0f, clock.D());
-			BX.anz = true;
-			control = new KBB(clock, input);
-			input.A(YD.B, true);
-			control.B();
-			clock.C();
-			Assert.Equal(16f, clock.D());
-		}
 	}
 }

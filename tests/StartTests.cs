@@ -13,8 +13,10 @@ namespace Tests
 	/// the start component on a GameObject, frames from the engine's loop, taps on the root.
 	/// </summary>
 	[Collection("global")]
-	public class StartTests
+	public class StartTests : System.IDisposable
 	{
+		private readonly System.Collections.Generic.List<string> log = new System.Collections.Generic.List<string>();
+
 		private readonly AndroidPhone phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
 
 		private readonly Engine engine = new Engine(new RK(800f, 480f));
@@ -25,7 +27,18 @@ namespace Tests
 
 		public StartTests()
 		{
+			Application.logMessageReceived += this.Record;
 			this.Begin();
+		}
+
+		public void Dispose()
+		{
+			Application.logMessageReceived -= this.Record;
+		}
+
+		private void Record(string text, string trace, LogType type)
+		{
+			this.log.Add(text);
 		}
 
 		/// <summary>
@@ -100,12 +113,43 @@ namespace Tests
 		[Fact]
 		public void Start_ConnectsBridgeBillingScreensAndWorld()
 		{
-			Assert.Contains(this.phone.Received, (message) => message is BOB);
+			// The store is asked with the check address and the player, and its typed answer reaches the bridge billing.
+			BOB init = (BOB)this.phone.Received.First((message) => message is BOB);
+			Assert.Equal(new[] { "http://127.0.0.1:8765/check", "Player", "default" }, new[] { init.bzm, init.bzn, init.C });
+			Assert.Contains("ShopController: product costume1 2.99" + ZPB.A(42716), this.log);
 			Assert.Contains(this.phone.Received, (message) => message is UNB);
-			Assert.True(this.Main().startScreenInstance.visible);
-			Assert.False(this.Main().shopPanelInstance.visible);
 			Assert.Contains(this.engine.scene.drawn, (drawn) => drawn.mesh.name == ZPB.A(25507));
-			Assert.Equal(5, this.start.shop.XH().Count);
+			// A listener taken off the bridge hears no more.
+			int heard = this.log.Count;
+			this.start.bridge.DK(typeof(HOB), (MNB)this.start.billing);
+			HOB check = new HOB();
+			this.phone.Answer(check);
+			Assert.Equal(heard, this.log.Count);
+		}
+
+		[Fact]
+		public void Ios_TheBridgeCarriesThePurchaseBothWaysAndFreeCoinsShowsTheIosPanel()
+		{
+			this.Begin("bridge=ios");
+			Assert.Equal("Purchase failed: " + ZPB.A(43773), this.BuyFirstItem());
+			Assert.Contains(this.phone.Received, (message) => message is DOB);
+			Assert.True(this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
+		}
+
+		[Fact]
+		public void Editor_TheChannelsCommandsReachThePluginBilling()
+		{
+			this.Begin("bridge=editor", "billing=plugin");
+			System.IO.MemoryStream request = new System.IO.MemoryStream();
+			System.IO.BinaryWriter writer = new System.IO.BinaryWriter(request);
+			writer.Write(ZPB.A(43894));
+			writer.Write(4);
+			foreach (string value in new[] { ZPB.A(44000), "energy5", "0.49 EUR", "0.49" })
+			{
+				writer.Write(value);
+			}
+			this.start.channel.B(new NC(request.ToArray()));
+			Assert.Equal("ShopController: product energy5 0.49 EUR", this.log.Last());
 		}
 
 		private static string Text(SI label)
@@ -162,13 +206,18 @@ namespace Tests
 				}
 			}
 			AppStore.Pays = true;
-			GameServer.Confirms = true;
 			try
 			{
 				this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
 				HU.GU shop = this.Main().shopPanelInstance.A;
 				this.Tap(shop.main.shopPanel.thumbsPanel.costumesButton);
-				this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
+				SI costume = shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0);
+				this.Tap(costume);
+				// Paid, but the game server does not confirm it.
+				Assert.Equal("Purchase failed: " + ZPB.A(42867), shop.no.B(ZPB.A(20996)));
+				this.Tap(shop.main.buyResultPopup.closeButton);
+				GameServer.Confirms = true;
+				this.Tap(costume);
 				Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
 				// The costume changes the player's model: its id is the model name, the digit the variant.
 				Assert.Equal(new[] { "costume" + ZPB.A(25449), " variant 1" }, new[] { this.engine.scene.models.Last().name, this.engine.scene.models.Last().variant });
@@ -199,12 +248,17 @@ namespace Tests
 			Assert.Equal("Purchase failed: " + ZPB.A(43847), shop.no.B(ZPB.A(20996)));
 			this.Frames(1);
 			Assert.Equal("Purchase failed: payment declined for energy5", shop.no.B(ZPB.A(20996)));
+			this.Tap(shop.main.buyResultPopup.closeButton);
+			AppStore.Pays = true;
+			this.Tap(row);
+			Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
 		}
 
 		[Fact]
 		public void P5_NoBilling_ATappedItemFails()
 		{
 			this.Begin("billing=none");
+			Assert.Contains("ShopController: store not available: " + ZPB.A(42666), this.log);
 			Assert.Equal("Purchase failed: " + ZPB.A(42687), this.BuyFirstItem());
 			Assert.DoesNotContain(this.phone.Received, (message) => message is DOB);
 		}

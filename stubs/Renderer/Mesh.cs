@@ -20,8 +20,6 @@ namespace Renderer
 
 		public float[] uvs = new float[0];
 
-		public int positionUploads;
-
 		public int uvUploads;
 
 		public Mesh(SF source, string name)
@@ -64,7 +62,6 @@ namespace Renderer
 		/// <summary>Uploads the positions.</summary>
 		public void Begin()
 		{
-			positionUploads++;
 		}
 
 		/// <summary>Uploads the UVs.</summary>

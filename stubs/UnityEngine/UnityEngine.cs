@@ -155,7 +155,7 @@ namespace UnityEngine
 
 	public enum LogType
 	{
-		Error, Assert, Warning, Log, Exception
+		Warning, Log, Exception
 	}
 
 	public static class Debug
