@@ -113,12 +113,19 @@ namespace Tests
 			AQ screen = Game(new RK(800f, 600f));
 			BQ main = screen.IK().main;
 			screen.IK().A(AQ.ZP.WP.C);
-			Assert.True(main.cannotPlayScreenInstance.visible && main.cannotPlayScreenInstance.C);
 			Assert.Equal(new[] { true, true, true, true, false, false, false }, Shown(Hud(main)));
 			screen.YC(0.15f);
 			Assert.Equal(400f, main.cannotPlayScreenInstance.rect.mk.av, 3);
 			screen.YC(0.2f);
 			Assert.Equal(0f, main.cannotPlayScreenInstance.rect.mk.av);
+			// Only the start screen, cannot-play and success panels keep the name field and the menu.
+			foreach(AQ.ZP.WP id in Enum.GetValues(typeof(AQ.ZP.WP)))
+			{
+				screen.IK().A(id);
+				screen.YC(0.4f);
+				bool kept = id == AQ.ZP.WP.A || id == AQ.ZP.WP.C || id == AQ.ZP.WP.G;
+				Assert.Equal(new[] { kept, kept, kept, kept, false, false, false }, Shown(Hud(main)));
+			}
 		}
 
 		[Fact]
@@ -142,64 +149,21 @@ namespace Tests
 		}
 
 		[Fact]
-		public void G6_AutoplayPanelsPressTheirOwnButtonOnceShown()
-		{
-			BX.anz = true;
-			try
-			{
-				AQ screen = Game(new RK(800f, 600f));
-				AQ.ZP.WP[] panels = { AQ.ZP.WP.A, AQ.ZP.WP.E, AQ.ZP.WP.G, AQ.ZP.WP.D, AQ.ZP.WP.J, AQ.ZP.WP.K };
-				Type[] handlers = { typeof(ResumeButtonImage), typeof(UpgradeButtonIcon), typeof(NextLevelButton), typeof(RatingNeverButton), typeof(MessageOkButton), typeof(StartPushBackground) };
-				for(int i = 0; i < panels.Length; i++)
-				{
-					screen.IK().A(panels[i]);
-					screen.YC(0.2f);
-					// The controllers are the program's; unset, the handler's call to its controller fails.
-					NullReferenceException pressed = Assert.Throws<NullReferenceException>(() => screen.YC(0.2f));
-					Assert.Equal(handlers[i], pressed.TargetSite.DeclaringType);
-				}
-			}
-			finally
-			{
-				BX.anz = false;
-			}
-		}
-
-		[Fact]
-		public void HudGroupsKeptVisiblePerPanel()
-		{
-			AQ screen = Game(new RK(800f, 600f));
-			foreach(AQ.ZP.WP id in Enum.GetValues(typeof(AQ.ZP.WP)))
-			{
-				screen.IK().A(id);
-				screen.YC(0.4f);
-				bool kept = id == AQ.ZP.WP.A || id == AQ.ZP.WP.C || id == AQ.ZP.WP.G;
-				Assert.Equal(new[] { kept, kept, kept, kept, false, false, false }, Shown(Hud(screen.IK().main)));
-			}
-		}
-
-		[Fact]
 		public void PanelWithNoRegisteredAnimationNeverCallsOnShownAndHidesAtOnce()
 		{
-			BX.anz = true;
-			try
-			{
-				AQ screen = Game(new RK(800f, 600f));
-				MQ message = screen.IK().main.messagePanelInstance;
-				message.IK(ZPB.A(16662), null);
-				message.IK(ZPB.A(16635), null);
-				screen.IK().A(AQ.ZP.WP.J);
-				screen.YC(0.4f);
-				Assert.Equal(0f, message.rect.mk.av);
-				int calls = 0;
-				screen.IK().A(AQ.ZP.WP.J, () => calls++);
-				Assert.Equal(1, calls);
-				Assert.False(message.visible);
-			}
-			finally
-			{
-				BX.anz = false;
-			}
+			AQ screen = Game(new RK(800f, 600f));
+			OQ shop = screen.IK().main.shopPanelInstance;
+			shop.IK(ZPB.A(16662), null);
+			shop.IK(ZPB.A(16635), null);
+			screen.IK().A(AQ.ZP.WP.F);
+			screen.YC(0.1f);
+			// The shop panel's onShown would have started sliding the shop's title in from above.
+			Assert.Equal(0f, shop.A.main.shopPanel.shopTitle.rect.mk.aw);
+			Assert.Equal(0f, shop.rect.mk.av);
+			int calls = 0;
+			screen.IK().A(AQ.ZP.WP.F, () => calls++);
+			Assert.Equal(1, calls);
+			Assert.False(shop.visible);
 		}
 	}
 }

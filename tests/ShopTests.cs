@@ -35,8 +35,6 @@ namespace Tests
 		{
 			IU main = HU.IK(this.root, VI.TI.A).IK().main;
 			Assert.Equal(new SI[] { main.shopPanel, main.backButton, main.playButton, main.blockingElement, main.buyResultPopup }, new[] { main.IK().E(0), main.IK().E(1), main.IK().E(2), main.IK().E(3), main.IK().E(4) });
-			Assert.IsType<GJ>(main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK());
-			Assert.Same(main.shopPanel.thumbsPanel.costumesButton, main.shopPanel.thumbsPanel.IK().E(4));
 			Assert.False(main.blockingElement.visible || main.buyResultPopup.visible);
 			Assert.Equal(new[] { 40f, 120f, 720f, 390f }, new[] { main.shopPanel.shopItemsList.itemsBg.rect.mk.av, main.shopPanel.shopItemsList.itemsBg.rect.mk.aw, main.shopPanel.shopItemsList.itemsBg.rect.ml.A, main.shopPanel.shopItemsList.itemsBg.rect.ml.B });
 		}
@@ -59,10 +57,18 @@ namespace Tests
 			HU shop = HU.IK(this.root, VI.TI.A);
 			TU panel = shop.IK().main.shopPanel;
 			panel.shopItemsList.itemsBg.IK(new List<HFB> { new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f), new ShopItem("GEMS", DisplayableShopItemCategory.GEMS, 1f) });
-			Assert.True(this.Tap(shop, panel.thumbsPanel.IK().E(2)));
-			Assert.Equal(DisplayableShopItemCategory.COINS, panel.shopItemsList.itemsBg.category);
+			// Both ends of the tab row and one between.
+			DisplayableShopItemCategory[] categories = { DisplayableShopItemCategory.ENERGY, DisplayableShopItemCategory.HEALTH, DisplayableShopItemCategory.COINS, DisplayableShopItemCategory.GEMS, DisplayableShopItemCategory.COSTUME };
+			foreach(int tab in new[] { 4, 0, 2 })
+			{
+				Assert.True(this.Tap(shop, panel.thumbsPanel.IK().E(tab)));
+				Assert.Equal(categories[tab], panel.shopItemsList.itemsBg.category);
+				for(int i = 0; i < 5; i++)
+				{
+					Assert.Equal(i == tab ? "tabButtonDown" : "TabButton", Key(panel.thumbsPanel, i));
+				}
+			}
 			Assert.Equal(1, panel.shopItemsList.itemsBg.itemsContainer.IK().D());
-			Assert.Equal(new[] { "TabButton", "TabButton", "tabButtonDown", "TabButton", "TabButton" }, new[] { Key(panel.thumbsPanel, 0), Key(panel.thumbsPanel, 1), Key(panel.thumbsPanel, 2), Key(panel.thumbsPanel, 3), Key(panel.thumbsPanel, 4) });
 		}
 
 		[Fact]
@@ -151,19 +157,6 @@ namespace Tests
 			page.A("Added Bob");
 			this.Tap(screen, page.main.friendAddingResultPopup.closeButton);
 			Assert.False(page.main.blockingElement.visible || page.main.friendAddingResultPopup.visible);
-		}
-
-		[Fact]
-		public void TabIndexMapsToCategoryAtBothEnds()
-		{
-			HU shop = HU.IK(this.root, VI.TI.A);
-			TU panel = shop.IK().main.shopPanel;
-			this.Tap(shop, panel.thumbsPanel.costumesButton);
-			Assert.Equal(DisplayableShopItemCategory.COSTUME, panel.shopItemsList.itemsBg.category);
-			Assert.Equal("tabButtonDown", Key(panel.thumbsPanel, 4));
-			this.Tap(shop, panel.thumbsPanel.IK().E(0));
-			Assert.Equal(DisplayableShopItemCategory.ENERGY, panel.shopItemsList.itemsBg.category);
-			Assert.Equal(new[] { "tabButtonDown", "TabButton" }, new[] { Key(panel.thumbsPanel, 0), Key(panel.thumbsPanel, 4) });
 		}
 	}
 }

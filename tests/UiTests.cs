@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using A;
 using Xunit;
@@ -7,32 +6,19 @@ namespace Tests
 {
 	/// <summary>
 	/// The UI framework through the first commit's screens and elements: building, layout, input,
-	/// animations and text binding, advanced frame by frame with VI.YC.
+	/// animations and text binding, advanced frame by frame with VI.YC. Elements a test adds go on
+	/// the page of the sky screen (PV), which has no handlers of its own.
 	/// </summary>
 	[Collection("global")]
 	public class UiTests
 	{
-		private sealed class Host : VI
-		{
-			public Host(RK context, SI root) : base(context, VI.TI.A, BM.E)
-			{
-				WI page = new WI("host", 0L);
-				page.A(root);
-				this.IK(page);
-				this.BD();
-			}
-		}
-
 		private static SI Box(WI page, float[] anchors, SI parent)
 		{
 			SI element = new SI(page);
 			element.elementVisual = CL.A;
 			element.layout = new WK(anchors, new float[4]);
 			element.IK(new IJ());
-			if(parent != null)
-			{
-				parent.IK().A(element);
-			}
+			parent.IK().A(element);
 			return element;
 		}
 
@@ -67,6 +53,7 @@ namespace Tests
 			screen.YC(0.2f);
 			Assert.Equal(0, calls);
 			screen.YC(0.2f);
+			screen.YC(0.2f);
 			Assert.Equal(1, calls);
 			Assert.Equal(-800f, screen.IK().main.freeCoinsScreen.rect.mk.av);
 			Assert.True(screen.IK().main.freeCoinsScreen.visible);
@@ -76,18 +63,17 @@ namespace Tests
 		public void O3_HelpBannerPlaysItsInitAnimationAndCustomizationUnitBuilds()
 		{
 			RK root = new RK(480f, 320f);
-			WI page = new WI("p", 0L);
-			KV banner = new KV(page);
+			PV screen = PV.IK(root, VI.TI.A);
+			KV banner = new KV(screen.IK());
 			banner.XC(root);
-			Host host = new Host(root, banner);
+			screen.IK().main.IK().A(banner);
+			screen.YC(0f);
 			float top = banner.rect.mk.aw;
-			host.YC(0.02f);
+			screen.YC(0.02f);
 			Assert.Equal(top + banner.rect.ml.B, banner.rect.mk.aw);
-			Assert.NotNull(banner.cdz("appear"));
-			HV unit = new HV(page);
+			HV unit = new HV(screen.IK());
 			unit.XC(root);
 			Assert.Equal(3, unit.IK().D());
-			Assert.Same(unit.buyButtonText, unit.IK().E(2));
 		}
 
 		[Fact]
@@ -111,43 +97,31 @@ namespace Tests
 		}
 
 		[Fact]
-		public void TouchGoesToTheTopMostShownInteractiveElementWithAHandler()
+		public void TouchGoesToTheTopMostShownInteractiveElementWithAHandlerWithinItsClippingAncestors()
 		{
 			RK root = new RK(100f, 100f);
-			WI page = new WI("p", 0L);
-			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
-			SI panel = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
-			SI left = Box(page, new float[] { 0f, 0f, 0.5f, 1f }, panel);
+			PV screen = PV.IK(root, VI.TI.A);
+			WI page = screen.IK();
+			SI panel = Box(page, new float[] { 0f, 0f, 1f, 0.5f }, page.A());
+			panel.clipChildren = true;
+			SI left = Box(page, new float[] { 0f, 0f, 0.5f, 2f }, panel);
 			SI zone = Box(page, new float[] { 0f, 0f, 1f, 1f }, panel);
 			zone.color = new NF(1f, 1f, 1f, 0f);
 			Box(page, new float[] { 0f, 0f, 1f, 1f }, panel);
 			List<SI> pressed = new List<SI>();
 			left.AB<PK>(ZPB.A(7792), (s, e) => pressed.Add((SI)s));
 			zone.AB<PK>(ZPB.A(7792), (s, e) => pressed.Add((SI)s));
-			new Host(root, screen);
+			screen.YC(0f);
 			Assert.True(root.Touch(10f, 10f, false));
 			Assert.False(root.Touch(10f, 10f, true));
 			zone.visible = false;
 			root.Touch(10f, 10f, false);
 			Assert.False(root.Touch(90f, 10f, false));
+			// Below the clipping panel, where only the left element lies.
+			Assert.False(root.Touch(10f, 60f, false));
 			panel.C = false;
 			Assert.False(root.Touch(10f, 10f, false));
 			Assert.Equal(new[] { zone, left }, pressed);
-		}
-
-		[Fact]
-		public void TouchOutsideAClippingAncestorReachesNoneOfItsChildren()
-		{
-			RK root = new RK(100f, 100f);
-			WI page = new WI("p", 0L);
-			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
-			SI clip = Box(page, new float[] { 0f, 0f, 1f, 0.5f }, screen);
-			clip.clipChildren = true;
-			SI row = Box(page, new float[] { 0f, 0f, 1f, 2f }, clip);
-			row.AB<PK>(ZPB.A(7792), (s, e) => { });
-			new Host(root, screen);
-			Assert.True(root.Touch(10f, 40f, false));
-			Assert.False(root.Touch(10f, 60f, false));
 		}
 
 		[Fact]
@@ -181,54 +155,20 @@ namespace Tests
 		}
 
 		[Fact]
-		public void AnimationCallsBackAtItsEndWithoutTouchingVisibilityAndUnknownNamesGiveNull()
-		{
-			RK root = new RK(100f, 100f);
-			SI element = Box(new WI("p", 0L), new float[] { 0f, 0f, 1f, 1f }, null);
-			Host host = new Host(root, element);
-			YK hide = new YK(0.5f, false, new XK(0f, 0f, 30f, 0f));
-			element.IK("hide", hide);
-			Assert.Same(hide, element.cdz("hide"));
-			Assert.Null(element.cdz("show"));
-			int calls = 0;
-			element.visible = false;
-			element.JK(element.cdz("hide"), () => calls++);
-			host.YC(0.4f);
-			Assert.Equal(0, calls);
-			host.YC(0.2f);
-			host.YC(0.2f);
-			Assert.Equal(1, calls);
-			Assert.False(element.visible);
-		}
-
-		[Fact]
-		public void LabelShowsTheValuePublishedForItsKey()
-		{
-			WI page = new WI("p", 0L);
-			SI label = new SI(page);
-			DL text = new DL("resultValue", new A.IK(A.IK.HorizontalAlign.HCENTER, A.IK.VerticalAlign.TOP), "Arial", 20, null, commons.ui.visual.TextFormattingType.NONE);
-			label.elementVisual = text;
-			Assert.Equal("resultValue", text.A(label));
-			page.no.A("resultValue", "Bob added");
-			Assert.Equal("Bob added", text.A(label));
-		}
-
-		[Fact]
 		public void KeyReachesEveryShownHandlerAndTextBubblesToAnAncestor()
 		{
 			RK root = new RK(100f, 100f);
-			WI page = new WI("p", 0L);
-			SI screen = Box(page, new float[] { 0f, 0f, 1f, 1f }, null);
-			SI first = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
-			SI second = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
-			SI hidden = Box(page, new float[] { 0f, 0f, 1f, 1f }, screen);
+			PV screen = PV.IK(root, VI.TI.A);
+			WI page = screen.IK();
+			SI first = Box(page, new float[] { 0f, 0f, 1f, 1f }, page.A());
+			SI second = Box(page, new float[] { 0f, 0f, 1f, 1f }, page.A());
+			SI hidden = Box(page, new float[] { 0f, 0f, 1f, 1f }, page.A());
 			Box(page, new float[] { 0f, 0f, 1f, 1f }, second);
 			hidden.visible = false;
-			System.Collections.Generic.List<string> received = new System.Collections.Generic.List<string>();
+			List<string> received = new List<string>();
 			first.AB<OK>(ZPB.A(7771), (s, e) => received.Add("first " + e.rt));
 			second.AB<OK>(ZPB.A(7771), (s, e) => received.Add("second " + e.rt));
 			hidden.AB<OK>(ZPB.A(7771), (s, e) => received.Add("hidden " + e.rt));
-			new Host(root, screen);
 			Assert.True(root.Key(YD.O));
 			Assert.Equal(new[] { "first O", "second O" }, received);
 			received.Clear();

@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The world view (jobs V1-V5) run frame by frame on the Unity clock (T2) and drawn to the
-	/// renderer stand-in.
+	/// The world view (jobs V1-V5) run frame by frame on the program's clock over Unity's frame
+	/// time (T2), as the start runs it, and drawn to the renderer stand-in.
 	/// </summary>
 	[Collection("global")]
 	public class WorldViewTests
@@ -31,7 +31,7 @@ namespace Tests
 
 		private readonly YAB world;
 
-		private readonly ZOB time = new ZOB();
+		private readonly GI time = new GI(new ZOB());
 
 		public WorldViewTests()
 		{
@@ -57,6 +57,7 @@ namespace Tests
 			for(int i = 0; i < count; i++)
 			{
 				PlayerLoop.Frame(0.05f);
+				time.C();
 				world.Z(time, parallax);
 			}
 		}
@@ -104,9 +105,23 @@ namespace Tests
 			// The start event reset the rig to the far target and the follow shot to the normal height.
 			Assert.Equal(new[] { 0f, -505f, 65f }, Xyz(engine.scene.camera.I()));
 			Assert.Equal(-550f, Player().placement.jo.bl, 3);
+			// The close event and a step of progress: the rig springs toward them, a frame's time at a
+			// time, on x (seen as a quarter-size sway) and z, without ever overshooting.
 			state.SetClose(true);
-			Frames(80);
-			Assert.Equal(20f, engine.scene.camera.I().bm, 2);
+			state.cft().cfq().x = 5f;
+			Frames(1);
+			G last = engine.scene.camera.I();
+			Assert.InRange(last.bm, 21f, 64f);
+			for(int i = 0; i < 100; i++)
+			{
+				Frames(1);
+				G p = engine.scene.camera.I();
+				Assert.InRange(p.bk, last.bk, 0.001f);
+				Assert.InRange(p.bm, 20f, last.bm);
+				last = p;
+			}
+			Assert.Equal(20f, last.bm, 2);
+			Assert.InRange(last.bk, -0.5f, 0.001f);
 		}
 
 		[Fact]
@@ -251,56 +266,6 @@ namespace Tests
 			Assert.Equal(WE.VE.C, WE.A(camera.L(), new CF(new G(0f, -505f + 30f, 40f), 20f)));
 			Assert.False(WE.A(new CF(new G(0f, 300f, 0f), 20f), CBB.azm, camera.I()));
 			Assert.True(WE.A(new CF(new G(0f, 3000f, -800f), 20f), CBB.azm, camera.I()));
-		}
-
-		[Fact]
-		public void TheRigSpringsTowardProgressWithoutOvershoot()
-		{
-			QY state = new QY(SY.A(Path.Combine(AppContext.BaseDirectory, "data", "track.txt")));
-			EBB rig = new EBB();
-			LF camera = new Engine().D().CreateLayer(MF.C);
-			rig.NE(state);
-			rig.OE(new G(0f, -505f, 20f), new G(0f, -505f, 65f));
-			state.IK(rig);
-			state.cft().cfq().x = 4f;
-			state.Start();
-			state.SetClose(true);
-			Step step = new Step(0.05f);
-			float lastX = -38f;
-			float lastZ = 65f;
-			state.cft().cfq().x = 5f;
-			for(int i = 0; i < 100; i++)
-			{
-				rig.Z(step, camera);
-				G p = camera.I();
-				// x (sway: a quarter of the lag) and z only ever move toward their targets.
-				Assert.InRange(p.bk, lastX, 0.001f);
-				Assert.InRange(p.bm, 20f, lastZ);
-				lastX = p.bk;
-				lastZ = p.bm;
-			}
-			Assert.Equal(20f, lastZ, 3);
-			Assert.InRange(lastX, -0.5f, 0.001f);
-		}
-
-		private sealed class Step : FI
-		{
-			private readonly float delta;
-
-			public Step(float delta)
-			{
-				this.delta = delta;
-			}
-
-			public float D()
-			{
-				return delta;
-			}
-
-			public float E()
-			{
-				return 0f;
-			}
 		}
 	}
 }
