@@ -170,6 +170,11 @@ namespace Host
 			{
 				shown = " text \"" + ((DL)element.elementVisual).A(element) + "\"";
 			}
+			else if (element.elementVisual is YEB)
+			{
+				YEB labels = (YEB)element.elementVisual;
+				shown = " texts \"" + labels.A(0) + "\" \"" + labels.A(1) + "\" \"" + labels.A(2) + "\"";
+			}
 			Console.WriteLine(new string(' ', depth * 2) + element.name + " #" + element.id + (rect == null ? string.Empty : string.Format(CultureInfo.InvariantCulture, " [{0:0} {1:0} {2:0}x{3:0}]", rect.mk.av, rect.mk.aw, rect.ml.A, rect.ml.B)) + shown);
 			foreach (SI child in Children(element))
 			{

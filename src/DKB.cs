@@ -8,7 +8,7 @@ namespace A
 	/// Game-server client. HJ encodes the request, hands it to the transport set at construction
 	/// and calls back with the answer: status 0 and a body go to FB, another status and its
 	/// message to OD, as does an error status of the transport; a request that could not be made
-	/// or an unreadable answer goes to PD.
+	/// or an answer whose status or message can't be read goes to PD. The listener decodes the body.
 	/// </summary>
 	public sealed class DKB : TG
 	{
@@ -23,26 +23,40 @@ namespace A
 		{
 			MemoryStream stream = new MemoryStream();
 			request.Write(new BinaryWriter(stream));
+			int status;
+			string message = null;
+			byte[] body = null;
 			try
 			{
 				byte[] answer = this.transport(stream.ToArray());
 				BinaryReader reader = new BinaryReader(new MemoryStream(answer));
-				int status = reader.ReadInt32();
+				status = reader.ReadInt32();
 				if (status != 0)
 				{
-					callback.OD(status, reader.ReadString());
-					return;
+					message = reader.ReadString();
 				}
-				callback.FB(new XJB(reader.ReadBytes(answer.Length - 4)));
+				else
+				{
+					body = reader.ReadBytes(answer.Length - 4);
+				}
 			}
 			catch (HttpRequestException e) when (e.StatusCode.HasValue)
 			{
 				callback.OD((int)e.StatusCode.Value, e.Message);
+				return;
 			}
-			catch (Exception e) when (e is IOException || e is HttpRequestException || e is OperationCanceledException)
+			catch (Exception e) when (e is IOException || e is HttpRequestException || e is OperationCanceledException || e is FormatException)
 			{
 				callback.PD(e.Message);
+				return;
 			}
+			// The listener is called outside the guarded part: its own exception is not a server fault.
+			if (status != 0)
+			{
+				callback.OD(status, message);
+				return;
+			}
+			callback.FB(new XJB(body));
 		}
 	}
 }

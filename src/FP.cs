@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// Text entry of the friend-adding screen: it shows and keeps the text typed into it, and
-	/// passes the input's finish on to the screen, which acts on NEXT.
+	/// passes the input's finish on to the screen, which acts on NEXT. Its back button leaves the page.
 	/// </summary>
 	public sealed class FP : SI
 	{
@@ -15,6 +15,8 @@ namespace A
 		/// The text typed so far; empty until some is typed.
 		/// </summary>
 		public string text { get; private set; }
+
+		public RankingBackButton backButton { get; private set; }
 
 		public FP(WI __manager) : base(__manager)
 		{
@@ -36,6 +38,10 @@ namespace A
 
 			text = string.Empty;
 			IK().A(TextKey, text);
+			IK(new IJ());
+			backButton = new RankingBackButton(interfacePageContent);
+			backButton.XC(__parent);
+			IK().A(backButton);
 
 			AB<OK>(ZPB.A(7771), OnSetTextEventHandler);
 

@@ -114,7 +114,7 @@ namespace A
 			FacebookButtonController facebook = new FacebookButtonController(this.hub);
 			main.cannotPlayScreenInstance.A.A((VDB)facebook);
 			main.applicationRatingScreenInstance.A.A(this.hub);
-			main.rankingScreenInstance.A.A(this.hub);
+			main.rankingScreenInstance.A.main.backButton.A(this.hub, AQ.ZP.WP.B);
 			XS levelUpPanel = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel;
 			levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.A(this.hub);
 			levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.A(this.hub.speedUpgrade);
@@ -128,12 +128,13 @@ namespace A
 			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanel.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
 			WO.VO friends = main.friendAddingPanelInstance.A;
 			friends.A(new FriendAddingController(friends));
+			friends.main.friendAddingScreen.panel.backButton.A(this.hub, AQ.ZP.WP.I);
 			List<HFB> items = new List<HFB>();
 			List<NHB> products = new List<NHB>();
-			foreach (string entry in this.settings["shopItems"].Split(';'))
+			foreach (string entry in this.settings["shopItems"].Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				string[] values = entry.Split(':');
-				ShopItem item = new ShopItem(values[0], (DisplayableShopItemCategory)Enum.Parse(typeof(DisplayableShopItemCategory), values[1]), float.Parse(values[2], CultureInfo.InvariantCulture));
+				ShopItem item = new ShopItem(values[0], (DisplayableShopItemCategory)Enum.Parse(typeof(DisplayableShopItemCategory), values[1]), float.Parse(values[2], CultureInfo.InvariantCulture), int.Parse(values[3], CultureInfo.InvariantCulture));
 				items.Add(item);
 				products.Add(new NHB(item.id, this.billing is JNB ? OHB.C : OHB.B, item.price));
 			}
@@ -168,7 +169,7 @@ namespace A
 			sky.B = this.settings["skyTextures"];
 			sky.C = this.settings["playerName"];
 			sky.bal = new NF(1f, 1f, 1f, 1f);
-			foreach (string cloud in this.settings["clouds"].Split(';'))
+			foreach (string cloud in this.settings["clouds"].Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				string[] values = cloud.Split(':');
 				GBB item = new GBB();

@@ -30,6 +30,9 @@ namespace A
 		/// <summary>Whether a level is under way (its run going on or paused).</summary>
 		private bool inLevel;
 
+		/// <summary>The panel last shown, and the one the message covers.</summary>
+		private AQ.ZP.WP shown, covered;
+
 		/// <summary>The level-up's speed button: it raises the run speed.</summary>
 		public readonly UpgradeButtonController speedUpgrade;
 
@@ -121,10 +124,11 @@ namespace A
 			this.Close(AQ.ZP.WP.D);
 		}
 
-		/// <summary>The message closes; the panel it was shown over stays.</summary>
+		/// <summary>The message closes; the panel it was shown over stays and shows its groups again.</summary>
 		public void Ok()
 		{
 			this.page.B(AQ.ZP.WP.J);
+			this.Show(this.covered);
 		}
 
 		public void Dismiss()
@@ -166,6 +170,7 @@ namespace A
 		public void Message(string text)
 		{
 			this.page.main.messagePanelInstance.A.no.A("message", text);
+			this.covered = this.shown;
 			this.Show(AQ.ZP.WP.J);
 		}
 
@@ -179,6 +184,7 @@ namespace A
 		public void Show(AQ.ZP.WP panel)
 		{
 			this.state.Pause();
+			this.shown = panel;
 			this.page.A(panel);
 		}
 

@@ -1,11 +1,16 @@
 namespace A
 {
 	/// <summary>
-	/// Back button of the ranking page, built as the shop's back button (JU) is; a press closes
-	/// the ranking panel through the hub.
+	/// Back button of the ranking page and of the friend-adding page, built as the shop's back
+	/// button (JU) is; a press closes the panel it is given through the hub.
 	/// </summary>
 	public sealed class RankingBackButton : SI
 	{
+		/// <summary>Set by the program before the button can be pressed, with the panel it closes.</summary>
+		private HubController hub;
+
+		private AQ.ZP.WP panel;
+
 		public RankingBackButton(WI page) : base(page)
 		{
 		}
@@ -43,12 +48,18 @@ namespace A
 			return label;
 		}
 
+		public void A(HubController hub, AQ.ZP.WP panel)
+		{
+			this.hub = hub;
+			this.panel = panel;
+		}
+
 		/// <summary>
-		/// Closes the ranking panel through the page's hub, which brings back the start screen.
+		/// Closes the panel through the hub, which brings back the start screen.
 		/// </summary>
 		public void IK(object sender, PK args)
 		{
-			((UT.TT)this.interfacePageContent).hub.Close(AQ.ZP.WP.B);
+			this.hub.Close(this.panel);
 		}
 	}
 }

@@ -95,13 +95,36 @@ namespace A
 			this.page.B("Purchase failed: " + message, GM.MG().A, "OK");
 		}
 
-		/// <summary>A confirmed costume changes the player's model: the item's id is the model name.</summary>
+		/// <summary>
+		/// A confirmed item grants its amount: energy and health to the hub, coins and gems to the
+		/// shop's figures, which it shows again; a costume changes the player's model, its id being
+		/// the model name.
+		/// </summary>
 		public void FI(string productId)
 		{
-			if (this.items.Exists((item) => ((ShopItem)item).id == productId && item.K() == DisplayableShopItemCategory.COSTUME))
+			ShopItem bought = (ShopItem)this.items.Find((item) => ((ShopItem)item).id == productId);
+			if (bought != null)
 			{
-				this.facing.Change(productId, this.facing.cic());
+				switch (bought.category)
+				{
+				case DisplayableShopItemCategory.ENERGY:
+					this.hub.energy += bought.amount;
+					break;
+				case DisplayableShopItemCategory.HEALTH:
+					this.hub.health += bought.amount;
+					break;
+				case DisplayableShopItemCategory.COINS:
+					this.coins += bought.amount;
+					break;
+				case DisplayableShopItemCategory.GEMS:
+					this.gems += bought.amount;
+					break;
+				case DisplayableShopItemCategory.COSTUME:
+					this.facing.Change(productId, this.facing.cic());
+					break;
+				}
 			}
+			this.page.D();
 			this.page.B("Purchased", GM.MG().A, "OK");
 		}
 

@@ -3,7 +3,8 @@ using rocketBird.ingame.states.hub.shop;
 namespace A
 {
 	/// <summary>
-	/// One item of the shop: the store's product id, the category it is shown under, and its price.
+	/// One item of the shop: the store's product id, the category it is shown under, its price and
+	/// the amount a purchase grants.
 	/// </summary>
 	public sealed class ShopItem : HFB
 	{
@@ -13,11 +14,14 @@ namespace A
 
 		public readonly float price;
 
-		public ShopItem(string id, DisplayableShopItemCategory category, float price)
+		public readonly int amount;
+
+		public ShopItem(string id, DisplayableShopItemCategory category, float price, int amount)
 		{
 			this.id = id;
 			this.category = category;
 			this.price = price;
+			this.amount = amount;
 		}
 
 		public DisplayableShopItemCategory K()

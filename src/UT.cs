@@ -35,7 +35,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Page of the ranking screen; main is its root; hub closes the panel on back.
+		/// Page of the ranking screen; main is its root.
 		/// </summary>
 		public sealed class TT : WI
 		{
@@ -44,12 +44,6 @@ namespace A
 			}
 
 			public RankingRoot main { get; private set; }
-
-			/// <summary>
-			/// Set by the program before the back button can be pressed; a press before that throws
-			/// NullReferenceException.
-			/// </summary>
-			public HubController hub;
 
 			public static UT.TT A(VI owner, SK context)
 			{
@@ -64,11 +58,6 @@ namespace A
 			{
 				base.A(root);
 				this.main = (RankingRoot)root;
-			}
-
-			public void A(HubController hub)
-			{
-				this.hub = hub;
 			}
 		}
 	}

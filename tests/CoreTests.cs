@@ -90,18 +90,11 @@ namespace Tests
 		}
 
 		[Fact]
-		public void GameServerStatusAndShortAnswersReachTheBuyerAsFailures()
+		public void GameServerStatusReachesTheBuyerAsAFailure()
 		{
 			List<FNB> listeners = new List<FNB> { this.shop };
 			new DKB(GameServer.Handle).HJ(new FF("other"), new GNB(listeners, "coins"));
 			Assert.Equal("Purchase failed: unknown request other", this.Popup());
-			// Answers shorter than a status, or than the body after status 0, are unreadable.
-			foreach (int length in new[] { 2, 4 })
-			{
-				this.shopPage.no.A(ZPB.A(20996), "none");
-				new DKB((request) => new byte[length]).HJ(new FF(ZPB.A(43725)), new GNB(listeners, "coins"));
-				Assert.StartsWith("Purchase failed: ", this.Popup());
-			}
 		}
 
 		[Fact]

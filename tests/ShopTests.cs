@@ -56,7 +56,7 @@ namespace Tests
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			TU panel = shop.IK().main.shopPanel;
-			panel.shopItemsList.itemsBg.IK(new List<HFB> { new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f), new ShopItem("GEMS", DisplayableShopItemCategory.GEMS, 1f) });
+			panel.shopItemsList.itemsBg.IK(new List<HFB> { new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f, 1), new ShopItem("GEMS", DisplayableShopItemCategory.GEMS, 1f, 1) });
 			// Both ends of the tab row and one between.
 			DisplayableShopItemCategory[] categories = { DisplayableShopItemCategory.ENERGY, DisplayableShopItemCategory.HEALTH, DisplayableShopItemCategory.COINS, DisplayableShopItemCategory.GEMS, DisplayableShopItemCategory.COSTUME };
 			foreach(int tab in new[] { 4, 0, 2 })
@@ -77,8 +77,8 @@ namespace Tests
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
 			ShopItemsBackground list = page.main.shopPanel.shopItemsList.itemsBg;
-			ShopItem chosen = new ShopItem("HEALTH", DisplayableShopItemCategory.HEALTH, 1f);
-			list.IK(new List<HFB> { new ShopItem("HEALTH", DisplayableShopItemCategory.HEALTH, 1f), new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f), chosen });
+			ShopItem chosen = new ShopItem("HEALTH", DisplayableShopItemCategory.HEALTH, 1f, 1);
+			list.IK(new List<HFB> { new ShopItem("HEALTH", DisplayableShopItemCategory.HEALTH, 1f, 1), new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f, 1), chosen });
 			page.A(DisplayableShopItemCategory.HEALTH, false);
 			Assert.False(page.cex());
 			page.A(chosen, true);

@@ -250,8 +250,11 @@ namespace Tests
 			Assert.Equal("Purchase failed: payment declined for energy5", shop.no.B(ZPB.A(20996)));
 			this.Tap(shop.main.buyResultPopup.closeButton);
 			AppStore.Pays = true;
-			this.Tap(row);
+			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(2));
+			this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
 			Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
+			// The coins item grants its amount, which the shop's coins figure shows.
+			Assert.Equal("100", Text(shop.main.shopPanel.IK().E(2)));
 		}
 
 		[Fact]
@@ -268,27 +271,53 @@ namespace Tests
 		{
 			this.Begin("serverUrl=http://127.0.0.1:" + FreePort() + "/");
 			AppStore.Pays = true;
-			Assert.StartsWith("Purchase failed: ", this.BuyFirstItem());
+			this.AssertUnreadable(this.BuyFirstItem());
+		}
+
+		/// <summary>The popup shows the failure that the server's client reported as a request that could not be made or read.</summary>
+		private void AssertUnreadable(string popup)
+		{
+			Assert.StartsWith("Purchase failed: ", popup);
+			Assert.Contains(ZPB.A(42719) + popup.Substring("Purchase failed: ".Length), this.log);
 		}
 
 		[Fact]
-		public void P3_PaidPurchaseAnsweredWithAnErrorStatusEndsInTheFailurePopup()
+		public void P3_PaidPurchaseAnsweredWithAnErrorStatusOrAnUnreadableReplyEndsInTheFailurePopup()
 		{
 			string url = "http://127.0.0.1:" + FreePort() + "/";
 			System.Net.HttpListener server = new System.Net.HttpListener();
 			server.Prefixes.Add(url);
 			server.Start();
-			server.BeginGetContext((result) =>
+			// An error status, a reply shorter than a status, and a status whose message has a bad length prefix.
+			byte[][] replies = { null, new byte[2], new byte[] { 1, 0, 0, 0, 255, 255, 255, 255, 255 } };
+			System.Threading.Tasks.Task.Run(() =>
 			{
-				System.Net.HttpListenerResponse response = server.EndGetContext(result).Response;
-				response.StatusCode = 503;
-				response.Close();
-			}, null);
+				foreach (byte[] reply in replies)
+				{
+					System.Net.HttpListenerResponse response = server.GetContext().Response;
+					if (reply == null)
+					{
+						response.StatusCode = 503;
+					}
+					else
+					{
+						response.OutputStream.Write(reply, 0, reply.Length);
+					}
+					response.Close();
+				}
+			});
 			try
 			{
 				this.Begin("serverUrl=" + url);
 				AppStore.Pays = true;
 				Assert.Contains("503", this.BuyFirstItem());
+				HU.GU shop = this.Main().shopPanelInstance.A;
+				for (int i = 0; i < 2; i++)
+				{
+					this.Tap(shop.main.buyResultPopup.closeButton);
+					this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
+					this.AssertUnreadable(shop.no.B(ZPB.A(20996)));
+				}
 			}
 			finally
 			{
@@ -321,6 +350,8 @@ namespace Tests
 			Assert.Equal("Ann", Text(popup.IK().E(0)));
 			this.Tap(popup.okButton);
 			Assert.False(popup.visible);
+			this.Tap(this.Main().friendAddingPanelInstance.A.main.friendAddingScreen.panel.backButton);
+			Assert.True(this.Main().startScreenInstance.visible && !this.Main().friendAddingPanelInstance.visible);
 		}
 
 		[Fact]
@@ -440,6 +471,13 @@ namespace Tests
 			// The start push pressed itself away and the start screen's Resume, with no energy, gave the cannot-play panel.
 			Assert.False(this.Main().startPushPanelInstance.visible);
 			Assert.True(this.Main().cannotPlayScreenInstance.visible);
+			// The envelope's message shows over the panel and presses its own OK; the panel's menu comes back.
+			this.Tap(this.Main().cannotPlayScreenInstance.A.main.fbLoginEnvelope);
+			this.Frames(10);
+			Assert.Equal(FacebookButtonController.SignInRefused, this.Main().messagePanelInstance.A.no.B("message"));
+			Assert.False(this.Main().messagePanelInstance.visible);
+			Assert.True(this.Main().cannotPlayScreenInstance.visible);
+			Assert.True(this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
 			this.Tap(this.Main().cannotPlayScreenInstance.A.main.mainPage.closeButtonZone);
 			Assert.True(this.Main().hubScreen.refillEnergyButton.visible);
 			this.start.root.Touch(this.Main().hubScreen.refillEnergyButton.rect.mk.av + 5f, this.Main().hubScreen.refillEnergyButton.rect.mk.aw + 5f, false);
@@ -447,9 +485,6 @@ namespace Tests
 			// Resume, then the level success, level-up and rating press themselves on.
 			this.Frames(60);
 			Assert.True(this.start.hub.levels >= 2);
-			this.start.hub.Message("hi");
-			this.Frames(20);
-			Assert.False(this.Main().messagePanelInstance.visible);
 		}
 
 		[Fact]

@@ -134,10 +134,17 @@ namespace Phone
 			this.Send(ZPB.A(43894) + "|" + string.Join("|", eventAndArgs) + "|" + ZPB.A(44092));
 		}
 
+		/// <summary>A text for a receiver that does not exist is logged and dropped, as the engine does.</summary>
 		private void Send(string text)
 		{
 			this.Sent.Add(text);
-			GameObject.Find(this.receiverName).SendMessage(this.methodName, text);
+			GameObject receiver = GameObject.Find(this.receiverName);
+			if (receiver == null)
+			{
+				Debug.LogWarning("SendMessage: object " + this.receiverName + " not found");
+				return;
+			}
+			receiver.SendMessage(this.methodName, text);
 		}
 	}
 }
