@@ -3,9 +3,8 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Atlas registry: A gives the atlas of a name (the same one each time; the catalogue GM for
-	/// its own name), E the standard screens' atlas (the edition catalogue GM), B the customize
-	/// screen's atlas.
+	/// Atlas registry: A gives the atlas of a name (the same one each time), E the standard
+	/// screens' atlas (the edition catalogue GM), B the customize screen's atlas.
 	/// </summary>
 	public static class BM
 	{
@@ -13,11 +12,6 @@ namespace A
 
 		public static MI A(string name)
 		{
-			// The world view asks for its atlases whether or not a catalogue is installed.
-			if(GM.INSTANCE != null && name == GM.INSTANCE.A())
-			{
-				return GM.INSTANCE;
-			}
 			MI atlas;
 			if(!BM.atlases.TryGetValue(name, out atlas))
 			{

@@ -28,9 +28,8 @@ namespace A
 		}
 
 		/// <summary>
-		/// The sprite's key; setting it shows the sprite of that name from the atlas. A sprite the
-		/// atlas lacks (the catalogue has none of the name; a named atlas has no art) is a blank
-		/// placeholder of that name, the size of the sprite it replaces.
+		/// The sprite's key; setting it shows the sprite of that name from the named atlas, which has
+		/// no art: a blank placeholder of that name, the size of the sprite it replaces.
 		/// </summary>
 		public string JK
 		{
@@ -40,9 +39,7 @@ namespace A
 			}
 			set
 			{
-				MI sprites = BM.A(this.atlas);
-				AJ found = sprites is MM ? null : sprites.B(value);
-				this.sprite = found ?? new AJ(value, new AG(), this.sprite.width, this.sprite.height, false);
+				this.sprite = new AJ(value, new AG(), this.sprite.width, this.sprite.height, false);
 			}
 		}
 

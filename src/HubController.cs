@@ -111,7 +111,7 @@ namespace A
 		/// <summary>Each frame: the run advances by the frame time; at the track's end the level is done.</summary>
 		public void Advance(float delta)
 		{
-			if (this.state.A(delta))
+			if (this.state.Advance(delta))
 			{
 				this.inLevel = false;
 				this.levels++;

@@ -4,8 +4,7 @@ namespace A
 {
 	/// <summary>
 	/// The gameplay state the world view shows: the track, the player, the zoom, the run along the
-	/// track's rows, and the events sent to the registered OY and MY handlers in the order they
-	/// registered.
+	/// track's rows, and the events sent to the registered OY handlers in the order they registered.
 	/// </summary>
 	public sealed class QY
 	{
@@ -32,8 +31,6 @@ namespace A
 
 		private List<OY> _handlers = new List<OY>();
 
-		private List<MY> _displayHandlers = new List<MY>();
-
 		public QY(SY track)
 		{
 			_track = track;
@@ -57,9 +54,11 @@ namespace A
 			_handlers.Add(handler);
 		}
 
+		/// <summary>
+		/// No display event is sent, so the handler is not kept.
+		/// </summary>
 		public void IK(MY handler)
 		{
-			_displayHandlers.Add(handler);
 		}
 
 		public KY cft()
@@ -105,7 +104,7 @@ namespace A
 		/// Advances the run by the frame time; true when the progress reaches the track's last row,
 		/// which ends the run with the zoom shot.
 		/// </summary>
-		public bool A(float delta)
+		public bool Advance(float delta)
 		{
 			if(_raisedTime > 0f)
 			{

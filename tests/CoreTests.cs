@@ -172,19 +172,6 @@ namespace Tests
 			Assert.Contains(log, (line) => line.EndsWith(ZPB.A(10920) + "nothing"));
 		}
 
-		[Fact]
-		public void TheCataloguesAtlasNameGivesTheCatalogueAndALackedSpriteKeepsTheReplacedSize()
-		{
-			GM.TF(null);
-			Assert.Same(GM.INSTANCE, BM.A(GM.INSTANCE.A()));
-			FL tab = new FL(GM.HK(), new AG(), GM.INSTANCE.A(), new BL(1f, 1f));
-			tab.JK = "tabButtonDown";
-			Assert.Equal(new object[] { "tabButtonDown", GM.HK().width, GM.HK().height }, new object[] { tab.sprite.A, tab.sprite.width, tab.sprite.height });
-			FL named = new FL(GM.HK(), new AG(), "unitImage", new BL(1f, 1f));
-			named.JK = "TabButton";
-			Assert.Equal(GM.HK().width, named.sprite.width);
-		}
-
 		private static byte[] Serialize(T message)
 		{
 			MemoryStream stream = new MemoryStream();

@@ -59,6 +59,8 @@ namespace Tests
 			panel.shopItemsList.itemsBg.IK(new List<HFB> { new ShopItem("COINS", DisplayableShopItemCategory.COINS, 1f, 1), new ShopItem("GEMS", DisplayableShopItemCategory.GEMS, 1f, 1) });
 			// Both ends of the tab row and one between.
 			DisplayableShopItemCategory[] categories = { DisplayableShopItemCategory.ENERGY, DisplayableShopItemCategory.HEALTH, DisplayableShopItemCategory.COINS, DisplayableShopItemCategory.GEMS, DisplayableShopItemCategory.COSTUME };
+			shop.YC(0f);
+			float[] size = { panel.thumbsPanel.IK().E(2).rect.ml.A, panel.thumbsPanel.IK().E(2).rect.ml.B };
 			foreach(int tab in new[] { 4, 0, 2 })
 			{
 				Assert.True(this.Tap(shop, panel.thumbsPanel.IK().E(tab)));
@@ -69,6 +71,9 @@ namespace Tests
 				}
 			}
 			Assert.Equal(1, panel.shopItemsList.itemsBg.itemsContainer.IK().D());
+			// The pressed tab's sprite, which the atlas lacks, keeps the size of the one it replaces.
+			shop.YC(0f);
+			Assert.Equal(size, new[] { panel.thumbsPanel.IK().E(2).rect.ml.A, panel.thumbsPanel.IK().E(2).rect.ml.B });
 		}
 
 		[Fact]

@@ -463,7 +463,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void Debug_PanelsPressTheirOwnButtonsAndTheRefillButtonShowsWithTheStartScreen()
+		public void Debug_PanelsPressTheirOwnButtonsOverTheCannotPlayPanelsEnvelopeAndCloseAndTheRefillButtonShows()
 		{
 			this.Begin("debug=true");
 			this.start.hub.energy = 0;

@@ -9,7 +9,7 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The world view (jobs V1-V5) run frame by frame on the program's clock over Unity's frame
+	/// The world view (jobs V1-V4) run frame by frame on the program's clock over Unity's frame
 	/// time (T2), as the start runs it, and drawn to the renderer stand-in.
 	/// </summary>
 	[Collection("global")]

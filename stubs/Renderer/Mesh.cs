@@ -1,5 +1,5 @@
 // Stand-in for the engine's mesh (not the project's code): it keeps the counts, indices, vertex
-// positions, UVs and transformation it is given, and counts how often positions and UVs are uploaded.
+// positions, UVs and transformation it is given, and counts how often the UVs are uploaded.
 using System;
 using System.Collections.Generic;
 using A;
