@@ -253,9 +253,9 @@ namespace A
 					while (list.MoveNext())
 					{
 						element = list.Current;
-						// Skips elements that already have the target visibility. Calling this
-						// again does not restart a running animation.
-						if (element.visible == visible)
+						// Skips elements that already have the target visibility, unless one still
+						// sliding out is to show. Calling this again does not restart a running animation.
+						if (element.visible == visible && !(visible && element.hiding))
 						{
 							continue;
 						}

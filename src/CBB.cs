@@ -39,7 +39,8 @@ namespace A
 
 		private float[] _rowOffsets;
 
-		private int _firstColumn;
+		/// <summary>No window yet, so the first update builds the UVs.</summary>
+		private int _firstColumn = int.MinValue;
 
 		private int _firstRow;
 

@@ -70,6 +70,14 @@ namespace A
 		/// </summary>
 		public QI rect { get; private set; }
 
+		/// <summary>
+		/// A disappearing animation is still running: the element is shown while it slides out.
+		/// </summary>
+		public bool hiding
+		{
+			get { return this.playing != null && !this.playing.appearing && this.elapsed < this.playing.duration; }
+		}
+
 		public EL elementVisual
 		{
 			get

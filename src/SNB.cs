@@ -4,7 +4,7 @@ namespace A
 {
 	/// <summary>
 	/// Android sender that forwards each message to a static Java method. A new class handle is
-	/// created on every call.
+	/// created on every call and released after it.
 	/// </summary>
 	public sealed class SNB : QNB
 	{
@@ -16,11 +16,13 @@ namespace A
 
 		public void N(string message)
 		{
-			AndroidJavaClass bridgeClass = new AndroidJavaClass(ZPB.A(44095));
-			bridgeClass.CallStatic(ZPB.A(44176), new object[]
+			using(AndroidJavaClass bridgeClass = new AndroidJavaClass(ZPB.A(44095)))
 			{
-				message
-			});
+				bridgeClass.CallStatic(ZPB.A(44176), new object[]
+				{
+					message
+				});
+			}
 		}
 
 		public void HK(PNB receiver)

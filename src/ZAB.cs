@@ -32,8 +32,9 @@ namespace A
 		{
 			_elapsed = 0f;
 			_angle = 0f;
+			_location.bk = 0f;
 			_location.bl = _camera.ZoomHeight;
-			// Restarts at the zoom height, with depth fixed at 25.
+			// Restarts in the middle at the zoom height, with depth fixed at 25.
 			_location.bm = 25f;
 		}
 

@@ -96,13 +96,13 @@ namespace Tests
 			}
 		}
 
-		private void Tap(SI element)
+		private void Tap(SI element, int frames = 10)
 		{
 			float x = element.rect.mk.av + element.rect.ml.A / 2f;
 			float y = element.rect.mk.aw + element.rect.ml.B / 2f;
 			this.start.root.Touch(x, y, false);
 			this.start.root.Touch(x, y, true);
-			this.Frames(10);
+			this.Frames(frames);
 		}
 
 		private BQ Main()
@@ -173,6 +173,9 @@ namespace Tests
 			this.Tap(ranking.backButton);
 			Assert.False(this.Main().rankingScreenInstance.visible);
 			Assert.True(this.Main().startScreenInstance.visible && this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
+			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton, 1);
+			this.Tap(ranking.backButton);
+			Assert.True(this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
 		}
 
 		[Fact]
@@ -399,6 +402,7 @@ namespace Tests
 			{
 				this.Frames(1);
 			}
+			Assert.Equal(0f, this.PlayerModel().placement.jo.bk);
 			this.Frames(10);
 			this.Tap(this.Main().successPanelInstance.A.main.levelSuccessScreen.levelSuccessPanel.nextLevelButton);
 			Assert.True(this.Main().levelUpScreenInstance.visible);
@@ -465,6 +469,12 @@ namespace Tests
 		[Fact]
 		public void Debug_PanelsPressTheirOwnButtonsOverTheCannotPlayPanelsEnvelopeAndCloseAndTheRefillButtonShows()
 		{
+			// Closed at once, the message over the cannot-play panel gives back the menu it was hiding.
+			this.start.hub.energy = 0;
+			this.Resume();
+			this.Tap(this.Main().cannotPlayScreenInstance.A.main.fbLoginEnvelope, 1);
+			this.Tap(this.Main().messagePanelInstance.A.main.messagePanel.panel.okButton);
+			Assert.True(this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
 			this.Begin("debug=true");
 			this.start.hub.energy = 0;
 			this.Frames(30);

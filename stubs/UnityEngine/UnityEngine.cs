@@ -198,7 +198,7 @@ namespace UnityEngine
 		}
 	}
 
-	public class AndroidJavaObject
+	public class AndroidJavaObject : IDisposable
 	{
 		/// <summary>
 		/// The Java side is not part of the engine: whoever plays the phone installs this handler,
@@ -220,6 +220,11 @@ namespace UnityEngine
 				throw new InvalidOperationException("no Java side for " + this.className);
 			}
 			javaSide(this.className, methodName, args);
+		}
+
+		/// <summary>The stand-in holds no Java reference to release.</summary>
+		public void Dispose()
+		{
 		}
 	}
 
