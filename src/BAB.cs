@@ -4,7 +4,7 @@ namespace A
 {
 	/// <summary>
 	/// A scenery model: one mesh, its bounding sphere, and a pool of draw entries so it can be
-	/// drawn several times a frame. The bounds getter is a plain method (naming.md decision 4).
+	/// drawn several times a frame. The bounds getter is a plain method.
 	/// </summary>
 	public sealed class BAB
 	{

@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// A mesh the renderer holds. Its transformation is applied before the transform it is
-	/// submitted with; the setter is a plain method (naming.md decision 4).
+	/// submitted with; the setter is a plain method.
 	/// </summary>
 	public interface WF
 	{

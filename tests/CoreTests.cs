@@ -74,7 +74,7 @@ namespace Tests
 		private static string Marker { get { return ZPB.A(44092); } }
 
 		[Fact]
-		public void B6_StartupPingGoesOutOnceOnTheFifthFrame()
+		public void StartupPingGoesOutOnceOnTheFifthFrame()
 		{
 			GameObject host = new GameObject("start");
 			host.AddComponent<APB>();
@@ -98,7 +98,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P4_GrantingBillingAnnouncesPlatformItemsAndGrants()
+		public void GrantingBillingAnnouncesPlatformItemsAndGrants()
 		{
 			DNB billing = new DNB();
 			billing.CK(this.shop);
@@ -109,7 +109,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void T1_OneTrackerPerNameOnASharedHost()
+		public void OneTrackerPerNameOnASharedHost()
 		{
 			BG owner = new BG();
 			BNB trackers = new BNB(owner);
@@ -123,7 +123,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void T3_DebugKeysStepTheClockSpeedWithinItsEnds()
+		public void DebugKeysStepTheClockSpeedWithinItsEnds()
 		{
 			CE input = new CE();
 			GI clock = new GI(new ZOB());
@@ -155,7 +155,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void T4_CatalogueEditionAndSpriteLookup()
+		public void CatalogueEditionAndSpriteLookup()
 		{
 			List<string> log = new List<string>();
 			Application.LogCallback keep = (text, trace, type) => log.Add(text);

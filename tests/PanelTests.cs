@@ -18,7 +18,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void M4_MenuBarBuildsTheNameFieldAndTheShopRankingAndFreeCoinsButtons()
+		public void MenuBarBuildsTheNameFieldAndTheShopRankingAndFreeCoinsButtons()
 		{
 			RK root = new RK(800f, 600f);
 			FT bar = FT.IK(root, VI.TI.A);
@@ -81,7 +81,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void G1_GamePageBuildsEveryPanelAndHudAndRegistersTheirPages()
+		public void GamePageBuildsEveryPanelAndHudAndRegistersTheirPages()
 		{
 			RK root = new RK(800f, 600f);
 			BQ main = AQ.IK(root, VI.TI.A).IK().main;
@@ -92,7 +92,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void G2_SetupHidesEveryPanelAndHudGroupAndRunsOnlyOnce()
+		public void SetupHidesEveryPanelAndHudGroupAndRunsOnlyOnce()
 		{
 			AQ screen = AQ.IK(new RK(800f, 600f), VI.TI.A);
 			AQ.ZP page = screen.IK();
@@ -108,7 +108,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void G3_ShownPanelSlidesInAndTheHudFollowsAtOnce()
+		public void ShownPanelSlidesInAndTheHudFollowsAtOnce()
 		{
 			AQ screen = Game(new RK(800f, 600f));
 			BQ main = screen.IK().main;
@@ -129,7 +129,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void G4_HiddenPanelSlidesOutThenHidesAndCallsBackAndTheHudCanBeHidden()
+		public void HiddenPanelSlidesOutThenHidesAndCallsBackAndTheHudCanBeHidden()
 		{
 			AQ screen = Game(new RK(800f, 600f));
 			AQ.ZP page = screen.IK();

@@ -31,7 +31,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S1_ShopBuildsPanelButtonsOverlayAndPopup()
+		public void ShopBuildsPanelButtonsOverlayAndPopup()
 		{
 			IU main = HU.IK(this.root, VI.TI.A).IK().main;
 			Assert.Equal(new SI[] { main.shopPanel, main.backButton, main.playButton, main.blockingElement, main.buyResultPopup }, new[] { main.IK().E(0), main.IK().E(1), main.IK().E(2), main.IK().E(3), main.IK().E(4) });
@@ -40,7 +40,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S2_AppearSlidesTheTitleInFromAbove()
+		public void AppearSlidesTheTitleInFromAbove()
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			ShopTitle title = shop.IK().main.shopPanel.shopTitle;
@@ -52,7 +52,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S6_TabTapShowsItsCategoryAndPressesThatTab()
+		public void TabTapShowsItsCategoryAndPressesThatTab()
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			TU panel = shop.IK().main.shopPanel;
@@ -77,7 +77,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S7_ItemSelectionAndScrollPositionMoveTheRows()
+		public void ItemSelectionAndScrollPositionMoveTheRows()
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
@@ -98,7 +98,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S8_OverlayBlocksInputAndOnlyADismissibleMessageClosesIt()
+		public void OverlayBlocksInputAndOnlyADismissibleMessageClosesIt()
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
@@ -116,7 +116,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void S9_BuyResultPopupShowsTitleAndLogoAndClosesOrOpensItsCategory()
+		public void BuyResultPopupShowsTitleAndLogoAndClosesOrOpensItsCategory()
 		{
 			HU shop = HU.IK(this.root, VI.TI.A);
 			HU.GU page = shop.IK();
@@ -136,7 +136,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void W1_FriendAddingBuildsWithItsTextEntryTakingTheInput()
+		public void FriendAddingBuildsWithItsTextEntryTakingTheInput()
 		{
 			WO screen = WO.IK(this.root, VI.TI.A);
 			XO main = screen.IK().main;
@@ -147,7 +147,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void W3_ResultPopupBlocksInputUntilClosedByOkOrCloseZone()
+		public void ResultPopupBlocksInputUntilClosedByOkOrCloseZone()
 		{
 			WO screen = WO.IK(this.root, VI.TI.A);
 			WO.VO page = screen.IK();

@@ -233,7 +233,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P1_PluginBilling_InitialisesOnceAndATappedItemIsInFlightUntilTheUnpaidAnswer()
+		public void PluginBilling_InitialisesOnceAndATappedItemIsInFlightUntilTheUnpaidAnswer()
 		{
 			this.Begin("billing=plugin");
 			this.start.billing.VE("https://other", new System.Collections.Generic.List<NHB>(), "", "");
@@ -261,7 +261,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P5_NoBilling_ATappedItemFails()
+		public void NoBilling_ATappedItemFails()
 		{
 			this.Begin("billing=none");
 			Assert.Contains("ShopController: store not available: " + ZPB.A(42666), this.log);
@@ -270,7 +270,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P3_PaidPurchaseWithNoServerListeningEndsInTheFailurePopup()
+		public void PaidPurchaseWithNoServerListeningEndsInTheFailurePopup()
 		{
 			this.Begin("serverUrl=http://127.0.0.1:" + FreePort() + "/");
 			AppStore.Pays = true;
@@ -285,7 +285,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void P3_PaidPurchaseAnsweredWithAnErrorStatusOrAnUnreadableReplyEndsInTheFailurePopup()
+		public void PaidPurchaseAnsweredWithAnErrorStatusOrAnUnreadableReplyEndsInTheFailurePopup()
 		{
 			string url = "http://127.0.0.1:" + FreePort() + "/";
 			System.Net.HttpListener server = new System.Net.HttpListener();

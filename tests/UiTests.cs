@@ -28,7 +28,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void F1_FreeCoinsScreenBuildsAndSlidesInOnItsInitEvent()
+		public void FreeCoinsScreenBuildsAndSlidesInOnItsInitEvent()
 		{
 			CO screen = CO.IK(new RK(800f, 600f), VI.TI.A);
 			FO panel = screen.IK().main.freeCoinsScreen.freeCoinsPanel;
@@ -44,7 +44,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void F4_FreeCoinsSlideOutEndsAndCallsBack()
+		public void FreeCoinsSlideOutEndsAndCallsBack()
 		{
 			CO screen = CO.IK(new RK(800f, 600f), VI.TI.A);
 			screen.YC(0.5f);
@@ -60,7 +60,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void O3_HelpBannerPlaysItsInitAnimationAndCustomizationUnitBuilds()
+		public void HelpBannerPlaysItsInitAnimationAndCustomizationUnitBuilds()
 		{
 			RK root = new RK(480f, 320f);
 			PV screen = PV.IK(root, VI.TI.A);
@@ -77,7 +77,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void V6_SkyPageBuildsAndACloneOfTheCloudGetsItsOwnLayout()
+		public void SkyPageBuildsAndACloneOfTheCloudGetsItsOwnLayout()
 		{
 			RK root = new RK(400f, 300f);
 			PV sky = PV.IK(root, VI.TI.A, BM.A("sky"));

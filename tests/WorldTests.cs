@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The world view (jobs V1-V4) run frame by frame on the program's clock over Unity's frame
-	/// time (T2), as the start runs it, and drawn to the renderer stand-in.
+	/// The world view run frame by frame on the program's clock over Unity's frame
+	/// time, as the start runs it, and drawn to the renderer stand-in.
 	/// </summary>
 	[Collection("global")]
 	public class WorldViewTests
@@ -83,7 +83,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void V1_TheCameraLayerHasTheWorldViewsFieldOfViewAndDepthRange()
+		public void TheCameraLayerHasTheWorldViewsFieldOfViewAndDepthRange()
 		{
 			LF camera = engine.scene.layers.Single();
 			Assert.Equal(WE.VE.A, WE.A(camera.L(), Ahead(100f)));
@@ -97,7 +97,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void V2_AttachedStateSendsItsEventsToTheRigAndThePlayerDisplay()
+		public void AttachedStateSendsItsEventsToTheRigAndThePlayerDisplay()
 		{
 			state.cft().cfq().x = 4f;
 			Ready();
@@ -125,7 +125,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void V3_LoadingAssetsMakesTheVariantModelTheBlurBoxAndTheNameSprite()
+		public void LoadingAssetsMakesTheVariantModelTheBlurBoxAndTheNameSprite()
 		{
 			world.IK(state, board);
 			world.IK(assets);
@@ -143,7 +143,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void V4_EachFrameTheRigFollowsTheBoardWrapsScenerIsCulledAndAllIsDrawn()
+		public void EachFrameTheRigFollowsTheBoardWrapsScenerIsCulledAndAllIsDrawn()
 		{
 			Ready();
 			state.cft().cfq().x = 4f;
