@@ -32,7 +32,7 @@ namespace Host
 			Application.logMessageReceived += (text, stack, type) => Console.WriteLine("log " + type + ": " + text);
 			phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
 			IosNative.Install(phone);
-			Engine engine = new Engine(new RK(800f, 480f));
+			Engine engine = new Engine(new RootContext(800f, 480f));
 			start = new GameObject("Main").AddComponent<GameStart>();
 			start.engine = engine;
 			start.assets = new Assets(engine);
@@ -58,9 +58,9 @@ namespace Host
 					Frames(1);
 					break;
 				case "key":
-					if (Enum.IsDefined(typeof(YD), rest))
+					if (Enum.IsDefined(typeof(InputKey), rest))
 					{
-						Key((YD)Enum.Parse(typeof(YD), rest));
+						Key((InputKey)Enum.Parse(typeof(InputKey), rest));
 					}
 					else
 					{
@@ -71,9 +71,9 @@ namespace Host
 					Console.WriteLine(engine.scene.Describe());
 					break;
 				case "screen":
-					foreach (VI screen in start.root.screens)
+					foreach (InterfaceScreen screen in start.root.screens)
 					{
-						Print(screen.na.A(), 0);
+						Print(screen.pageWrapper.GetRoot(), 0);
 					}
 					break;
 				case "quit":
@@ -108,17 +108,17 @@ namespace Host
 				Touch(x, y);
 				return;
 			}
-			SI found = null;
-			foreach (VI screen in start.root.screens)
+			Element found = null;
+			foreach (InterfaceScreen screen in start.root.screens)
 			{
-				found = Find(screen.na.A(), target) ?? found;
+				found = Find(screen.pageWrapper.GetRoot(), target) ?? found;
 			}
 			if (found == null)
 			{
 				Console.WriteLine("no visible element " + target);
 				return;
 			}
-			Touch(found.rect.mk.av + found.rect.ml.A / 2f, found.rect.mk.aw + found.rect.ml.B / 2f);
+			Touch(found.rect.position.x + found.rect.size.width / 2f, found.rect.position.y + found.rect.size.height / 2f);
 		}
 
 		private static void Touch(float x, float y)
@@ -130,71 +130,71 @@ namespace Host
 		}
 
 		/// <summary>A key goes to the screens and, held for one frame, to the game's input; one frame sees it released.</summary>
-		private static void Key(YD key)
+		private static void Key(InputKey key)
 		{
 			start.root.Key(key);
-			start.input.A(key, true);
+			start.input.SetKey(key, true);
 			Frames(1);
-			start.input.A(key, false);
+			start.input.SetKey(key, false);
 			Frames(1);
 		}
 
 		/// <summary>The last visible element, in drawing order, with the name or #id.</summary>
-		private static SI Find(SI element, string target)
+		private static Element Find(Element element, string target)
 		{
 			if (element == null || !element.visible)
 			{
 				return null;
 			}
-			SI found = element.name == target || "#" + element.id == target ? element : null;
-			foreach (SI child in Children(element))
+			Element found = element.name == target || "#" + element.id == target ? element : null;
+			foreach (Element child in Children(element))
 			{
 				found = Find(child, target) ?? found;
 			}
 			return found;
 		}
 
-		private static void Print(SI element, int depth)
+		private static void Print(Element element, int depth)
 		{
 			if (element == null || !element.visible)
 			{
 				return;
 			}
-			QI rect = element.rect;
+			ScreenRect rect = element.rect;
 			string shown = string.Empty;
-			if (element.elementVisual is FL && ((FL)element.elementVisual).sprite != null)
+			if (element.elementVisual is SpriteVisual && ((SpriteVisual)element.elementVisual).sprite != null)
 			{
-				shown = " sprite " + ((FL)element.elementVisual).sprite.A;
+				shown = " sprite " + ((SpriteVisual)element.elementVisual).sprite.name;
 			}
-			else if (element.elementVisual is DL)
+			else if (element.elementVisual is TextVisual)
 			{
-				shown = " text \"" + ((DL)element.elementVisual).A(element) + "\"";
+				shown = " text \"" + ((TextVisual)element.elementVisual).GetShownText(element) + "\"";
 			}
-			else if (element.elementVisual is YEB)
+			else if (element.elementVisual is ThreeLabelVisual)
 			{
-				YEB labels = (YEB)element.elementVisual;
-				shown = " texts \"" + labels.A(0) + "\" \"" + labels.A(1) + "\" \"" + labels.A(2) + "\"";
+				ThreeLabelVisual labels = (ThreeLabelVisual)element.elementVisual;
+				shown = " texts \"" + labels.GetLabelText(0) + "\" \"" + labels.GetLabelText(1) + "\" \"" + labels.GetLabelText(2) + "\"";
 			}
-			Console.WriteLine(new string(' ', depth * 2) + element.name + " #" + element.id + (rect == null ? string.Empty : string.Format(CultureInfo.InvariantCulture, " [{0:0} {1:0} {2:0}x{3:0}]", rect.mk.av, rect.mk.aw, rect.ml.A, rect.ml.B)) + shown);
-			foreach (SI child in Children(element))
+			Console.WriteLine(new string(' ', depth * 2) + element.name + " #" + element.id + (rect == null ? string.Empty : string.Format(CultureInfo.InvariantCulture, " [{0:0} {1:0} {2:0}x{3:0}]", rect.position.x, rect.position.y, rect.size.width, rect.size.height)) + shown);
+			foreach (Element child in Children(element))
 			{
 				Print(child, depth + 1);
 			}
 		}
 
 		/// <summary>The element's children, then the roots of the pages it hosts.</summary>
-		private static System.Collections.Generic.List<SI> Children(SI element)
+		private static System.Collections.Generic.List<Element> Children(Element element)
 		{
-			System.Collections.Generic.List<SI> children = new System.Collections.Generic.List<SI>();
-			for (int i = 0; i < element.IK().D(); i++)
+			System.Collections.Generic.List<Element> children = new System.Collections.Generic.List<Element>();
+			for (int i = 0; i < element.GetManager().GetCount(); i++)
 			{
-				children.Add(element.IK().E(i));
+				children.Add(element.GetManager().GetChild(i));
 			}
-			foreach (IJ decorator in element.decorators)
+			foreach (ContainerDecorator decorator in element.decorators)
 			{
-				if (decorator is KJ)
+				if (decorator is EmbeddedPageDecorator)
 				{
-					children.Add(((KJ)decorator).page.A());
+					children.Add(((EmbeddedPageDecorator)decorator).page.GetRoot());
 				}
 			}
 			return children;

@@ -8,37 +8,37 @@ namespace A {
     /// 
     /// Wrapper: WN.
     /// </summary>
-    public sealed class XN : VI {
+    public sealed class FacebookButtonScreen : InterfaceScreen {
 
         /// <summary>
         /// Constructor.
         /// </summary>
-        private XN(RK context, VI.TI signature, MI type) : 
+        private FacebookButtonScreen(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type) : 
                 base(context, signature, type) {
         }
 
         /// <summary>
         /// Static wrapper constructor
         /// </summary>
-        public static XN IK(RK context, VI.TI signature) {
+        public static FacebookButtonScreen Create(RootContext context, InterfaceScreen.Signature signature) {
             // create with standard page type.
-            return XN.IK(context, signature, BM.E);
+            return FacebookButtonScreen.Create(context, signature, AtlasRegistry.Standard);
         }
 
         /// <summary>
         /// Static wrapper constructor
         /// </summary>
-        public static XN IK(
-                    RK context, 
-                    VI.TI signature, 
-                    MI type) {
+        public static FacebookButtonScreen Create(
+                    RootContext context, 
+                    InterfaceScreen.Signature signature, 
+                    SpriteAtlas type) {
             // create
-            XN page = 
-                new XN(context, signature, type);
+            FacebookButtonScreen page = 
+                new FacebookButtonScreen(context, signature, type);
             // set wrapper
-            page.IK(XN.WN.A(page, context));
+            page.SetPage(FacebookButtonScreen.Page.Create(page, context));
             // finalize stuff
-            page.BD();
+            page.Show();
             // return
             return page;
         }
@@ -46,11 +46,11 @@ namespace A {
         /// <summary>
         /// Static wrapper constructor
         /// </summary>
-        public static XN.WN IK(
-                    VI consumerPage, 
-                    SK context) {
+        public static FacebookButtonScreen.Page CreatePage(
+                    InterfaceScreen consumerPage, 
+                    UiContext context) {
             // create
-            return XN.WN.A(consumerPage, context);
+            return FacebookButtonScreen.Page.Create(consumerPage, context);
         }
 
         /// <summary>
@@ -58,37 +58,37 @@ namespace A {
         /// set to something other than an XN.WN.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
-        public new XN.WN IK() {
-            return ((XN.WN)(this.na));
+        public new FacebookButtonScreen.Page GetPage() {
+            return ((FacebookButtonScreen.Page)(this.pageWrapper));
         }
 
         /// <summary>
         /// WN
         /// </summary>
-        public sealed class WN : WI {
+        public sealed class Page : InterfacePage {
             
             /// <summary>
             /// Backing field for main
             /// </summary>
-            private YN _main;
+            private FacebookButtonRoot _main;
             
             /// <summary>
             /// This stays null until A(YDB) is called. A() dereferences it without a check, so a
             /// click that arrives before the controller is set throws NullReferenceException.
             /// </summary>
-            private YDB _facebookButtonController;
+            private FacebookButtonPageController _facebookButtonController;
             
             /// <summary>
             /// Constructors.
             /// </summary>
-            private WN(string id, long lastModified) : 
+            private Page(string id, long lastModified) : 
                         base(id, lastModified) {
                 // The base constructor runs first. main is only as valid as whatever base.A()
                 // returns at this point, and A(SI) replaces it once the real content is added.
-                this.main = ((YN)(base.A()));
+                this.main = ((FacebookButtonRoot)(base.GetRoot()));
             }
             
-            public YN main {
+            public FacebookButtonRoot main {
                 get {
                     return this._main;
                 }
@@ -100,20 +100,20 @@ namespace A {
             /// <summary>
             /// Static constructor.
             /// </summary>
-            public static XN.WN A(
-                        VI consumerPage, 
-                        SK context) {
+            public static FacebookButtonScreen.Page Create(
+                        InterfaceScreen consumerPage, 
+                        UiContext context) {
                 // create page
-                XN.WN wrapper = 
-                    new XN.WN("facebookButton", 1353089850000L);
+                FacebookButtonScreen.Page wrapper = 
+                    new FacebookButtonScreen.Page("facebookButton", 1353089850000L);
                 // create content
-                SI ele = 
-                    new YN(wrapper);
+                Element ele = 
+                    new FacebookButtonRoot(wrapper);
                 // The content is fully set up before it is handed to the wrapper, so the wrapper
                 // never holds a half-built element.
-                ele.XC(context);
+                ele.Init(context);
                 // Add content
-                wrapper.A(ele);
+                wrapper.SetRoot(ele);
                 // return!
                 return wrapper;
             }
@@ -122,12 +122,12 @@ namespace A {
             /// This keeps main in step with the added content. The cast throws unless the element
             /// is a YN.
             /// </summary>
-            public void A(SI ele) {
-                base.A(ele);
-                this.main = ((YN)(ele));
+            public void SetRoot(Element ele) {
+                base.SetRoot(ele);
+                this.main = ((FacebookButtonRoot)(ele));
             }
             
-            public YDB facebookButtonController {
+            public FacebookButtonPageController facebookButtonController {
                 get {
                     return this._facebookButtonController;
                 }
@@ -139,15 +139,15 @@ namespace A {
             /// <summary>
             /// The controller must be set before any click reaches A().
             /// </summary>
-            public void A(YDB controller) {
+            public void SetController(FacebookButtonPageController controller) {
                 this.facebookButtonController = controller;
             }
             
             /// <summary>
             /// Called by the logo's click handler.
             /// </summary>
-            public void A() {
-                this.facebookButtonController.GG();
+            public void PressButton() {
+                this.facebookButtonController.OnButtonPressed();
             }
         }
     }
@@ -155,21 +155,21 @@ namespace A {
     /// <summary>
     /// YN class.
     /// </summary>
-    public sealed class YN : SI {
+    public sealed class FacebookButtonRoot : Element {
         
         /// <summary>
         /// Backing field for facebookButton
         /// </summary>
-        private ZN _facebookButton;
+        private FacebookButton _facebookButton;
 
-        public YN(WI interfacePage) : 
+        public FacebookButtonRoot(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public YN() {
+        public FacebookButtonRoot() {
         }
 
-        public ZN facebookButton {
+        public FacebookButton facebookButton {
             get {
                 return this._facebookButton;
             }
@@ -183,16 +183,16 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             // Ids 1 to 3 are used in this page by this container, its button and the logo.
             this.id = ((int)(1));
             this.name = "facebookButton";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
             // CL.A gives no drawn visual, so this element only groups and sizes its children.
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -201,13 +201,13 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @facebookButton
-            this.facebookButton = new ZN(this.interfacePageContent);
-            this.facebookButton.XC(layoutParams);
+            this.facebookButton = new FacebookButton(this.interfacePageContent);
+            this.facebookButton.Init(layoutParams);
             // end
-            this.IK().A(this.facebookButton);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.facebookButton);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -215,21 +215,21 @@ namespace A {
     /// <summary>
     /// ZN class.
     /// </summary>
-    public sealed class ZN : SI {
+    public sealed class FacebookButton : Element {
         
         /// <summary>
         /// Backing field for facebookLogo
         /// </summary>
-        private AO _facebookLogo;
+        private FacebookButtonLogo _facebookLogo;
 
-        public ZN(WI interfacePage) : 
+        public FacebookButton(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public ZN() {
+        public FacebookButton() {
         }
 
-        public AO facebookLogo {
+        public FacebookButtonLogo facebookLogo {
             get {
                 return this._facebookLogo;
             }
@@ -243,15 +243,15 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(2));
             this.name = "facebookButton";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
             // A container with no visual. The clickable part is the logo inside it.
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -260,13 +260,13 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @facebookLogo
-            this.facebookLogo = new AO(this.interfacePageContent);
-            this.facebookLogo.XC(layoutParams);
+            this.facebookLogo = new FacebookButtonLogo(this.interfacePageContent);
+            this.facebookLogo.Init(layoutParams);
             // end
-            this.IK().A(this.facebookLogo);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.facebookLogo);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -274,46 +274,46 @@ namespace A {
     /// <summary>
     /// AO class.
     /// </summary>
-    public sealed class AO : SI {
+    public sealed class FacebookButtonLogo : Element {
 
-        public AO(WI interfacePage) : 
+        public FacebookButtonLogo(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public AO() {
+        public FacebookButtonLogo() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(3));
             this.name = "logo";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = new FL(GM.JG(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1f));
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.JG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The logo is centred in its parent, and its size comes from the sprite.
-            this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
+            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
             // @facebookButtonEvent
-            this.AB<PK>(
+            this.AddEventHandler<TouchEventArgs>(
                 ZPB.A(7792), 
-                new System.EventHandler<PK>(this.IK));
+                new System.EventHandler<TouchEventArgs>(this.OnPress));
             // end
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
         
-        private XN.WN currentInterfacePage() {
+        private FacebookButtonScreen.Page currentInterfacePage() {
             // The cast throws unless the page is an XN.WN. That holds when the page is built by
             // XN.WN.A.
-            return ((XN.WN)(this.interfacePageContent));
+            return ((FacebookButtonScreen.Page)(this.interfacePageContent));
         }
         
         /// <summary>
         /// Action press event response to change element content.
         /// </summary>
-        public void IK(object eventHandler, PK eventParams) {
+        public void OnPress(object eventHandler, TouchEventArgs eventParams) {
             // The controller call happens inside the wrapper's A(), so the logo itself knows
             // nothing about the controller.
-            this.currentInterfacePage().A();
+            this.currentInterfacePage().PressButton();
         }
     }
 
@@ -324,37 +324,37 @@ namespace A {
     /// 
     /// Wrapper: BO.
     /// </summary>
-    public sealed class CO : VI {
+    public sealed class FreeCoinsScreen : InterfaceScreen {
 
         /// <summary>
         /// Constructor.
         /// </summary>
-        private CO(RK context, VI.TI signature, MI type) : 
+        private FreeCoinsScreen(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type) : 
                 base(context, signature, type) {
         }
 
         /// <summary>
         /// Static wrapper constructor
         /// </summary>
-        public static CO IK(RK context, VI.TI signature) {
+        public static FreeCoinsScreen Create(RootContext context, InterfaceScreen.Signature signature) {
             // create with standard page type.
-            return CO.IK(context, signature, BM.E);
+            return FreeCoinsScreen.Create(context, signature, AtlasRegistry.Standard);
         }
 
         /// <summary>
         /// Static wrapper constructor
         /// </summary>
-        public static CO IK(
-                    RK context, 
-                    VI.TI signature, 
-                    MI type) {
+        public static FreeCoinsScreen Create(
+                    RootContext context, 
+                    InterfaceScreen.Signature signature, 
+                    SpriteAtlas type) {
             // create
-            CO page = 
-                new CO(context, signature, type);
+            FreeCoinsScreen page = 
+                new FreeCoinsScreen(context, signature, type);
             // set wrapper
-            page.IK(CO.BO.A(page, context));
+            page.SetPage(FreeCoinsScreen.Page.Create(page, context));
             // finalize stuff
-            page.BD();
+            page.Show();
             // return
             return page;
         }
@@ -362,11 +362,11 @@ namespace A {
         /// <summary>
         /// Static wrapper constructor
         /// </summary>
-        public static CO.BO IK(
-                    VI consumerPage, 
-                    SK context) {
+        public static FreeCoinsScreen.Page CreatePage(
+                    InterfaceScreen consumerPage, 
+                    UiContext context) {
             // create
-            return CO.BO.A(consumerPage, context);
+            return FreeCoinsScreen.Page.Create(consumerPage, context);
         }
 
         /// <summary>
@@ -374,37 +374,37 @@ namespace A {
         /// a CO.BO.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
-        public new CO.BO IK() {
-            return ((CO.BO)(this.na));
+        public new FreeCoinsScreen.Page GetPage() {
+            return ((FreeCoinsScreen.Page)(this.pageWrapper));
         }
 
         /// <summary>
         /// BO
         /// </summary>
-        public sealed class BO : WI {
+        public sealed class Page : InterfacePage {
             
             /// <summary>
             /// Backing field for main
             /// </summary>
-            private DO _main;
+            private FreeCoinsRoot _main;
             
             /// <summary>
             /// This stays null until A(KEB) is called. The back button dereferences it without a
             /// check.
             /// </summary>
-            private KEB _freeCoinsController;
+            private FreeCoinsPageController _freeCoinsController;
             
             /// <summary>
             /// Constructors.
             /// </summary>
-            private BO(string id, long lastModified) : 
+            private Page(string id, long lastModified) : 
                         base(id, lastModified) {
                 // The value from the base content is only provisional. A(SI) sets the real main
                 // after the content is built.
-                this.main = ((DO)(this.A()));
+                this.main = ((FreeCoinsRoot)(this.GetRoot()));
             }
             
-            public DO main {
+            public FreeCoinsRoot main {
                 get {
                     return this._main;
                 }
@@ -416,22 +416,22 @@ namespace A {
             /// <summary>
             /// Static constructor.
             /// </summary>
-            public static CO.BO A(
-                        VI consumerPage, 
-                        SK context) {
+            public static FreeCoinsScreen.Page Create(
+                        InterfaceScreen consumerPage, 
+                        UiContext context) {
                 // create page
-                CO.BO wrapper = 
-                    new CO.BO(
+                FreeCoinsScreen.Page wrapper = 
+                    new FreeCoinsScreen.Page(
                         "freeCoinsScreen", 
                         1355152883000L);
                 // create content
-                SI ele = 
-                    new DO(wrapper);
+                Element ele = 
+                    new FreeCoinsRoot(wrapper);
                 // XC runs before the wrapper adds the content, so main only ever refers to an
                 // element that is already set up.
-                ele.XC(context);
+                ele.Init(context);
                 // Add content
-                wrapper.A(ele);
+                wrapper.SetRoot(ele);
                 // return!
                 return wrapper;
             }
@@ -440,12 +440,12 @@ namespace A {
             /// This keeps main in step with the added content. The cast throws unless the element
             /// is a DO.
             /// </summary>
-            public void A(SI ele) {
-                base.A(ele);
-                this.main = ((DO)(ele));
+            public void SetRoot(Element ele) {
+                base.SetRoot(ele);
+                this.main = ((FreeCoinsRoot)(ele));
             }
             
-            public KEB freeCoinsController {
+            public FreeCoinsPageController freeCoinsController {
                 get {
                     return this._freeCoinsController;
                 }
@@ -454,7 +454,7 @@ namespace A {
                 }
             }
             
-            public void A(KEB controller) {
+            public void SetController(FreeCoinsPageController controller) {
                 this.freeCoinsController = controller;
             }
             
@@ -462,9 +462,9 @@ namespace A {
             /// Plays the screen's disappearance animation and hands over the callback. Passing the
             /// callback is how a caller can wait for the screen to finish leaving.
             /// </summary>
-            public void A(System.Action callback) {
+            public void PlayDisappearance(System.Action callback) {
                 // main must be set by then, or this throws NullReferenceException.
-                this.main.freeCoinsScreen.IK(callback);
+                this.main.freeCoinsScreen.PlayDisappearance(callback);
             }
         }
     }
@@ -472,21 +472,21 @@ namespace A {
     /// <summary>
     /// DO class.
     /// </summary>
-    public sealed class DO : SI {
+    public sealed class FreeCoinsRoot : Element {
         
         /// <summary>
         /// Backing field for freeCoinsScreen
         /// </summary>
-        private EO _freeCoinsScreen;
+        private FreeCoinsArea _freeCoinsScreen;
 
-        public DO(WI interfacePage) : 
+        public FreeCoinsRoot(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public DO() {
+        public FreeCoinsRoot() {
         }
 
-        public EO freeCoinsScreen {
+        public FreeCoinsArea freeCoinsScreen {
             get {
                 return this._freeCoinsScreen;
             }
@@ -500,16 +500,16 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(1));
             // The name matches the root element of the facebookButton page. This element belongs
             // to the freeCoinsScreen page.
             this.name = "facebookButton";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -518,13 +518,13 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @freeCoinsScreen
-            this.freeCoinsScreen = new EO(this.interfacePageContent);
-            this.freeCoinsScreen.XC(layoutParams);
+            this.freeCoinsScreen = new FreeCoinsArea(this.interfacePageContent);
+            this.freeCoinsScreen.Init(layoutParams);
             // end
-            this.IK().A(this.freeCoinsScreen);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.freeCoinsScreen);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -532,31 +532,31 @@ namespace A {
     /// <summary>
     /// EO class.
     /// </summary>
-    public sealed class EO : SI {
+    public sealed class FreeCoinsArea : Element {
         
         /// <summary>
         /// Backing field for freeCoinsPanel
         /// </summary>
-        private FO _freeCoinsPanel;
+        private FreeCoinsPanel _freeCoinsPanel;
         
         /// <summary>
         /// Backing field for apperance
         /// </summary>
-        private YK _apperance;
+        private SlideAnimation _apperance;
 
         /// <summary>
         /// Backing field for disapperance
         /// </summary>
-        private YK _disapperance;
+        private SlideAnimation _disapperance;
 
-        public EO(WI interfacePage) : 
+        public FreeCoinsArea(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public EO() {
+        public FreeCoinsArea() {
         }
 
-        public FO freeCoinsPanel {
+        public FreeCoinsPanel freeCoinsPanel {
             get {
                 return this._freeCoinsPanel;
             }
@@ -565,7 +565,7 @@ namespace A {
             }
         }
         
-        public YK apperance {
+        public SlideAnimation apperance {
             get {
                 return this._apperance;
             }
@@ -574,7 +574,7 @@ namespace A {
             }
         }
 
-        public YK disapperance {
+        public SlideAnimation disapperance {
             get {
                 return this._disapperance;
             }
@@ -588,14 +588,14 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(2));
             this.name = "xPercentContainer";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -604,74 +604,74 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @freeCoinsPanel
-            this.freeCoinsPanel = new FO(this.interfacePageContent);
-            this.freeCoinsPanel.XC(layoutParams);
+            this.freeCoinsPanel = new FreeCoinsPanel(this.interfacePageContent);
+            this.freeCoinsPanel.Init(layoutParams);
             // end
-            this.IK().A(this.freeCoinsPanel);
+            this.GetManager().Add(this.freeCoinsPanel);
             // @apperance
-            this._apperance = new YK(0.3f, true, new XK(1f, 0f, 0f, 0f));
-            this.IK("apperanceAnim", this._apperance);
+            this._apperance = new SlideAnimation(0.3f, true, new SlideOffset(1f, 0f, 0f, 0f));
+            this.AddAnimation("apperanceAnim", this._apperance);
             // end
             // @disapperance
-            this._disapperance = new YK(0.3f, false, new XK(-1f, 0f, 0f, 0f));
-            this.IK("disapperanceAnim", this._disapperance);
+            this._disapperance = new SlideAnimation(0.3f, false, new SlideOffset(-1f, 0f, 0f, 0f));
+            this.AddAnimation("disapperanceAnim", this._disapperance);
             // end
-            this.AB<NI>("OnPageInitiated", new System.EventHandler<NI>(this.IK));
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.AddEventHandler<UiEventArgs>("OnPageInitiated", new System.EventHandler<UiEventArgs>(this.OnPageInitiated));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
         
-        private CO.BO currentInterfacePage() {
-            return ((CO.BO)(this.interfacePageContent));
+        private FreeCoinsScreen.Page currentInterfacePage() {
+            return ((FreeCoinsScreen.Page)(this.interfacePageContent));
         }
         
         /// <summary>
         /// Action OnPageInitiated event response to change element content.
         /// </summary>
-        public void IK(object eventHandler, NI eventParams) {
+        public void OnPageInitiated(object eventHandler, UiEventArgs eventParams) {
             // This is the OnPageInitiated response. It plays the appearance animation with no
             // callback.
-            this.IK(this._apperance);
+            this.PlayAnimation(this._apperance);
         }
 
         /// <summary>
         /// Plays the disappearance animation and runs the callback through JK.
         /// </summary>
-        public void IK(System.Action callback) {
-            this.JK(this._disapperance, callback);
+        public void PlayDisappearance(System.Action callback) {
+            this.PlayAnimation(this._disapperance, callback);
         }
     }
 
     /// <summary>
     /// FO class.
     /// </summary>
-    public sealed class FO : SI {
+    public sealed class FreeCoinsPanel : Element {
         
         /// <summary>
         /// Backing field for contentPanelIOS
         /// </summary>
-        private IO _contentPanelIOS;
+        private FreeCoinsIosContentPanel _contentPanelIOS;
         
         /// <summary>
         /// Backing field for contentPanel
         /// </summary>
-        private HO _contentPanel;
+        private FreeCoinsContentPanel _contentPanel;
         
         /// <summary>
         /// Backing field for backButton
         /// </summary>
-        private GO _backButton;
+        private FreeCoinsBackButton _backButton;
 
-        public FO(WI interfacePage) : 
+        public FreeCoinsPanel(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public FO() {
+        public FreeCoinsPanel() {
         }
 
-        public IO contentPanelIOS {
+        public FreeCoinsIosContentPanel contentPanelIOS {
             get {
                 return this._contentPanelIOS;
             }
@@ -680,7 +680,7 @@ namespace A {
             }
         }
 
-        public HO contentPanel {
+        public FreeCoinsContentPanel contentPanel {
             get {
                 return this._contentPanel;
             }
@@ -689,7 +689,7 @@ namespace A {
             }
         }
 
-        public GO backButton {
+        public FreeCoinsBackButton backButton {
             get {
                 return this._backButton;
             }
@@ -703,61 +703,61 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(3));
             this.name = "centerPanel";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
             // The scale is 1 by 1.12, so the panel is drawn 12% larger than the sprite on the
             // second axis.
-            this.elementVisual = new FL(GM.UK(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1.12f));
-            this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.UK(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1.12f));
+            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
             // The children are added in this order: title, iOS panel, general panel, back button.
             // The back button comes last of all.
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @titleLabel
-            this.IK().A(this.createTitleLabel(layoutParams));
+            this.GetManager().Add(this.createTitleLabel(layoutParams));
             // end
             // @contentPanelIOS
-            this.contentPanelIOS = new IO(this.interfacePageContent);
+            this.contentPanelIOS = new FreeCoinsIosContentPanel(this.interfacePageContent);
             // Both content panels start hidden, so only the title and the back button show until
             // something makes a panel visible.
-            this.contentPanelIOS.XC(layoutParams);
+            this.contentPanelIOS.Init(layoutParams);
             // end
-            this.IK().A(this.contentPanelIOS);
+            this.GetManager().Add(this.contentPanelIOS);
             // @contentPanel
-            this.contentPanel = new HO(this.interfacePageContent);
-            this.contentPanel.XC(layoutParams);
+            this.contentPanel = new FreeCoinsContentPanel(this.interfacePageContent);
+            this.contentPanel.Init(layoutParams);
             // end
-            this.IK().A(this.contentPanel);
+            this.GetManager().Add(this.contentPanel);
             // @backButton
-            this.backButton = new GO(this.interfacePageContent);
-            this.backButton.XC(layoutParams);
+            this.backButton = new FreeCoinsBackButton(this.interfacePageContent);
+            this.backButton.Init(layoutParams);
             // end
-            this.IK().A(this.backButton);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.backButton);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
 
-        private SI createTitleLabel(SK layoutParams) {
-            SI ele = new SI(this.interfacePageContent);
+        private Element createTitleLabel(UiContext layoutParams) {
+            Element ele = new Element(this.interfacePageContent);
             ele.id = 4;
             ele.name = "titleLabel";
             ele.visible = true;
             ele.clipChildren = false;
-            ele.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
-            ele.elementVisual = new DL(
+            ele.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
+            ele.elementVisual = new TextVisual(
                     "Facebook Login is NOT active!", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, 
-                        global::A.IK.VerticalAlign.VCENTER), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
+                        global::A.TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     26, 
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
             // The title takes the full width in a band that starts and ends at 0.12 on the second
             // axis. With no offsets it relies on its text settings rather than on a size.
-            ele.layout = ((DJ)(new WK(new float[] {
+            ele.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0.12f,
                             1f,
@@ -773,51 +773,51 @@ namespace A {
     /// <summary>
     /// GO class.
     /// </summary>
-    public sealed class GO : SI {
+    public sealed class FreeCoinsBackButton : Element {
 
-        public GO(WI interfacePage) : 
+        public FreeCoinsBackButton(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public GO() {
+        public FreeCoinsBackButton() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(29));
             this.name = "backButtonZone";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1f));
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The anchor puts the back button 87% of the way along the second axis, and its size
             // comes from the sprite.
-            this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.87f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
+            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.87f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
             // The label fills the button, so clicks on it land within the button's area.
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @backButtonLabel
-            this.IK().A(this.createBackButtonLabel(layoutParams));
+            this.GetManager().Add(this.createBackButtonLabel(layoutParams));
             // end
-            this.AB<PK>(ZPB.A(7792), new System.EventHandler<PK>(this.IK));
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new System.EventHandler<TouchEventArgs>(this.OnPress));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
 
-        private SI createBackButtonLabel(SK layoutParams) {
-            SI ele = new SI(this.interfacePageContent);
+        private Element createBackButtonLabel(UiContext layoutParams) {
+            Element ele = new Element(this.interfacePageContent);
             ele.id = 30;
             ele.name = "backButtonLabel";
             ele.visible = true;
             ele.clipChildren = false;
-            ele.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
-            ele.elementVisual = new DL(
+            ele.color = new RgbaColor(0.4627451f, 0.08235294f, 0f, 1f);
+            ele.elementVisual = new TextVisual(
                     "go back", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, 
-                        global::A.IK.VerticalAlign.VCENTER), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
+                        global::A.TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     22, 
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
-            ele.layout = ((DJ)(new WK(new float[] {
+            ele.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -829,52 +829,52 @@ namespace A {
             return ele;
         }
 
-        private CO.BO currentInterfacePage() {
+        private FreeCoinsScreen.Page currentInterfacePage() {
             // The cast throws unless the page is a CO.BO.
-            return ((CO.BO)(this.interfacePageContent));
+            return ((FreeCoinsScreen.Page)(this.interfacePageContent));
         }
 
         /// <summary>
         /// Closing goes through the controller. It throws if A(KEB) was never called on the page.
         /// </summary>
-        public void IK(object param_1, PK eventParams) {
-            this.currentInterfacePage().freeCoinsController.LH();
+        public void OnPress(object param_1, TouchEventArgs eventParams) {
+            this.currentInterfacePage().freeCoinsController.Close();
         }
     }
 
     /// <summary>
     /// HO class.
     /// </summary>
-    public sealed class HO : SI {
+    public sealed class FreeCoinsContentPanel : Element {
         
         /// <summary>
         /// Backing field for addFriendGroup
         /// </summary>
-        private OO _addFriendGroup;
+        private AddFriendGroup _addFriendGroup;
         
         /// <summary>
         /// Backing field for likeFacebookGroup
         /// </summary>
-        private QO _likeFacebookGroup;
+        private LikeFacebookGroup _likeFacebookGroup;
         
         /// <summary>
         /// Backing field for missionsNoNetworkGroup
         /// </summary>
-        private UO _missionsNoNetworkGroup;
+        private MissionsNoNetworkGroup _missionsNoNetworkGroup;
         
         /// <summary>
         /// Backing field for missionsGroup
         /// </summary>
-        private SO _missionsGroup;
+        private MissionsGroup _missionsGroup;
 
-        public HO(WI interfacePage) : 
+        public FreeCoinsContentPanel(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public HO() {
+        public FreeCoinsContentPanel() {
         }
         
-        public OO addFriendGroup {
+        public AddFriendGroup addFriendGroup {
             get {
                 return this._addFriendGroup;
             }
@@ -883,7 +883,7 @@ namespace A {
             }
         }
         
-        public QO likeFacebookGroup {
+        public LikeFacebookGroup likeFacebookGroup {
             get {
                 return this._likeFacebookGroup;
             }
@@ -892,7 +892,7 @@ namespace A {
             }
         }
         
-        public UO missionsNoNetworkGroup {
+        public MissionsNoNetworkGroup missionsNoNetworkGroup {
             get {
                 return this._missionsNoNetworkGroup;
             }
@@ -901,7 +901,7 @@ namespace A {
             }
         }
         
-        public SO missionsGroup {
+        public MissionsGroup missionsGroup {
             get {
                 return this._missionsGroup;
             }
@@ -915,16 +915,16 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(15));
             this.name = "contentPanel";
             // Hidden at build time. Its four groups are built and attached anyway, so showing the
             // panel later needs no extra setup.
             this.visible = false;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -933,28 +933,28 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @addFriendGroup
-            this.addFriendGroup = new OO(this.interfacePageContent);
-            this.addFriendGroup.XC(layoutParams);
+            this.addFriendGroup = new AddFriendGroup(this.interfacePageContent);
+            this.addFriendGroup.Init(layoutParams);
             // end
-            this.IK().A(this.addFriendGroup);
+            this.GetManager().Add(this.addFriendGroup);
             // @likeFacebookGroup
-            this.likeFacebookGroup = new QO(this.interfacePageContent);
-            this.likeFacebookGroup.XC(layoutParams);
+            this.likeFacebookGroup = new LikeFacebookGroup(this.interfacePageContent);
+            this.likeFacebookGroup.Init(layoutParams);
             // end
-            this.IK().A(this.likeFacebookGroup);
+            this.GetManager().Add(this.likeFacebookGroup);
             // @missionsNoNetworkGroup
-            this.missionsNoNetworkGroup = new UO(this.interfacePageContent);
-            this.missionsNoNetworkGroup.XC(layoutParams);
+            this.missionsNoNetworkGroup = new MissionsNoNetworkGroup(this.interfacePageContent);
+            this.missionsNoNetworkGroup.Init(layoutParams);
             // end
-            this.IK().A(this.missionsNoNetworkGroup);
+            this.GetManager().Add(this.missionsNoNetworkGroup);
             // @missionsGroup
-            this.missionsGroup = new SO(this.interfacePageContent);
-            this.missionsGroup.XC(layoutParams);
+            this.missionsGroup = new MissionsGroup(this.interfacePageContent);
+            this.missionsGroup.Init(layoutParams);
             // end
-            this.IK().A(this.missionsGroup);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.missionsGroup);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -962,31 +962,31 @@ namespace A {
     /// <summary>
     /// IO class.
     /// </summary>
-    public sealed class IO : SI {
+    public sealed class FreeCoinsIosContentPanel : Element {
         
         /// <summary>
         /// Backing field for likeFacebookGroup
         /// </summary>
-        private JO _likeFacebookGroup;
+        private IosLikeFacebookGroup _likeFacebookGroup;
         
         /// <summary>
         /// Backing field for missionsNoNetworkGroup
         /// </summary>
-        private NO _missionsNoNetworkGroup;
+        private IosMissionsNoNetworkGroup _missionsNoNetworkGroup;
         
         /// <summary>
         /// Backing field for missionsGroup
         /// </summary>
-        private LO _missionsGroup;
+        private IosMissionsGroup _missionsGroup;
 
-        public IO(WI interfacePage) : 
+        public FreeCoinsIosContentPanel(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public IO() {
+        public FreeCoinsIosContentPanel() {
         }
         
-        public JO likeFacebookGroup {
+        public IosLikeFacebookGroup likeFacebookGroup {
             get {
                 return this._likeFacebookGroup;
             }
@@ -995,7 +995,7 @@ namespace A {
             }
         }
         
-        public NO missionsNoNetworkGroup {
+        public IosMissionsNoNetworkGroup missionsNoNetworkGroup {
             get {
                 return this._missionsNoNetworkGroup;
             }
@@ -1004,7 +1004,7 @@ namespace A {
             }
         }
         
-        public LO missionsGroup {
+        public IosMissionsGroup missionsGroup {
             get {
                 return this._missionsGroup;
             }
@@ -1018,16 +1018,16 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(5));
             this.name = "contentPanelIOS";
             // Hidden at build time, in the same way as contentPanel. Which of the two is shown is
             // decided outside this class.
             this.visible = false;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -1036,23 +1036,23 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @likeFacebookGroup
-            this.likeFacebookGroup = new JO(this.interfacePageContent);
-            this.likeFacebookGroup.XC(layoutParams);
+            this.likeFacebookGroup = new IosLikeFacebookGroup(this.interfacePageContent);
+            this.likeFacebookGroup.Init(layoutParams);
             // end
-            this.IK().A(this.likeFacebookGroup);
+            this.GetManager().Add(this.likeFacebookGroup);
             // @missionsNoNetworkGroup
-            this.missionsNoNetworkGroup = new NO(this.interfacePageContent);
-            this.missionsNoNetworkGroup.XC(layoutParams);
+            this.missionsNoNetworkGroup = new IosMissionsNoNetworkGroup(this.interfacePageContent);
+            this.missionsNoNetworkGroup.Init(layoutParams);
             // end
-            this.IK().A(this.missionsNoNetworkGroup);
+            this.GetManager().Add(this.missionsNoNetworkGroup);
             // @missionsGroup
-            this.missionsGroup = new LO(this.interfacePageContent);
-            this.missionsGroup.XC(layoutParams);
+            this.missionsGroup = new IosMissionsGroup(this.interfacePageContent);
+            this.missionsGroup.Init(layoutParams);
             // end
-            this.IK().A(this.missionsGroup);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.missionsGroup);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -1060,21 +1060,21 @@ namespace A {
     /// <summary>
     /// JO class.
     /// </summary>
-    public sealed class JO : SI {
+    public sealed class IosLikeFacebookGroup : Element {
         
         /// <summary>
         /// Backing field for facebookButtonInstance
         /// </summary>
-        private KO _facebookButtonInstance;
+        private IosFacebookButtonHost _facebookButtonInstance;
         
-        public JO(WI interfacePage) : 
+        public IosLikeFacebookGroup(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public JO() {
+        public IosLikeFacebookGroup() {
         }
 
-        public KO facebookButtonInstance {
+        public IosFacebookButtonHost facebookButtonInstance {
             get {
                 return this._facebookButtonInstance;
             }
@@ -1088,16 +1088,16 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(6));
             this.name = "likeFacebookGroup";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
             // The group spans 5% to 95% across, between 0.25 and 0.4 on the second axis.
             // missionsGroup takes 0.55 to 0.7, so the two bands do not overlap.
-            this.layout = ((DJ)(new WK(new float[] {
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0.05f,
                             0.25f,
                             0.95f,
@@ -1106,37 +1106,37 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @likeToEarnCoinsLabel
-            this.IK().A(this.createLikeToEarnCoinsLabel(layoutParams));
+            this.GetManager().Add(this.createLikeToEarnCoinsLabel(layoutParams));
             // end
             // @facebookButtonInstance
-            this.facebookButtonInstance = new KO(this.interfacePageContent);
-            this.facebookButtonInstance.XC(layoutParams);
+            this.facebookButtonInstance = new IosFacebookButtonHost(this.interfacePageContent);
+            this.facebookButtonInstance.Init(layoutParams);
             // end
-            this.IK().A(this.facebookButtonInstance);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.facebookButtonInstance);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
 
-        private SI createLikeToEarnCoinsLabel(SK layoutParams) {
-            SI ele = new SI(this.interfacePageContent);
+        private Element createLikeToEarnCoinsLabel(UiContext layoutParams) {
+            Element ele = new Element(this.interfacePageContent);
             ele.id = 7;
             ele.name = "likeToEarnCoinsLabel";
             ele.visible = true;
             ele.clipChildren = false;
-            ele.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
-            ele.elementVisual = new DL(
+            ele.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
+            ele.elementVisual = new TextVisual(
                     "Share or Invite:", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.RIGHT, 
-                        global::A.IK.VerticalAlign.TOP), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.RIGHT, 
+                        global::A.TextAlign.VerticalAlign.TOP), 
                     "Arial", 
                     18, 
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
             // The label takes the left 60% of the group. The button instance sits at 80%, clear of
             // the text.
-            ele.layout = ((DJ)(new WK(new float[] {
+            ele.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             0.6f,
@@ -1152,31 +1152,31 @@ namespace A {
     /// <summary>
     /// KO class.
     /// </summary>
-    public sealed class KO : SI {
+    public sealed class IosFacebookButtonHost : Element {
         
         /// <summary>
         /// This is the embedded facebookButton page, created in XC and also registered with
         /// layoutParams.
         /// </summary>
-        public XN.WN A;
+        public FacebookButtonScreen.Page page;
 
-        public KO(WI interfacePage) : 
+        public IosFacebookButtonHost(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public KO() {
+        public IosFacebookButtonHost() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(8));
             this.name = "facebookButtonInstance";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
             // Both anchor pairs meet at 0.8 and 0.5, so the size comes only from the offsets. -35
             // to +35 gives a 70 by 70 box centred on that point.
-            this.layout = ((DJ)(new WK(new float[] {
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0.8f,
                             0.5f,
                             0.8f,
@@ -1187,14 +1187,14 @@ namespace A {
                             35f})));
             // No consumer page is passed in. The button page is built on its own with the same
             // layoutParams.
-            this.A = XN.IK((VI)null, layoutParams);
+            this.page = FacebookButtonScreen.CreatePage((InterfaceScreen)null, layoutParams);
             // The KJ controller gets the wrapper together with the name "facebookButton", which is
             // the id the wrapper was created with.
-            this.IK(new KJ(this.A, "facebookButton"));
+            this.AddDecorator(new EmbeddedPageDecorator(this.page, "facebookButton"));
             // @Add_page_to_context
-            layoutParams.A(this.A);
+            layoutParams.AddPage(this.page);
             // end
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -1202,21 +1202,21 @@ namespace A {
     /// <summary>
     /// LO class.
     /// </summary>
-    public sealed class LO : SI {
+    public sealed class IosMissionsGroup : Element {
         
         /// <summary>
         /// Backing field for addFriendButton
         /// </summary>
-        private MO _addFriendButton;
+        private IosMissionsAddFriendButton _addFriendButton;
 
-        public LO(WI interfacePage) : 
+        public IosMissionsGroup(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public LO() {
+        public IosMissionsGroup() {
         }
 
-        public MO addFriendButton {
+        public IosMissionsAddFriendButton addFriendButton {
             get {
                 return this._addFriendButton;
             }
@@ -1230,15 +1230,15 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(11));
             this.name = "missionsGroup";
             // Hidden at build time. Its label asks the user to log in first.
             this.visible = false;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = CL.A;
-            this.layout = ((DJ)(new WK(new float[] {
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = NoVisual.Instance;
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0.05f,
                             0.55f,
                             0.95f,
@@ -1247,37 +1247,37 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @addFriendLabel
-            this.IK().A(this.createAddFriendLabel(layoutParams));
+            this.GetManager().Add(this.createAddFriendLabel(layoutParams));
             // end
             // @addFriendButton
-            this.addFriendButton = new MO(this.interfacePageContent);
-            this.addFriendButton.XC(layoutParams);
+            this.addFriendButton = new IosMissionsAddFriendButton(this.interfacePageContent);
+            this.addFriendButton.Init(layoutParams);
             // end
-            this.IK().A(this.addFriendButton);
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.GetManager().Add(this.addFriendButton);
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
 
-        private SI createAddFriendLabel(SK layoutParams) {
-            SI ele = new SI(this.interfacePageContent);
+        private Element createAddFriendLabel(UiContext layoutParams) {
+            Element ele = new Element(this.interfacePageContent);
             ele.id = 12;
             ele.name = "addFriendLabel";
             ele.visible = true;
             ele.clipChildren = false;
-            ele.color = new NF(0.23529412f, 0.627451f, 1f, 1f);
+            ele.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
             // BREAK_LINES wraps this long text inside the 60% wide band. The other labels use NONE
             // and would not wrap.
-            ele.elementVisual = new DL(
+            ele.elementVisual = new TextVisual(
                     "To enable Add friend mission, you must be logged in:", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.RIGHT, 
-                        global::A.IK.VerticalAlign.TOP), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.RIGHT, 
+                        global::A.TextAlign.VerticalAlign.TOP), 
                     "Arial", 
                     18, 
                     null, 
                     commons.ui.visual.TextFormattingType.BREAK_LINES);
-            ele.layout = ((DJ)(new WK(new float[] {
+            ele.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             0.6f,

@@ -4,21 +4,21 @@ namespace A {
     /// <summary>
     /// QN class.
     /// </summary>
-    public sealed class QN : SI {
+    public sealed class CannotPlayCloseButton : Element {
         
         /// <summary>
         /// Backing field for closeButtonZone
         /// </summary>
-        private RN _closeButtonZone;
+        private CannotPlayCloseZone _closeButtonZone;
 
-        public QN(WI interfacePage) : 
+        public CannotPlayCloseButton(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public QN() {
+        public CannotPlayCloseButton() {
         }
 
-        public RN closeButtonZone {
+        public CannotPlayCloseZone closeButtonZone {
             get {
                 return this._closeButtonZone;
             }
@@ -32,31 +32,31 @@ namespace A {
         /// 
         /// @param layoutParams Layout params.
         /// </summary>
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             // Element ids are numbered per page; the close zone below takes 8, so a new element
             // here needs an id not already used in this file.
             this.id = ((int)(7));
             this.name = "mainPage";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = new FL(GM.CG(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1f));
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.CG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The size comes from the sprite visual passed in, so a new image changes the page
             // size without touching this line.
-            this.layout = ((DJ)(new UK(this.elementVisual, new VK(1f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 10f, -10f))));
+            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(1f, 0f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 10f, -10f))));
             // The child must be built with XC before it is added, so that it already has its id,
             // visual and layout when the parent takes it.
-            this.IK(new IJ());
+            this.AddDecorator(new ContainerDecorator());
             // @closeButtonZone
-            this.closeButtonZone = new RN(this.interfacePageContent);
+            this.closeButtonZone = new CannotPlayCloseZone(this.interfacePageContent);
             // Construction and XC are separate steps: the constructor only ties the element to its
             // page, and nothing is set up until XC runs.
-            this.closeButtonZone.XC(layoutParams);
+            this.closeButtonZone.Init(layoutParams);
             // end
-            this.IK().A(this.closeButtonZone);
+            this.GetManager().Add(this.closeButtonZone);
             // OnPageInitiated fires last, after every child is attached, so handlers can rely on
             // the whole subtree existing.
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
@@ -65,26 +65,26 @@ namespace A {
     /// This is the close hit area. Its colour has alpha 0, so it takes clicks but draws nothing
     /// visible over the page.
     /// </summary>
-    public sealed class RN : SI {
+    public sealed class CannotPlayCloseZone : Element {
 
-        public RN(WI interfacePage) : 
+        public CannotPlayCloseZone(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public RN() {
+        public CannotPlayCloseZone() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(8));
             this.name = "closeButtonZone";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(0.9411765f, 0.05882353f, 1f, 0f);
-            this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1f));
+            this.color = new RgbaColor(0.9411765f, 0.05882353f, 1f, 0f);
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The first array runs from -1 to 2, unlike the 0 to 1 ranges used elsewhere in this
             // file, so the zone reaches past its parent on every side. The second array adds no
             // pixel offsets.
-            this.layout = ((DJ)(new WK(new float[] {
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             -1f,
                             -1f,
                             2f,
@@ -94,55 +94,55 @@ namespace A {
                             0f,
                             0f})));
             // @close_button_behaviour
-            this.AB<PK>(ZPB.A(7792), new System.EventHandler<PK>(this.IK));
+            this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new System.EventHandler<TouchEventArgs>(this.OnPress));
             // end
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
 
-        private MN.LN interfacePage() {
+        private CannotPlayScreen.Page interfacePage() {
             // This cast throws InvalidCastException when the element sits on a page that is not an
             // MN.LN, so this class only works on that page.
-            return ((MN.LN)(this.interfacePageContent));
+            return ((CannotPlayScreen.Page)(this.interfacePageContent));
         }
 
         /// <summary>
         /// Routes the click to the page's agl member. It throws if agl is still null when the click
         /// arrives.
         /// </summary>
-        public void IK(object param_1, PK eventParams) {
-            this.interfacePage().agl.Q();
+        public void OnPress(object param_1, TouchEventArgs eventParams) {
+            this.interfacePage().closeController.PressClose();
         }
     }
 
-    public sealed class SN : SI {
+    public sealed class CannotPlayStatusLabel : Element {
 
-        public SN(WI interfacePage) : 
+        public CannotPlayStatusLabel(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public SN() {
+        public CannotPlayStatusLabel() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(6));
             this.name = "initZone";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
+            this.color = new RgbaColor(0.4627451f, 0.08235294f, 0f, 1f);
             // AUTO_RESIZE lets this label change size to fit its text, while the other labels in
             // this file use NONE.
-            this.elementVisual = new DL(
+            this.elementVisual = new TextVisual(
                     "intalized!", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, 
-                        global::A.IK.VerticalAlign.VCENTER), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
+                        global::A.TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     16, 
                     null, 
                     commons.ui.visual.TextFormattingType.AUTO_RESIZE);
             // The label takes 6% to 94% of the width and 47% to 70% of the height, with no pixel
             // offsets.
-            this.layout = ((DJ)(new WK(new float[] {
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0.06f,
                             0.47f,
                             0.94f,
@@ -151,47 +151,47 @@ namespace A {
                             0f,
                             0f,
                             0f})));
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
 
-    public sealed class TN : SI {
+    public sealed class CannotPlayLogo : Element {
 
-        public TN(WI interfacePage) : 
+        public CannotPlayLogo(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public TN() {
+        public CannotPlayLogo() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(5));
             this.name = "logoZone";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = new FL(GM.MG(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1f));
-            this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.37f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.MG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
+            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.37f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }
 
-    public sealed class UN : SI {
+    public sealed class FacebookLoginEnvelope : Element {
 
-        private YK _apperance;
+        private SlideAnimation _apperance;
 
-        private YK _disapperance;
+        private SlideAnimation _disapperance;
 
-        public UN(WI interfacePage) : 
+        public FacebookLoginEnvelope(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public UN() {
+        public FacebookLoginEnvelope() {
         }
 
-        public YK apperance {
+        public SlideAnimation apperance {
             get {
                 return this._apperance;
             }
@@ -200,7 +200,7 @@ namespace A {
             }
         }
 
-        public YK disapperance {
+        public SlideAnimation disapperance {
             get {
                 return this._disapperance;
             }
@@ -209,52 +209,52 @@ namespace A {
             }
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(9));
             this.name = "fbLogzInEnvelop";
             this.visible = true;
             this.clipChildren = false;
-            this.color = new NF(1f, 1f, 1f, 1f);
-            this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1f));
+            this.color = new RgbaColor(1f, 1f, 1f, 1f);
+            this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The anchor puts this panel 79% of the way along one axis while the pivot stays at
             // the centre. Its size comes from the sprite.
-            this.layout = ((DJ)(new UK(this.elementVisual, new VK(0.5f, 0.79f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f))));
-            this.IK(new IJ());
+            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.79f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.AddDecorator(new ContainerDecorator());
             // @fbButton
-            this.IK().A(this.createFurtherInfo(layoutParams));
+            this.GetManager().Add(this.createFurtherInfo(layoutParams));
             // end
             // @apperance
-            this._apperance = new YK(0.3f, true, new XK(0f, 0f, 0f, 120f));
+            this._apperance = new SlideAnimation(0.3f, true, new SlideOffset(0f, 0f, 0f, 120f));
             // The animations are registered under these names. Anything that looks them up by name
             // has to use the same spelling.
-            this.IK("apperanceAnim", this._apperance);
+            this.AddAnimation("apperanceAnim", this._apperance);
             // end
             // @disapperance
-            this._disapperance = new YK(0.3f, false, new XK(0f, 0f, 0f, 120f));
-            this.IK("disapperanceAnim", this._disapperance);
+            this._disapperance = new SlideAnimation(0.3f, false, new SlideOffset(0f, 0f, 0f, 120f));
+            this.AddAnimation("disapperanceAnim", this._disapperance);
             // end
-            this.AB<PK>(ZPB.A(7792), new System.EventHandler<PK>(this.IK));
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new System.EventHandler<TouchEventArgs>(this.OnPress));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
 
-        private SI createFurtherInfo(SK layoutParams) {
-            SI ele = new SI(this.interfacePageContent);
+        private Element createFurtherInfo(UiContext layoutParams) {
+            Element ele = new Element(this.interfacePageContent);
             ele.id = 10;
             ele.name = "furtherInfo";
             ele.visible = true;
             ele.clipChildren = false;
-            ele.color = new NF(0.45882353f, 0.09803922f, 0f, 1f);
-            ele.elementVisual = new DL(
+            ele.color = new RgbaColor(0.45882353f, 0.09803922f, 0f, 1f);
+            ele.elementVisual = new TextVisual(
                     "Login with Facebook,\nto earn even more coins!!", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, 
-                        global::A.IK.VerticalAlign.VCENTER), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
+                        global::A.TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     20, 
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
             // The text fills its parent, so the clickable area matches the panel sprite.
-            ele.layout = ((DJ)(new WK(new float[] {
+            ele.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -266,56 +266,56 @@ namespace A {
             return ele;
         }
 
-        private MN.LN interfacePage() {
-            return ((MN.LN)(this.interfacePageContent));
+        private CannotPlayScreen.Page interfacePage() {
+            return ((CannotPlayScreen.Page)(this.interfacePageContent));
         }
 
-        public void IK(object param_1, PK eventParams) {
-            this.interfacePage().agm.IG();
+        public void OnPress(object param_1, TouchEventArgs eventParams) {
+            this.interfacePage().envelopeController.PressEnvelope();
         }
 
         /// <summary>
         /// Plays the appearance animation and passes the callback on to JK.
         /// </summary>
-        public void IK(System.Action callback) {
-            this.JK(this._apperance, callback);
+        public void PlayAppearance(System.Action callback) {
+            this.PlayAnimation(this._apperance, callback);
         }
 
         /// <summary>
         /// Plays the disappearance animation and passes the callback on to JK.
         /// </summary>
-        public void JK(System.Action callback) {
-            this.JK(this._disapperance, callback);
+        public void PlayDisappearance(System.Action callback) {
+            this.PlayAnimation(this._disapperance, callback);
         }
     }
 
-    public sealed class VN : SI {
+    public sealed class OfflineNotice : Element {
 
-        public VN(WI interfacePage) : 
+        public OfflineNotice(InterfacePage interfacePage) : 
                 base(interfacePage) {
         }
 
-        public VN() {
+        public OfflineNotice() {
         }
 
-        public override SI XC(SK layoutParams) {
+        public override Element Init(UiContext layoutParams) {
             this.id = ((int)(4));
             this.name = "errorZone";
             this.visible = true;
             this.clipChildren = false;
             // The text is aligned to the TOP, and 17 is added to the second layout entry, so the
             // message starts a little in from that edge.
-            this.color = new NF(1f, 0f, 0f, 1f);
-            this.elementVisual = new DL(
+            this.color = new RgbaColor(1f, 0f, 0f, 1f);
+            this.elementVisual = new TextVisual(
                     "an error occurred! \noffline mode enabled! =(", 
-                    new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, 
-                        global::A.IK.VerticalAlign.TOP), 
+                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
+                        global::A.TextAlign.VerticalAlign.TOP), 
                     "Arial", 
                     24, 
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
             // The notice covers the full width and the first 30% of the height.
-            this.layout = ((DJ)(new WK(new float[] {
+            this.layout = ((Layout)(new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -324,7 +324,7 @@ namespace A {
                             17f,
                             0f,
                             0f})));
-            this.ID<NI>(new NI("OnPageInitiated"));
+            this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
     }

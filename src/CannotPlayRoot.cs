@@ -5,9 +5,9 @@ namespace A
 	/// free-coins panel is, so the close button on its corner lies on the screen; it holds the
 	/// elements of A.cs.
 	/// </summary>
-	public sealed class CannotPlayRoot : SI
+	public sealed class CannotPlayRoot : Element
 	{
-		public CannotPlayRoot(WI page) : base(page)
+		public CannotPlayRoot(InterfacePage page) : base(page)
 		{
 		}
 
@@ -18,54 +18,54 @@ namespace A
 		/// <summary>
 		/// The offline notice.
 		/// </summary>
-		public VN errorZone { get; private set; }
+		public OfflineNotice errorZone { get; private set; }
 
 		/// <summary>
 		/// The logo.
 		/// </summary>
-		public TN logoZone { get; private set; }
+		public CannotPlayLogo logoZone { get; private set; }
 
 		/// <summary>
 		/// The status label.
 		/// </summary>
-		public SN initZone { get; private set; }
+		public CannotPlayStatusLabel initZone { get; private set; }
 
 		/// <summary>
 		/// The Facebook login envelope.
 		/// </summary>
-		public UN fbLoginEnvelope { get; private set; }
+		public FacebookLoginEnvelope fbLoginEnvelope { get; private set; }
 
 		/// <summary>
 		/// The close button.
 		/// </summary>
-		public QN mainPage { get; private set; }
+		public CannotPlayCloseButton mainPage { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 1;
 			this.name = "cannotPlayScreen";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.UK(), new AG(new F(0f, 0f), new F(1f, 1f)), "pivot", new BL(1f, 1.12f));
-			this.layout = new UK(this.elementVisual, new VK(0.5f, 0.5f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
-			this.IK(new IJ());
-			this.errorZone = new VN(this.interfacePageContent);
-			this.errorZone.XC(context);
-			this.IK().A(this.errorZone);
-			this.logoZone = new TN(this.interfacePageContent);
-			this.logoZone.XC(context);
-			this.IK().A(this.logoZone);
-			this.initZone = new SN(this.interfacePageContent);
-			this.initZone.XC(context);
-			this.IK().A(this.initZone);
-			this.fbLoginEnvelope = new UN(this.interfacePageContent);
-			this.fbLoginEnvelope.XC(context);
-			this.IK().A(this.fbLoginEnvelope);
-			this.mainPage = new QN(this.interfacePageContent);
-			this.mainPage.XC(context);
-			this.IK().A(this.mainPage);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.UK(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1.12f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
+			this.AddDecorator(new ContainerDecorator());
+			this.errorZone = new OfflineNotice(this.interfacePageContent);
+			this.errorZone.Init(context);
+			this.GetManager().Add(this.errorZone);
+			this.logoZone = new CannotPlayLogo(this.interfacePageContent);
+			this.logoZone.Init(context);
+			this.GetManager().Add(this.logoZone);
+			this.initZone = new CannotPlayStatusLabel(this.interfacePageContent);
+			this.initZone.Init(context);
+			this.GetManager().Add(this.initZone);
+			this.fbLoginEnvelope = new FacebookLoginEnvelope(this.interfacePageContent);
+			this.fbLoginEnvelope.Init(context);
+			this.GetManager().Add(this.fbLoginEnvelope);
+			this.mainPage = new CannotPlayCloseButton(this.interfacePageContent);
+			this.mainPage.Init(context);
+			this.GetManager().Add(this.mainPage);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}

@@ -4,7 +4,7 @@ namespace A
 	/// The Facebook buttons' controller. Sign-in is an outside service that is not part of the
 	/// game, so a press shows the refusal in the message panel.
 	/// </summary>
-	public sealed class FacebookButtonController : YDB, VDB
+	public sealed class FacebookButtonController : FacebookButtonPageController, FacebookEnvelopeController
 	{
 		public const string SignInRefused = "Facebook sign-in is not available";
 
@@ -15,14 +15,14 @@ namespace A
 			this.hub = hub;
 		}
 
-		public void GG()
+		public void OnButtonPressed()
 		{
 			this.hub.Message(SignInRefused);
 		}
 
-		public void IG()
+		public void PressEnvelope()
 		{
-			this.GG();
+			this.OnButtonPressed();
 		}
 	}
 }

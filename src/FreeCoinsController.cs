@@ -6,22 +6,22 @@ namespace A
 	/// adding, and the Facebook invitation needs the sign-in service, which is not part of the game:
 	/// the refusal shows in the message panel.
 	/// </summary>
-	public sealed class FreeCoinsController : KEB
+	public sealed class FreeCoinsController : FreeCoinsPageController
 	{
 		private readonly HubController hub;
 
-		private readonly AQ.ZP page;
+		private readonly GameScreen.Page page;
 
 		/// <summary>
 		/// Both content panels are built hidden: the one of the platform (ios: the iOS bridge) is
 		/// shown with its missions group; nothing detects a lost network, so its no-network group
 		/// stays hidden.
 		/// </summary>
-		public FreeCoinsController(HubController hub, AQ.ZP page, bool ios)
+		public FreeCoinsController(HubController hub, GameScreen.Page page, bool ios)
 		{
 			this.hub = hub;
 			this.page = page;
-			FO panel = page.main.freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel;
+			FreeCoinsPanel panel = page.main.freeCoinsPanelInstance.page.main.freeCoinsScreen.freeCoinsPanel;
 			if (ios)
 			{
 				panel.contentPanelIOS.visible = true;
@@ -34,17 +34,17 @@ namespace A
 			}
 		}
 
-		public void LH()
+		public void Close()
 		{
-			this.hub.Close(AQ.ZP.WP.H);
+			this.hub.Close(GameScreen.Page.PanelId.H);
 		}
 
-		public void MH()
+		public void AddFriend()
 		{
-			this.page.A(AQ.ZP.WP.H, () => this.page.A(AQ.ZP.WP.I));
+			this.page.HidePanel(GameScreen.Page.PanelId.H, () => this.page.ShowPanel(GameScreen.Page.PanelId.I));
 		}
 
-		public void KH()
+		public void InviteFriends()
 		{
 			this.hub.Message(FacebookButtonController.SignInRefused);
 		}

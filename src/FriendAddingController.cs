@@ -4,18 +4,18 @@ namespace A
 	/// The friend-adding page's controller: the name typed and finished with NEXT is shown in the
 	/// result popup.
 	/// </summary>
-	public sealed class FriendAddingController : MEB
+	public sealed class FriendAddingController : FriendAddingPageController
 	{
-		private readonly WO.VO page;
+		private readonly FriendAddingScreen.Page page;
 
-		public FriendAddingController(WO.VO page)
+		public FriendAddingController(FriendAddingScreen.Page page)
 		{
 			this.page = page;
 		}
 
-		public void LH()
+		public void SubmitName()
 		{
-			this.page.A(this.page.main.friendAddingScreen.panel.text);
+			this.page.ShowResult(this.page.main.friendAddingScreen.panel.text);
 		}
 	}
 }

@@ -23,74 +23,74 @@ namespace A
 
 		public Dictionary<string, string> settings;
 
-		public ONB platform;
+		public PlatformBridge platform;
 
-		public KNB bridge;
+		public MessageBridge bridge;
 
-		public ENB billing;
+		public BillingService billing;
 
 		/// <summary>The engine and its assets, handed in by the host as Unity hands in its own.</summary>
-		public K engine;
+		public GameEngine engine;
 
-		public MKB assets;
+		public GameAssets assets;
 
-		public BNB trackers;
+		public TrackerService trackers;
 
-		public RK root;
+		public RootContext root;
 
-		public AQ game;
+		public GameScreen game;
 
 		public HubController hub;
 
 		public ShopController shop;
 
-		public DR speed;
+		public SpeedScreen speed;
 
-		public QY state;
+		public GameplayState state;
 
-		public YAB world;
+		public WorldView world;
 
 		/// <summary>The player's model, which a bought costume changes.</summary>
-		public JGB facing;
+		public PlayerModelSetting facing;
 
-		public SC channel = new SC();
+		public InProcessChannel channel = new InProcessChannel();
 
-		public CE input = new CE();
+		public KeyInput input = new KeyInput();
 
-		public GI clock;
+		public DebugClock clock;
 
-		private KBB speedControl;
+		private DebugSpeedControl speedControl;
 
 		public void Start()
 		{
 			this.settings = ReadSettings(settingsFile);
-			BX.anz = this.settings["debug"] == "true";
-			GM.TF(this.settings["edition"]);
+			DebugMode.enabled = this.settings["debug"] == "true";
+			SpriteCatalogue.SelectEdition(this.settings["edition"]);
 			this.platform = this.CreatePlatform(this.settings["bridge"]);
-			this.bridge = new KNB(this.platform.A(), this.platform.B());
-			UG.B<RNB>(this.bridge);
+			this.bridge = new MessageBridge(this.platform.GetSender(), this.platform.GetReceiver());
+			ServiceLocator.Register<BridgeService>(this.bridge);
 			this.ConnectReceiver();
 			string serverUrl = this.settings["serverUrl"];
-			UG.B<DKB>(new DKB((request) => Post(serverUrl, request)));
-			UG.B<SIB>(new NumberFormatter());
+			ServiceLocator.Register<GameServerClient>(new GameServerClient((request) => Post(serverUrl, request)));
+			ServiceLocator.Register<NumberFormatService>(new NumberFormatter());
 			this.billing = this.CreateBilling(this.settings["billing"]);
-			this.trackers = new BNB(new BG());
-			new GameObject(typeof(APB).Name).AddComponent<APB>();
-			this.root = this.engine.H();
-			this.clock = new GI(new ZOB());
-			this.speedControl = new KBB(this.clock, this.input);
+			this.trackers = new TrackerService(new TrackerRegistry());
+			new GameObject(typeof(StartupPinger).Name).AddComponent<StartupPinger>();
+			this.root = this.engine.GetUiRoot();
+			this.clock = new DebugClock(new EngineClock());
+			this.speedControl = new DebugSpeedControl(this.clock, this.input);
 			this.CreateWorld();
 			this.CreateScreens();
 		}
 
 		public void Update()
 		{
-			this.speedControl.B();
-			this.clock.C();
-			this.hub.Advance(this.clock.D());
-			this.world.Z(this.clock, true);
-			this.speed.YC(Time.deltaTime);
-			this.game.YC(Time.deltaTime);
+			this.speedControl.Poll();
+			this.clock.Tick();
+			this.hub.Advance(this.clock.GetDelta());
+			this.world.Advance(this.clock, true);
+			this.speed.Frame(Time.deltaTime);
+			this.game.Frame(Time.deltaTime);
 		}
 
 		/// <summary>
@@ -100,52 +100,52 @@ namespace A
 		private void CreateScreens()
 		{
 			// The speed page lies under the game page: a tap that no button takes goes to it.
-			this.speed = DR.IK(this.root, VI.TI.A);
-			this.game = AQ.IK(this.root, VI.TI.A);
-			AQ.ZP page = this.game.IK();
-			page.H();
+			this.speed = SpeedScreen.Create(this.root, InterfaceScreen.Signature.A);
+			this.game = GameScreen.Create(this.root, InterfaceScreen.Signature.A);
+			GameScreen.Page page = this.game.GetPage();
+			page.Setup();
 			this.hub = new HubController(page, this.state);
-			page.A(this.hub);
-			BQ main = page.main;
-			main.hubScreen.menuBarInstance.A.main.playerNameTextFieldInstance.A.no.A("playerName", this.settings["playerName"]);
-			main.startScreenInstance.A.A(this.hub);
-			main.levelUpScreenInstance.A.A(this.hub);
-			main.cannotPlayScreenInstance.A.A((WDB)this.hub);
+			page.SetController(this.hub);
+			GameRoot main = page.main;
+			main.hubScreen.menuBarInstance.page.main.playerNameTextFieldInstance.page.texts.Set("playerName", this.settings["playerName"]);
+			main.startScreenInstance.page.SetController(this.hub);
+			main.levelUpScreenInstance.page.SetModel(this.hub);
+			main.cannotPlayScreenInstance.page.SetCloseController((CannotPlayCloseController)this.hub);
 			FacebookButtonController facebook = new FacebookButtonController(this.hub);
-			main.cannotPlayScreenInstance.A.A((VDB)facebook);
-			main.applicationRatingScreenInstance.A.A(this.hub);
-			main.rankingScreenInstance.A.main.backButton.A(this.hub, AQ.ZP.WP.B);
-			XS levelUpPanel = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel;
-			levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.A(this.hub);
-			levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.A(this.hub.speedUpgrade);
-			main.successPanelInstance.A.A(this.hub);
-			main.messagePanelInstance.A.A(this.hub);
-			main.startPushPanelInstance.A.A(this.hub);
-			main.startPushPanelInstance.A.no.A("message", "Tap to start");
-			CO.BO freeCoins = main.freeCoinsPanelInstance.A;
-			freeCoins.A(new FreeCoinsController(this.hub, page, this.platform is TOB));
-			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
-			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanel.likeFacebookGroup.facebookButtonInstance.A.A(facebook);
-			WO.VO friends = main.friendAddingPanelInstance.A;
-			friends.A(new FriendAddingController(friends));
-			friends.main.friendAddingScreen.panel.backButton.A(this.hub, AQ.ZP.WP.I);
-			List<HFB> items = new List<HFB>();
-			List<NHB> products = new List<NHB>();
+			main.cannotPlayScreenInstance.page.SetEnvelopeController((FacebookEnvelopeController)facebook);
+			main.applicationRatingScreenInstance.page.SetController(this.hub);
+			main.rankingScreenInstance.page.main.backButton.A(this.hub, GameScreen.Page.PanelId.B);
+			LevelUpPanel levelUpPanel = main.levelUpScreenInstance.page.main.levelUpScreen.levelUpPanel;
+			levelUpPanel.upgradeButtonBar.energyUpgradeButton.page.SetController(this.hub);
+			levelUpPanel.upgradeButtonBar.speedUpgradeButton.page.SetController(this.hub.speedUpgrade);
+			main.successPanelInstance.page.A(this.hub);
+			main.messagePanelInstance.page.A(this.hub);
+			main.startPushPanelInstance.page.A(this.hub);
+			main.startPushPanelInstance.page.texts.Set("message", "Tap to start");
+			FreeCoinsScreen.Page freeCoins = main.freeCoinsPanelInstance.page;
+			freeCoins.SetController(new FreeCoinsController(this.hub, page, this.platform is IosBridge));
+			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.likeFacebookGroup.facebookButtonInstance.page.SetController(facebook);
+			freeCoins.main.freeCoinsScreen.freeCoinsPanel.contentPanel.likeFacebookGroup.facebookButtonInstance.page.SetController(facebook);
+			FriendAddingScreen.Page friends = main.friendAddingPanelInstance.page;
+			friends.SetController(new FriendAddingController(friends));
+			friends.main.friendAddingScreen.panel.backButton.A(this.hub, GameScreen.Page.PanelId.I);
+			List<DisplayableShopItem> items = new List<DisplayableShopItem>();
+			List<BillingProduct> products = new List<BillingProduct>();
 			foreach (string entry in this.settings["shopItems"].Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				string[] values = entry.Split(':');
 				ShopItem item = new ShopItem(values[0], (DisplayableShopItemCategory)Enum.Parse(typeof(DisplayableShopItemCategory), values[1]), float.Parse(values[2], CultureInfo.InvariantCulture), int.Parse(values[3], CultureInfo.InvariantCulture));
 				items.Add(item);
-				products.Add(new NHB(item.id, this.billing is JNB ? OHB.C : OHB.B, item.price));
+				products.Add(new BillingProduct(item.id, this.billing is NativeBilling ? ProductKind.C : ProductKind.B, item.price));
 			}
-			HU.GU shopPage = main.shopPanelInstance.A;
+			ShopScreen.Page shopPage = main.shopPanelInstance.page;
 			this.shop = new ShopController(this.hub, page, shopPage, this.billing, items, this.facing);
-			shopPage.A(this.shop);
-			shopPage.D();
-			this.billing.CK(this.shop);
-			this.billing.VE(this.settings["checkUrl"], products, this.settings["playerName"], this.settings["edition"]);
-			this.speed.IK().A(this.hub);
-			page.A(AQ.ZP.WP.K);
+			shopPage.SetController(this.shop);
+			shopPage.Refresh();
+			this.billing.AddListener(this.shop);
+			this.billing.Init(this.settings["checkUrl"], products, this.settings["playerName"], this.settings["edition"]);
+			this.speed.GetPage().SetController(this.hub);
+			page.ShowPanel(GameScreen.Page.PanelId.K);
 		}
 
 		/// <summary>
@@ -154,82 +154,82 @@ namespace A
 		/// </summary>
 		private void CreateWorld()
 		{
-			SY track = SY.A(Path.Combine(AppContext.BaseDirectory, "data", "track.txt"));
-			this.state = new QY(track);
+			Track track = Track.Load(Path.Combine(AppContext.BaseDirectory, "data", "track.txt"));
+			this.state = new GameplayState(track);
 			this.state.speed = float.Parse(this.settings["runSpeed"], CultureInfo.InvariantCulture);
-			FAB tiles = new FAB(DAB.A(new F(0.5f, 0.5f), 0f), this.assets.A(new VF(this.settings["tiles"])));
-			BAB[] scenery = new BAB[track.asy.ata];
+			TileSet tiles = new TileSet(SpriteFrame.Slice(new Vec2(0.5f, 0.5f), 0f), this.assets.CreateSource(new MaterialDescription(this.settings["tiles"])));
+			SceneryModel[] scenery = new SceneryModel[track.mapSize.width];
 			for (int i = 0; i < scenery.Length; i++)
 			{
-				scenery[i] = new BAB(this.engine.D().GetFactory().Create(this.assets.A(new VF(this.settings["scenery"])), this.settings["scenery"]), new CF(new G(0f, 0f, 20f), 20f));
+				scenery[i] = new SceneryModel(this.engine.GetRenderer().GetFactory().Create(this.assets.CreateSource(new MaterialDescription(this.settings["scenery"])), this.settings["scenery"]), new BoundingSphere(new Vec3(0f, 0f, 20f), 20f));
 			}
-			CBB board = new CBB(this.engine, tiles, track.tiles, track.asy, scenery);
-			FBB sky = new FBB();
-			sky.A = this.settings["skyGradient"];
-			sky.B = this.settings["skyTextures"];
-			sky.C = this.settings["playerName"];
-			sky.bal = new NF(1f, 1f, 1f, 1f);
+			Board board = new Board(this.engine, tiles, track.tiles, track.mapSize, scenery);
+			WorldSettings sky = new WorldSettings();
+			sky.skyName = this.settings["skyGradient"];
+			sky.textureSet = this.settings["skyTextures"];
+			sky.playerName = this.settings["playerName"];
+			sky.boardColor = new RgbaColor(1f, 1f, 1f, 1f);
 			foreach (string cloud in this.settings["clouds"].Split(new char[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				string[] values = cloud.Split(':');
-				GBB item = new GBB();
-				item.A = values[0];
-				item.bap = float.Parse(values[1], CultureInfo.InvariantCulture);
-				item.B = float.Parse(values[2], CultureInfo.InvariantCulture);
-				item.C = float.Parse(values[3], CultureInfo.InvariantCulture);
-				item.D = float.Parse(values[4], CultureInfo.InvariantCulture);
-				sky.bao.Add(item);
+				CloudSettings item = new CloudSettings();
+				item.spriteName = values[0];
+				item.x = float.Parse(values[1], CultureInfo.InvariantCulture);
+				item.y = float.Parse(values[2], CultureInfo.InvariantCulture);
+				item.speed = float.Parse(values[3], CultureInfo.InvariantCulture);
+				item.scale = float.Parse(values[4], CultureInfo.InvariantCulture);
+				sky.clouds.Add(item);
 			}
-			this.facing = new JGB(this.settings["playerModel"], 1.5f);
-			this.world = new YAB(this.engine, sky, new DCB(new HCB(1, 40)), this.facing);
-			this.world.IK(this.state, board);
-			this.world.IK(this.assets);
+			this.facing = new PlayerModelSetting(this.settings["playerModel"], 1.5f);
+			this.world = new WorldView(this.engine, sky, new BoardInfoList(new BoardInfo(1, 40)), this.facing);
+			this.world.Attach(this.state, board);
+			this.world.LoadAssets(this.assets);
 			this.state.Start();
 		}
 
 		/// <summary>The billing service: bridge messages (HNB), the native plugin (JNB) or none (CNB).</summary>
-		private ENB CreateBilling(string name)
+		private BillingService CreateBilling(string name)
 		{
 			switch (name)
 			{
 			case "plugin":
-				return new JNB();
+				return new NativeBilling();
 			case "none":
-				return new CNB();
+				return new DisabledBilling();
 			default:
-				return new HNB(this.bridge);
+				return new BridgeBilling(this.bridge);
 			}
 		}
 
-		private ONB CreatePlatform(string name)
+		private PlatformBridge CreatePlatform(string name)
 		{
 			switch (name)
 			{
 			case "ios":
-				return new TOB();
+				return new IosBridge();
 			case "editor":
-				return new UOB(this.channel);
+				return new EditorBridge(this.channel);
 			case "log":
-				return new XOB();
+				return new LogBridge();
 			default:
-				return new TNB();
+				return new AndroidBridge();
 			}
 		}
 
 		/// <summary>The native side answers through NNB, or through the channel of the editor bridge.</summary>
 		private void ConnectReceiver()
 		{
-			if (this.platform is TNB)
+			if (this.platform is AndroidBridge)
 			{
-				NativeReceiver.A(((TNB)this.platform).C());
+				NativeReceiver.Create(((AndroidBridge)this.platform).GetTextReceiver());
 			}
-			else if (this.platform is TOB)
+			else if (this.platform is IosBridge)
 			{
-				NativeReceiver.A(((TOB)this.platform).C());
+				NativeReceiver.Create(((IosBridge)this.platform).GetTextReceiver());
 			}
-			else if (this.platform is UOB)
+			else if (this.platform is EditorBridge)
 			{
-				this.channel.A(((UOB)this.platform).C());
+				this.channel.SetHandler(((EditorBridge)this.platform).GetRequestHandler());
 			}
 		}
 

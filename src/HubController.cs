@@ -10,13 +10,13 @@ namespace A
 	/// and each panel's own button closes it again, bringing back the start screen. A shown panel
 	/// pauses the run.
 	/// </summary>
-	public sealed class HubController : ZDB, BGB, REB, RatingController, MessageController, StartPushController, LevelSuccessController, UpgradeButtonController, WDB, XDB
+	public sealed class HubController : GameScreenController, StartScreenController, LevelUpController, RatingController, MessageController, StartPushController, LevelSuccessController, UpgradeButtonController, CannotPlayCloseController, SpeedPageController
 	{
 		public const int Full = 5;
 
-		private readonly AQ.ZP page;
+		private readonly GameScreen.Page page;
 
-		private readonly QY state;
+		private readonly GameplayState state;
 
 		public int energy = Full;
 
@@ -31,12 +31,12 @@ namespace A
 		private bool inLevel;
 
 		/// <summary>The panel last shown, and the one the message covers.</summary>
-		private AQ.ZP.WP shown, covered;
+		private GameScreen.Page.PanelId shown, covered;
 
 		/// <summary>The level-up's speed button: it raises the run speed.</summary>
 		public readonly UpgradeButtonController speedUpgrade;
 
-		public HubController(AQ.ZP page, QY state)
+		public HubController(GameScreen.Page page, GameplayState state)
 		{
 			this.page = page;
 			this.state = state;
@@ -44,43 +44,43 @@ namespace A
 		}
 
 		/// <summary>The ranking shows the player's entry: rank, name and the levels completed.</summary>
-		public void HG()
+		public void OpenRanking()
 		{
-			XEB entry = (XEB)this.page.main.rankingScreenInstance.A.main.rankingScreen.sheet.scoreListClipper.scoreListScroller.IK().E(0).IK().E(0).IK();
-			entry.A("rank", "1");
-			entry.A("name", this.page.main.hubScreen.menuBarInstance.A.main.playerNameTextFieldInstance.A.no.B("playerName"));
-			entry.A("levels", this.levels.ToString(CultureInfo.InvariantCulture));
-			this.page.B(AQ.ZP.WP.A);
-			this.Show(AQ.ZP.WP.B);
+			LabelContentManager entry = (LabelContentManager)this.page.main.rankingScreenInstance.page.main.rankingScreen.sheet.scoreListClipper.scoreListScroller.GetManager().GetChild(0).GetManager().GetChild(0).GetManager();
+			entry.SetText("rank", "1");
+			entry.SetText("name", this.page.main.hubScreen.menuBarInstance.page.main.playerNameTextFieldInstance.page.texts.Get("playerName"));
+			entry.SetText("levels", this.levels.ToString(CultureInfo.InvariantCulture));
+			this.page.HidePanel(GameScreen.Page.PanelId.A);
+			this.Show(GameScreen.Page.PanelId.B);
 		}
 
 		/// <summary>The shop opened from the menu bar shows its back button.</summary>
-		public void IG()
+		public void OpenShop()
 		{
-			this.page.B(AQ.ZP.WP.A);
-			this.page.main.shopPanelInstance.A.main.backButton.visible = true;
-			this.Show(AQ.ZP.WP.F);
+			this.page.HidePanel(GameScreen.Page.PanelId.A);
+			this.page.main.shopPanelInstance.page.main.backButton.visible = true;
+			this.Show(GameScreen.Page.PanelId.F);
 		}
 
-		public void JG()
+		public void OpenFreeCoins()
 		{
-			this.page.B(AQ.ZP.WP.A);
-			this.Show(AQ.ZP.WP.H);
+			this.page.HidePanel(GameScreen.Page.PanelId.A);
+			this.Show(GameScreen.Page.PanelId.H);
 		}
 
-		public void KG()
+		public void RefillEnergy()
 		{
 			this.energy = Full;
 			this.Log("energy " + this.energy);
 		}
 
-		public void LG()
+		public void RefillHealth()
 		{
 			this.health = Full;
 			this.Log("health " + this.health);
 		}
 
-		public void MG()
+		public void RefillTreasure()
 		{
 			this.treasure = Full;
 			this.Log("treasure " + this.treasure);
@@ -96,15 +96,15 @@ namespace A
 			{
 				if (this.energy == 0)
 				{
-					this.page.B(AQ.ZP.WP.A);
-					this.Show(AQ.ZP.WP.C);
+					this.page.HidePanel(GameScreen.Page.PanelId.A);
+					this.Show(GameScreen.Page.PanelId.C);
 					return;
 				}
 				this.energy--;
 				this.inLevel = true;
-				this.state.cft().cfq().y = 0f;
+				this.state.GetPlayer().GetProgress().y = 0f;
 			}
-			this.page.B(AQ.ZP.WP.A);
+			this.page.HidePanel(GameScreen.Page.PanelId.A);
 			this.state.Run();
 		}
 
@@ -115,30 +115,30 @@ namespace A
 			{
 				this.inLevel = false;
 				this.levels++;
-				this.Show(AQ.ZP.WP.G);
+				this.Show(GameScreen.Page.PanelId.G);
 			}
 		}
 
 		public void Never()
 		{
-			this.Close(AQ.ZP.WP.D);
+			this.Close(GameScreen.Page.PanelId.D);
 		}
 
 		/// <summary>The message closes; the panel it was shown over stays and shows its groups again.</summary>
 		public void Ok()
 		{
-			this.page.B(AQ.ZP.WP.J);
+			this.page.HidePanel(GameScreen.Page.PanelId.J);
 			this.Show(this.covered);
 		}
 
 		public void Dismiss()
 		{
-			this.Close(AQ.ZP.WP.K);
+			this.Close(GameScreen.Page.PanelId.K);
 		}
 
 		public void NextLevel()
 		{
-			this.page.A(AQ.ZP.WP.G, () => this.Show(AQ.ZP.WP.E));
+			this.page.HidePanel(GameScreen.Page.PanelId.G, () => this.Show(GameScreen.Page.PanelId.E));
 		}
 
 		/// <summary>The level-up's energy button.</summary>
@@ -149,19 +149,19 @@ namespace A
 			this.LevelUpDone();
 		}
 
-		public void Q()
+		public void PressClose()
 		{
-			this.Close(AQ.ZP.WP.C);
+			this.Close(GameScreen.Page.PanelId.C);
 		}
 
 		/// <summary>The speed page's tap and key: the player flaps.</summary>
-		public void BG()
+		public void Tap()
 		{
 			this.state.Flap();
 		}
 
 		/// <summary>The speed page's slow-down button and key.</summary>
-		public void DG()
+		public void SlowDown()
 		{
 			this.state.SlowDown();
 		}
@@ -169,34 +169,34 @@ namespace A
 		/// <summary>Shows the program's message in the message panel.</summary>
 		public void Message(string text)
 		{
-			this.page.main.messagePanelInstance.A.no.A("message", text);
+			this.page.main.messagePanelInstance.page.texts.Set("message", text);
 			this.covered = this.shown;
-			this.Show(AQ.ZP.WP.J);
+			this.Show(GameScreen.Page.PanelId.J);
 		}
 
 		/// <summary>Hides a panel and brings the start screen back once it has slid out.</summary>
-		public void Close(AQ.ZP.WP panel)
+		public void Close(GameScreen.Page.PanelId panel)
 		{
-			this.page.A(panel, () => this.Show(AQ.ZP.WP.A));
+			this.page.HidePanel(panel, () => this.Show(GameScreen.Page.PanelId.A));
 		}
 
 		/// <summary>Shows a panel; the run pauses.</summary>
-		public void Show(AQ.ZP.WP panel)
+		public void Show(GameScreen.Page.PanelId panel)
 		{
 			this.state.Pause();
 			this.shown = panel;
-			this.page.A(panel);
+			this.page.ShowPanel(panel);
 		}
 
 		/// <summary>The level-up closes; after the first completed level the rating shows, else the start screen.</summary>
 		private void LevelUpDone()
 		{
-			this.page.A(AQ.ZP.WP.E, () => this.Show(this.levels == 1 ? AQ.ZP.WP.D : AQ.ZP.WP.A));
+			this.page.HidePanel(GameScreen.Page.PanelId.E, () => this.Show(this.levels == 1 ? GameScreen.Page.PanelId.D : GameScreen.Page.PanelId.A));
 		}
 
 		private void Log(string message)
 		{
-			ME.A(typeof(HubController)).B(message);
+			Logger.For(typeof(HubController)).Info(message);
 		}
 
 		private sealed class SpeedUpgrade : UpgradeButtonController
@@ -210,7 +210,7 @@ namespace A
 
 			public void Upgrade()
 			{
-				this.hub.state.speed += QY.SpeedStep;
+				this.hub.state.speed += GameplayState.SpeedStep;
 				this.hub.Log("speed " + this.hub.state.speed.ToString(CultureInfo.InvariantCulture));
 				this.hub.LevelUpDone();
 			}

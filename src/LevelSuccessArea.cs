@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Area of the level success screen that centres its panel.
 	/// </summary>
-	public sealed class LevelSuccessArea : SI
+	public sealed class LevelSuccessArea : Element
 	{
-		public LevelSuccessArea(WI page) : base(page)
+		public LevelSuccessArea(InterfacePage page) : base(page)
 		{
 		}
 
@@ -18,20 +18,20 @@ namespace A
 		/// </summary>
 		public LevelSuccessPanel levelSuccessPanel { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 2;
 			this.name = "levelSuccessScreen";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
 			this.levelSuccessPanel = new LevelSuccessPanel(this.interfacePageContent);
-			this.levelSuccessPanel.XC(context);
-			this.IK().A(this.levelSuccessPanel);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.levelSuccessPanel.Init(context);
+			this.GetManager().Add(this.levelSuccessPanel);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}

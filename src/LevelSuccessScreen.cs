@@ -3,40 +3,40 @@ namespace A
 	/// <summary>
 	/// Level success screen: the level is done and the next one can start. RQ embeds its page.
 	/// </summary>
-	public sealed class LevelSuccessScreen : VI
+	public sealed class LevelSuccessScreen : InterfaceScreen
 	{
-		private LevelSuccessScreen(RK context, VI.TI signature, MI type) : base(context, signature, type)
+		private LevelSuccessScreen(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type) : base(context, signature, type)
 		{
 		}
 
-		public static LevelSuccessScreen IK(RK context, VI.TI signature)
+		public static LevelSuccessScreen IK(RootContext context, InterfaceScreen.Signature signature)
 		{
-			return LevelSuccessScreen.IK(context, signature, BM.E);
+			return LevelSuccessScreen.IK(context, signature, AtlasRegistry.Standard);
 		}
 
-		public static LevelSuccessScreen IK(RK context, VI.TI signature, MI type)
+		public static LevelSuccessScreen IK(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			LevelSuccessScreen screen = new LevelSuccessScreen(context, signature, type);
 			// The page is attached before BD, which lays it out.
-			screen.IK(LevelSuccessScreen.Page.A(screen, context));
-			screen.BD();
+			screen.SetPage(LevelSuccessScreen.Page.A(screen, context));
+			screen.Show();
 			return screen;
 		}
 
-		public static LevelSuccessScreen.Page IK(VI owner, SK context)
+		public static LevelSuccessScreen.Page IK(InterfaceScreen owner, UiContext context)
 		{
 			return LevelSuccessScreen.Page.A(owner, context);
 		}
 
 		public new LevelSuccessScreen.Page IK()
 		{
-			return (LevelSuccessScreen.Page)this.na;
+			return (LevelSuccessScreen.Page)this.pageWrapper;
 		}
 
 		/// <summary>
 		/// Page of the level success screen: main is its root; controller takes the next-level press.
 		/// </summary>
-		public sealed class Page : WI
+		public sealed class Page : InterfacePage
 		{
 			private Page(string name, long timestamp) : base(name, timestamp)
 			{
@@ -50,18 +50,18 @@ namespace A
 			/// </summary>
 			public LevelSuccessController controller;
 
-			public static LevelSuccessScreen.Page A(VI owner, SK context)
+			public static LevelSuccessScreen.Page A(InterfaceScreen owner, UiContext context)
 			{
 				LevelSuccessScreen.Page page = new LevelSuccessScreen.Page("LevelSuccess", 1353089850000L);
-				SI root = new LevelSuccessRoot(page);
-				root.XC(context);
+				Element root = new LevelSuccessRoot(page);
+				root.Init(context);
 				page.A(root);
 				return page;
 			}
 
-			public new void A(SI root)
+			public new void A(Element root)
 			{
-				base.A(root);
+				base.SetRoot(root);
 				this.main = (LevelSuccessRoot)root;
 			}
 

@@ -3,41 +3,41 @@ namespace A
 	/// <summary>
 	/// Message screen: a message with an OK button. MQ embeds its page.
 	/// </summary>
-	public sealed class MessageScreen : VI
+	public sealed class MessageScreen : InterfaceScreen
 	{
-		private MessageScreen(RK context, VI.TI signature, MI type) : base(context, signature, type)
+		private MessageScreen(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type) : base(context, signature, type)
 		{
 		}
 
-		public static MessageScreen IK(RK context, VI.TI signature)
+		public static MessageScreen IK(RootContext context, InterfaceScreen.Signature signature)
 		{
-			return MessageScreen.IK(context, signature, BM.E);
+			return MessageScreen.IK(context, signature, AtlasRegistry.Standard);
 		}
 
-		public static MessageScreen IK(RK context, VI.TI signature, MI type)
+		public static MessageScreen IK(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			MessageScreen screen = new MessageScreen(context, signature, type);
 			// The page is attached before BD, which lays it out.
-			screen.IK(MessageScreen.Page.A(screen, context));
-			screen.BD();
+			screen.SetPage(MessageScreen.Page.A(screen, context));
+			screen.Show();
 			return screen;
 		}
 
-		public static MessageScreen.Page IK(VI owner, SK context)
+		public static MessageScreen.Page IK(InterfaceScreen owner, UiContext context)
 		{
 			return MessageScreen.Page.A(owner, context);
 		}
 
 		public new MessageScreen.Page IK()
 		{
-			return (MessageScreen.Page)this.na;
+			return (MessageScreen.Page)this.pageWrapper;
 		}
 
 		/// <summary>
 		/// Page of the message screen: main is its root; the text shown is the value published in no under
 		/// "message"; controller takes the OK press.
 		/// </summary>
-		public sealed class Page : WI
+		public sealed class Page : InterfacePage
 		{
 			private Page(string name, long timestamp) : base(name, timestamp)
 			{
@@ -51,18 +51,18 @@ namespace A
 			/// </summary>
 			public MessageController controller;
 
-			public static MessageScreen.Page A(VI owner, SK context)
+			public static MessageScreen.Page A(InterfaceScreen owner, UiContext context)
 			{
 				MessageScreen.Page page = new MessageScreen.Page("Message", 1353089850000L);
-				SI root = new MessageRoot(page);
-				root.XC(context);
+				Element root = new MessageRoot(page);
+				root.Init(context);
 				page.A(root);
 				return page;
 			}
 
-			public new void A(SI root)
+			public new void A(Element root)
 			{
-				base.A(root);
+				base.SetRoot(root);
 				this.main = (MessageRoot)root;
 			}
 

@@ -12,12 +12,12 @@ namespace A
 
 		public const string MethodName = "OnNativeMessage";
 
-		private NNB bridge;
+		private NativeTextReceiver bridge;
 
 		/// <summary>
 		/// Puts the receiver on a new GameObject named ObjectName, feeding the given NNB.
 		/// </summary>
-		public static NativeReceiver A(NNB bridge)
+		public static NativeReceiver Create(NativeTextReceiver bridge)
 		{
 			NativeReceiver receiver = new GameObject(ObjectName).AddComponent<NativeReceiver>();
 			receiver.bridge = bridge;
@@ -26,7 +26,7 @@ namespace A
 
 		public void OnNativeMessage(string text)
 		{
-			this.bridge.NC(text);
+			this.bridge.Receive(text);
 		}
 	}
 }

@@ -5,9 +5,9 @@ namespace A
 	/// <summary>
 	/// Formats the shop's figures for display, with group separators.
 	/// </summary>
-	public sealed class NumberFormatter : SIB
+	public sealed class NumberFormatter : NumberFormatService
 	{
-		public string IK(int value)
+		public string Format(int value)
 		{
 			return value.ToString("N0", CultureInfo.InvariantCulture);
 		}

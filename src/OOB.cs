@@ -3,12 +3,12 @@ namespace A
 	/// <summary>
 	/// Outgoing message holding two strings.
 	/// </summary>
-	public sealed class OOB : T, FOB
+	public sealed class OOB : SerializableMessage, OutgoingMessage
 	{
-		[R(1)]
+		[FieldTag(1)]
 		public string cab;
 
-		[R(2)]
+		[FieldTag(2)]
 		public string B;
 
 		public OOB(string first, string second)
@@ -17,7 +17,7 @@ namespace A
 			this.B = second;
 		}
 
-		public System.Type[][] A()
+		public System.Type[][] GetAllowedTypes()
 		{
 			return new System.Type[3][];
 		}

@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Outgoing message holding one product id.
 	/// </summary>
-	public sealed class POB : T, FOB
+	public sealed class POB : SerializableMessage, OutgoingMessage
 	{
-		[R(1)]
+		[FieldTag(1)]
 		public string cac;
 
 		public POB(string productId)
@@ -13,7 +13,7 @@ namespace A
 			cac = productId;
 		}
 
-		public System.Type[][] A()
+		public System.Type[][] GetAllowedTypes()
 		{
 			return new System.Type[2][];
 		}

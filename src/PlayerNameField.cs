@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Player name field: a fixed-size box centred on its anchor, with the name label.
 	/// </summary>
-	public sealed class PlayerNameField : SI
+	public sealed class PlayerNameField : Element
 	{
-		public PlayerNameField(WI page) : base(page)
+		public PlayerNameField(InterfacePage page) : base(page)
 		{
 		}
 
@@ -13,31 +13,31 @@ namespace A
 		{
 		}
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 1;
 			this.name = "playerNameTextField";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new WK(new float[] { 0.5f, 0.5f, 0.5f, 0.5f }, new float[] { -100f, -20f, 100f, 20f });
-			this.IK(new IJ());
-			this.IK().A(this.CreateLabel());
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			this.layout = new AnchorLayout(new float[] { 0.5f, 0.5f, 0.5f, 0.5f }, new float[] { -100f, -20f, 100f, 20f });
+			this.AddDecorator(new ContainerDecorator());
+			this.GetManager().Add(this.CreateLabel());
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 
-		private SI CreateLabel()
+		private Element CreateLabel()
 		{
-			SI label = new SI(this.interfacePageContent);
+			Element label = new Element(this.interfacePageContent);
 			label.id = 2;
 			label.name = string.Empty;
 			label.visible = true;
 			label.clipChildren = false;
-			label.color = new NF(0f, 0.019607844f, 0.41568628f, 1f);
-			label.elementVisual = new DL("playerName", new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
-			label.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			label.color = new RgbaColor(0f, 0.019607844f, 0.41568628f, 1f);
+			label.elementVisual = new TextVisual("playerName", new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
 			return label;
 		}
 	}

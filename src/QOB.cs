@@ -3,13 +3,13 @@ namespace A
 	/// <summary>
 	/// Outgoing request with no fields.
 	/// </summary>
-	public sealed class QOB : T, FOB
+	public sealed class QOB : SerializableMessage, OutgoingMessage
 	{
 		public QOB()
 		{
 		}
 
-		public System.Type[][] A()
+		public System.Type[][] GetAllowedTypes()
 		{
 			return new System.Type[1][];
 		}

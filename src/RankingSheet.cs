@@ -4,9 +4,9 @@ namespace A
 	/// Score sheet of the ranking screen: the clipped score list and, over its top, the button
 	/// (FU) that scrolls it.
 	/// </summary>
-	public sealed class RankingSheet : SI
+	public sealed class RankingSheet : Element
 	{
-		public RankingSheet(WI page) : base(page)
+		public RankingSheet(InterfacePage page) : base(page)
 		{
 		}
 
@@ -16,23 +16,23 @@ namespace A
 
 		public ScoreListClipper scoreListClipper { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 3;
 			this.name = "sheet";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.AG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new WK(new float[] { 0.1f, 0.1f, 0.9f, 0.95f }, new float[4]);
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.AG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			this.layout = new AnchorLayout(new float[] { 0.1f, 0.1f, 0.9f, 0.95f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
 			this.scoreListClipper = new ScoreListClipper(this.interfacePageContent);
-			this.scoreListClipper.XC(context);
-			this.IK().A(this.scoreListClipper);
-			SI scrollButton = new FU(this.interfacePageContent);
-			scrollButton.XC(context);
-			this.IK().A(scrollButton);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.scoreListClipper.Init(context);
+			this.GetManager().Add(this.scoreListClipper);
+			Element scrollButton = new ScoreListScrollButton(this.interfacePageContent);
+			scrollButton.Init(context);
+			this.GetManager().Add(scrollButton);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}

@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Root of the rating page, filling its parent.
 	/// </summary>
-	public sealed class RatingRoot : SI
+	public sealed class RatingRoot : Element
 	{
-		public RatingRoot(WI page) : base(page)
+		public RatingRoot(InterfacePage page) : base(page)
 		{
 		}
 
@@ -18,20 +18,20 @@ namespace A
 		/// </summary>
 		public RatingArea applicationRatingScreen { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 1;
 			this.name = "root";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
 			this.applicationRatingScreen = new RatingArea(this.interfacePageContent);
-			this.applicationRatingScreen.XC(context);
-			this.IK().A(this.applicationRatingScreen);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.applicationRatingScreen.Init(context);
+			this.GetManager().Add(this.applicationRatingScreen);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}

@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Image of the resume button; a press on it resumes the game.
 	/// </summary>
-	public sealed class ResumeButtonImage : SI
+	public sealed class ResumeButtonImage : Element
 	{
-		public ResumeButtonImage(WI page) : base(page)
+		public ResumeButtonImage(InterfacePage page) : base(page)
 		{
 		}
 
@@ -13,26 +13,26 @@ namespace A
 		{
 		}
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 4;
 			this.name = "image";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.AB<PK>(ZPB.A(7792), this.IK);
-			this.ID<NI>(new NI("init"));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), this.IK);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs("init"));
 			return this;
 		}
 
 		/// <summary>
 		/// Passes the press to the start page's object (XV.WV.ams), which must be set first.
 		/// </summary>
-		public void IK(object sender, PK args)
+		public void IK(object sender, TouchEventArgs args)
 		{
-			((XV.WV)this.interfacePageContent).ams.Resume();
+			((StartScreen.Page)this.interfacePageContent).controller.Resume();
 		}
 	}
 }

@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Window of the score list: the rows scrolled out of it are cut off.
 	/// </summary>
-	public sealed class ScoreListClipper : SI
+	public sealed class ScoreListClipper : Element
 	{
-		public ScoreListClipper(WI page) : base(page)
+		public ScoreListClipper(InterfacePage page) : base(page)
 		{
 		}
 
@@ -15,20 +15,20 @@ namespace A
 
 		public ScoreListScroller scoreListScroller { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 5;
 			this.name = "scoreListClipper";
 			this.visible = true;
 			this.clipChildren = true;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0.1f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0.1f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
 			this.scoreListScroller = new ScoreListScroller(this.interfacePageContent);
-			this.scoreListScroller.XC(context);
-			this.IK().A(this.scoreListScroller);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.scoreListScroller.Init(context);
+			this.GetManager().Add(this.scoreListScroller);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}

@@ -4,7 +4,7 @@ namespace A
 	/// The score list: a fixed column of score rows (EU), each showing the rank, name and score
 	/// set as its content (an XEB), moved up by the scroll position.
 	/// </summary>
-	public sealed class ScoreListScroller : SI
+	public sealed class ScoreListScroller : Element
 	{
 		/// <summary>
 		/// Number of score rows.
@@ -18,7 +18,7 @@ namespace A
 
 		private float position;
 
-		public ScoreListScroller(WI page) : base(page)
+		public ScoreListScroller(InterfacePage page) : base(page)
 		{
 		}
 
@@ -26,21 +26,21 @@ namespace A
 		{
 		}
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 6;
 			this.name = "scoreListScroller";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
 			for(int i = 0; i < Rows; i++)
 			{
-				this.IK().A(this.CreateRow(context, i));
+				this.GetManager().Add(this.CreateRow(context, i));
 			}
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 
@@ -50,28 +50,28 @@ namespace A
 		public void cev()
 		{
 			this.position = (this.position + RowHeight) % (Rows * RowHeight);
-			WK placement = (WK)this.layout;
-			placement.sj[1] = -this.position;
-			placement.sj[3] = -this.position;
+			AnchorLayout placement = (AnchorLayout)this.layout;
+			placement.offsets[1] = -this.position;
+			placement.offsets[3] = -this.position;
 		}
 
-		private SI CreateRow(SK context, int index)
+		private Element CreateRow(UiContext context, int index)
 		{
-			SI row = new SI(this.interfacePageContent);
+			Element row = new Element(this.interfacePageContent);
 			row.id = 9;
 			row.name = string.Empty;
 			row.visible = true;
 			row.clipChildren = false;
-			row.color = new NF(1f, 1f, 1f, 1f);
-			row.elementVisual = CL.A;
-			row.layout = new WK(new float[] { 0f, 0f, 1f, 0f }, new float[] { 0f, index * RowHeight, 0f, (index + 1) * RowHeight });
-			row.IK(new IJ());
+			row.color = new RgbaColor(1f, 1f, 1f, 1f);
+			row.elementVisual = NoVisual.Instance;
+			row.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 0f }, new float[] { 0f, index * RowHeight, 0f, (index + 1) * RowHeight });
+			row.AddDecorator(new ContainerDecorator());
 			// The score's labels take their words from the content, so the row gets a content
 			// manager before it is built.
-			SI score = new EU(this.interfacePageContent);
-			score.IK(new XEB(score));
-			score.XC(context);
-			row.IK().A(score);
+			Element score = new ScoreEntry(this.interfacePageContent);
+			score.SetManager(new LabelContentManager(score));
+			score.Init(context);
+			row.GetManager().Add(score);
 			return row;
 		}
 	}

@@ -8,25 +8,25 @@ namespace A
 	/// figures, buys a tapped item through the billing service, and shows the store's answer in
 	/// the result popup, under the popup's own logo.
 	/// </summary>
-	public sealed class ShopController : NFB, FNB
+	public sealed class ShopController : ShopPageController, BillingListener
 	{
 		private readonly HubController hub;
 
-		private readonly AQ.ZP game;
+		private readonly GameScreen.Page game;
 
-		private readonly HU.GU page;
+		private readonly ShopScreen.Page page;
 
-		private readonly ENB billing;
+		private readonly BillingService billing;
 
-		private readonly List<HFB> items;
+		private readonly List<DisplayableShopItem> items;
 
-		private readonly JGB facing;
+		private readonly PlayerModelSetting facing;
 
 		public int coins;
 
 		public int gems;
 
-		public ShopController(HubController hub, AQ.ZP game, HU.GU page, ENB billing, List<HFB> items, JGB facing)
+		public ShopController(HubController hub, GameScreen.Page game, ShopScreen.Page page, BillingService billing, List<DisplayableShopItem> items, PlayerModelSetting facing)
 		{
 			this.facing = facing;
 			this.hub = hub;
@@ -40,59 +40,59 @@ namespace A
 		/// Play leaves the shop and resumes the game as the start screen's Resume does: the start
 		/// screen and its menu come back as the shop goes, and Resume takes the start screen away.
 		/// </summary>
-		public void AI()
+		public void Play()
 		{
-			this.game.A(AQ.ZP.WP.F, () =>
+			this.game.HidePanel(GameScreen.Page.PanelId.F, () =>
 			{
-				this.game.A(AQ.ZP.WP.A);
+				this.game.ShowPanel(GameScreen.Page.PanelId.A);
 				this.hub.Resume();
 			});
 		}
 
-		public void BI(LFB item)
+		public void BuyItem(PurchasableItem item)
 		{
-			this.page.A(true);
-			this.billing.BK(((ShopItem)item).id);
+			this.page.SetBlocked(true);
+			this.billing.Buy(((ShopItem)item).id);
 		}
 
-		public string CI()
+		public string GetBlockingMessage()
 		{
 			return "Please wait";
 		}
 
-		public void LH()
+		public void Close()
 		{
-			this.hub.Close(AQ.ZP.WP.F);
+			this.hub.Close(GameScreen.Page.PanelId.F);
 		}
 
-		public List<HFB> XH()
+		public List<DisplayableShopItem> GetItems()
 		{
 			return this.items;
 		}
 
-		public int NG()
+		public int GetAffordableCostumeCount()
 		{
-			return this.items.FindAll((item) => item.K() == DisplayableShopItemCategory.COSTUME).Count;
+			return this.items.FindAll((item) => item.GetCategory() == DisplayableShopItemCategory.COSTUME).Count;
 		}
 
-		public int YH()
+		public int GetCoins()
 		{
 			return this.coins;
 		}
 
-		public int ZH()
+		public int GetGems()
 		{
 			return this.gems;
 		}
 
-		public void WI(string message)
+		public void OnInitFailed(string message)
 		{
-			ME.A(typeof(ShopController)).D("store not available: " + message);
+			Logger.For(typeof(ShopController)).Warning("store not available: " + message);
 		}
 
-		public void GI(string productId, string message)
+		public void OnPurchaseFailed(string productId, string message)
 		{
-			this.page.B("Purchase failed: " + message, GM.MG().A, "OK");
+			this.page.ShowBuyResult("Purchase failed: " + message, SpriteCatalogue.MG().name, "OK");
 		}
 
 		/// <summary>
@@ -100,7 +100,7 @@ namespace A
 		/// shop's figures, which it shows again; a costume changes the player's model, its id being
 		/// the model name.
 		/// </summary>
-		public void FI(string productId)
+		public void OnPurchaseSucceeded(string productId)
 		{
 			ShopItem bought = (ShopItem)this.items.Find((item) => ((ShopItem)item).id == productId);
 			if (bought != null)
@@ -120,17 +120,17 @@ namespace A
 					this.gems += bought.amount;
 					break;
 				case DisplayableShopItemCategory.COSTUME:
-					this.facing.Change(productId, this.facing.cic());
+					this.facing.Change(productId, this.facing.GetScale());
 					break;
 				}
 			}
-			this.page.D();
-			this.page.B("Purchased", GM.MG().A, "OK");
+			this.page.Refresh();
+			this.page.ShowBuyResult("Purchased", SpriteCatalogue.MG().name, "OK");
 		}
 
-		public void VI(NHB product, string priceText, float price)
+		public void OnProductLoaded(BillingProduct product, string priceText, float price)
 		{
-			ME.A(typeof(ShopController)).B("product " + (product == null ? "?" : product.bpl) + " " + priceText);
+			Logger.For(typeof(ShopController)).Info("product " + (product == null ? "?" : product.id) + " " + priceText);
 		}
 	}
 }

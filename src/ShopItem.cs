@@ -6,7 +6,7 @@ namespace A
 	/// One item of the shop: the store's product id, the category it is shown under, its price and
 	/// the amount a purchase grants.
 	/// </summary>
-	public sealed class ShopItem : HFB
+	public sealed class ShopItem : DisplayableShopItem
 	{
 		public readonly string id;
 
@@ -24,7 +24,7 @@ namespace A
 			this.amount = amount;
 		}
 
-		public DisplayableShopItemCategory K()
+		public DisplayableShopItemCategory GetCategory()
 		{
 			return this.category;
 		}

@@ -9,22 +9,22 @@ namespace A
 	/// itemsContainer (a GJ list), with the item's id and price, scrolled up by the scroll
 	/// position, and marks the selected item's row. A tap on a row hands its item on to the page.
 	/// </summary>
-	public sealed class ShopItemsBackground : SI
+	public sealed class ShopItemsBackground : Element
 	{
 		/// <summary>
 		/// Height of one item row in pixels.
 		/// </summary>
 		private const float RowHeight = 60f;
 
-		private List<HFB> items = new List<HFB>();
+		private List<DisplayableShopItem> items = new List<DisplayableShopItem>();
 
-		private readonly List<HFB> shown = new List<HFB>();
+		private readonly List<DisplayableShopItem> shown = new List<DisplayableShopItem>();
 
-		private HFB selected;
+		private DisplayableShopItem selected;
 
 		private float position;
 
-		public ShopItemsBackground(WI page) : base(page)
+		public ShopItemsBackground(InterfacePage page) : base(page)
 		{
 		}
 
@@ -32,43 +32,43 @@ namespace A
 		{
 		}
 
-		public SI itemsContainer { get; private set; }
+		public Element itemsContainer { get; private set; }
 
 		/// <summary>
 		/// The category whose items the rows show.
 		/// </summary>
 		public DisplayableShopItemCategory category { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 5;
 			this.name = "itemsBg";
 			this.visible = true;
 			// Clipping keeps the scrolled rows inside the background.
 			this.clipChildren = true;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.AG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
-			this.itemsContainer = new SI(this.interfacePageContent);
-			this.itemsContainer.IK(new GJ(this.itemsContainer));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.AG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
+			this.itemsContainer = new Element(this.interfacePageContent);
+			this.itemsContainer.SetManager(new ListManager(this.itemsContainer));
 			this.itemsContainer.id = 6;
 			this.itemsContainer.name = "itemsContainer";
 			this.itemsContainer.visible = true;
 			this.itemsContainer.clipChildren = false;
-			this.itemsContainer.color = new NF(1f, 1f, 1f, 1f);
-			this.itemsContainer.elementVisual = CL.A;
-			this.itemsContainer.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.itemsContainer.IK(new IJ());
-			this.IK().A(this.itemsContainer);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.itemsContainer.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.itemsContainer.elementVisual = NoVisual.Instance;
+			this.itemsContainer.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.itemsContainer.AddDecorator(new ContainerDecorator());
+			this.GetManager().Add(this.itemsContainer);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 
 		/// <summary>
 		/// Takes the shop's items and shows those of the shown category.
 		/// </summary>
-		public void IK(List<HFB> items)
+		public void SetItems(List<DisplayableShopItem> items)
 		{
 			this.items = items;
 			this.Show();
@@ -78,21 +78,21 @@ namespace A
 		/// Shows the category's items from the top; with select, the tab row also shows that
 		/// category's tab pressed.
 		/// </summary>
-		public void IK(DisplayableShopItemCategory category, bool select)
+		public void ShowCategory(DisplayableShopItemCategory category, bool select)
 		{
 			this.category = category;
-			this.JK(0f);
+			this.SetScrollPosition(0f);
 			this.Show();
 			if(select)
 			{
-				((HU.GU)this.interfacePageContent).main.shopPanel.thumbsPanel.IK(category);
+				((ShopScreen.Page)this.interfacePageContent).main.shopPanel.thumbsPanel.SelectTab(category);
 			}
 		}
 
 		/// <summary>
 		/// Selects the item (select) or clears the selection, and marks the rows accordingly.
 		/// </summary>
-		public void IK(HFB item, bool select)
+		public void SelectItem(DisplayableShopItem item, bool select)
 		{
 			this.selected = select ? item : null;
 			this.Mark();
@@ -101,7 +101,7 @@ namespace A
 		/// <summary>
 		/// Whether an item is selected.
 		/// </summary>
-		public bool cez()
+		public bool HasSelection()
 		{
 			return this.selected != null;
 		}
@@ -109,41 +109,41 @@ namespace A
 		/// <summary>
 		/// The scroll position: how far in pixels the rows are moved up.
 		/// </summary>
-		public float cfa()
+		public float GetScrollPosition()
 		{
 			return this.position;
 		}
 
-		public void JK(float position)
+		public void SetScrollPosition(float position)
 		{
 			this.position = position;
-			WK placement = (WK)this.itemsContainer.layout;
-			placement.sj[1] = -position;
-			placement.sj[3] = -position;
+			AnchorLayout placement = (AnchorLayout)this.itemsContainer.layout;
+			placement.offsets[1] = -position;
+			placement.offsets[3] = -position;
 		}
 
 		/// <summary>
 		/// A tap on a row hands its item on to the page.
 		/// </summary>
-		public void IK(object sender, PK args)
+		public void OnPress(object sender, TouchEventArgs args)
 		{
-			HFB item = this.shown[this.itemsContainer.IK().F((SI)sender)];
-			((HU.GU)this.interfacePageContent).A((LFB)item);
+			DisplayableShopItem item = this.shown[this.itemsContainer.GetManager().IndexOf((Element)sender)];
+			((ShopScreen.Page)this.interfacePageContent).PressItem((PurchasableItem)item);
 		}
 
 		private void Show()
 		{
-			ZK rows = this.itemsContainer.IK();
-			while(rows.D() > 0)
+			ChildManager rows = this.itemsContainer.GetManager();
+			while(rows.GetCount() > 0)
 			{
-				rows.B(rows.E(0));
+				rows.Remove(rows.GetChild(0));
 			}
 			this.shown.Clear();
-			foreach(HFB item in this.items)
+			foreach(DisplayableShopItem item in this.items)
 			{
-				if(item.K() == this.category)
+				if(item.GetCategory() == this.category)
 				{
-					rows.A(this.CreateRow((ShopItem)item, this.shown.Count));
+					rows.Add(this.CreateRow((ShopItem)item, this.shown.Count));
 					this.shown.Add(item);
 				}
 			}
@@ -154,40 +154,40 @@ namespace A
 		{
 			for(int i = 0; i < this.shown.Count; i++)
 			{
-				this.itemsContainer.IK().E(i).IK().E(0).visible = this.shown[i] == this.selected;
+				this.itemsContainer.GetManager().GetChild(i).GetManager().GetChild(0).visible = this.shown[i] == this.selected;
 			}
 		}
 
-		private SI CreateRow(ShopItem item, int index)
+		private Element CreateRow(ShopItem item, int index)
 		{
-			SI row = new SI(this.interfacePageContent);
+			Element row = new Element(this.interfacePageContent);
 			row.id = 7;
 			row.name = string.Empty;
 			row.visible = true;
 			row.clipChildren = false;
-			row.color = new NF(1f, 1f, 1f, 1f);
-			row.elementVisual = new FL(GM.HK(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			row.layout = new WK(new float[] { 0f, 0f, 1f, 0f }, new float[] { 0f, index * RowHeight, 0f, (index + 1) * RowHeight });
-			row.IK(new IJ());
-			SI highlight = new SI(this.interfacePageContent);
+			row.color = new RgbaColor(1f, 1f, 1f, 1f);
+			row.elementVisual = new SpriteVisual(SpriteCatalogue.HK(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			row.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 0f }, new float[] { 0f, index * RowHeight, 0f, (index + 1) * RowHeight });
+			row.AddDecorator(new ContainerDecorator());
+			Element highlight = new Element(this.interfacePageContent);
 			highlight.id = 8;
 			highlight.name = string.Empty;
 			highlight.visible = false;
 			highlight.clipChildren = false;
-			highlight.color = new NF(1f, 1f, 1f, 1f);
-			highlight.elementVisual = new FL(GM.BK(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			highlight.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			row.IK().A(highlight);
-			SI label = new SI(this.interfacePageContent);
+			highlight.color = new RgbaColor(1f, 1f, 1f, 1f);
+			highlight.elementVisual = new SpriteVisual(SpriteCatalogue.BK(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			highlight.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			row.GetManager().Add(highlight);
+			Element label = new Element(this.interfacePageContent);
 			label.id = 9;
 			label.name = string.Empty;
 			label.visible = true;
 			label.clipChildren = false;
-			label.color = new NF(0f, 0.019607844f, 0.41568628f, 1f);
-			label.elementVisual = new DL(item.id + " " + item.price.ToString(CultureInfo.InvariantCulture), new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
-			label.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			row.IK().A(label);
-			row.AB<PK>(ZPB.A(7792), this.IK);
+			label.color = new RgbaColor(0f, 0.019607844f, 0.41568628f, 1f);
+			label.elementVisual = new TextVisual(item.id + " " + item.price.ToString(CultureInfo.InvariantCulture), new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			row.GetManager().Add(label);
+			row.AddEventHandler<TouchEventArgs>(ZPB.A(7792), this.OnPress);
 			return row;
 		}
 	}

@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Root of the speed page, filling its parent.
 	/// </summary>
-	public sealed class SpeedRoot : SI
+	public sealed class SpeedRoot : Element
 	{
-		public SpeedRoot(WI page) : base(page)
+		public SpeedRoot(InterfacePage page) : base(page)
 		{
 		}
 
@@ -16,30 +16,30 @@ namespace A
 		/// <summary>
 		/// The full-screen tap zone.
 		/// </summary>
-		public QS fullScreenButton { get; private set; }
+		public SpeedTapZone fullScreenButton { get; private set; }
 
 		/// <summary>
 		/// The slow-down group with its button.
 		/// </summary>
-		public RS slowDownGroup { get; private set; }
+		public SlowDownGroup slowDownGroup { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 1;
 			this.name = "root";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
-			this.fullScreenButton = new QS(this.interfacePageContent);
-			this.fullScreenButton.XC(context);
-			this.IK().A(this.fullScreenButton);
-			this.slowDownGroup = new RS(this.interfacePageContent);
-			this.slowDownGroup.XC(context);
-			this.IK().A(this.slowDownGroup);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
+			this.fullScreenButton = new SpeedTapZone(this.interfacePageContent);
+			this.fullScreenButton.Init(context);
+			this.GetManager().Add(this.fullScreenButton);
+			this.slowDownGroup = new SlowDownGroup(this.interfacePageContent);
+			this.slowDownGroup.Init(context);
+			this.GetManager().Add(this.slowDownGroup);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}

@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Root of the start push page: the full-screen background and the notice over it.
 	/// </summary>
-	public sealed class StartPushRoot : SI
+	public sealed class StartPushRoot : Element
 	{
-		public StartPushRoot(WI page) : base(page)
+		public StartPushRoot(InterfacePage page) : base(page)
 		{
 		}
 
@@ -18,34 +18,34 @@ namespace A
 		/// </summary>
 		public StartPushBackground bg { get; private set; }
 
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 1;
 			this.name = "root";
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			this.AddDecorator(new ContainerDecorator());
 			this.bg = new StartPushBackground(this.interfacePageContent);
-			this.bg.XC(context);
-			this.IK().A(this.bg);
-			this.IK().A(this.CreateLabel());
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.bg.Init(context);
+			this.GetManager().Add(this.bg);
+			this.GetManager().Add(this.CreateLabel());
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 
-		private SI CreateLabel()
+		private Element CreateLabel()
 		{
-			SI label = new SI(this.interfacePageContent);
+			Element label = new Element(this.interfacePageContent);
 			label.id = 3;
 			label.name = string.Empty;
 			label.visible = true;
 			label.clipChildren = false;
-			label.color = new NF(1f, 1f, 1f, 1f);
-			label.elementVisual = new DL("message", new global::A.IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 24, null, commons.ui.visual.TextFormattingType.NONE);
-			label.layout = new WK(new float[] { 0f, 0.4f, 1f, 0.6f }, new float[4]);
+			label.color = new RgbaColor(1f, 1f, 1f, 1f);
+			label.elementVisual = new TextVisual("message", new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 24, null, commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new AnchorLayout(new float[] { 0f, 0.4f, 1f, 0.6f }, new float[4]);
 			return label;
 		}
 	}

@@ -3,41 +3,41 @@ namespace A
 	/// <summary>
 	/// Start push screen: a notice shown over the start; a tap anywhere dismisses it. PQ embeds its page.
 	/// </summary>
-	public sealed class StartPushScreen : VI
+	public sealed class StartPushScreen : InterfaceScreen
 	{
-		private StartPushScreen(RK context, VI.TI signature, MI type) : base(context, signature, type)
+		private StartPushScreen(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type) : base(context, signature, type)
 		{
 		}
 
-		public static StartPushScreen IK(RK context, VI.TI signature)
+		public static StartPushScreen IK(RootContext context, InterfaceScreen.Signature signature)
 		{
-			return StartPushScreen.IK(context, signature, BM.E);
+			return StartPushScreen.IK(context, signature, AtlasRegistry.Standard);
 		}
 
-		public static StartPushScreen IK(RK context, VI.TI signature, MI type)
+		public static StartPushScreen IK(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			StartPushScreen screen = new StartPushScreen(context, signature, type);
 			// The page is attached before BD, which lays it out.
-			screen.IK(StartPushScreen.Page.A(screen, context));
-			screen.BD();
+			screen.SetPage(StartPushScreen.Page.A(screen, context));
+			screen.Show();
 			return screen;
 		}
 
-		public static StartPushScreen.Page IK(VI owner, SK context)
+		public static StartPushScreen.Page IK(InterfaceScreen owner, UiContext context)
 		{
 			return StartPushScreen.Page.A(owner, context);
 		}
 
 		public new StartPushScreen.Page IK()
 		{
-			return (StartPushScreen.Page)this.na;
+			return (StartPushScreen.Page)this.pageWrapper;
 		}
 
 		/// <summary>
 		/// Page of the start push screen: main is its root; the text shown is the value published in no
 		/// under "message"; controller takes the tap.
 		/// </summary>
-		public sealed class Page : WI
+		public sealed class Page : InterfacePage
 		{
 			private Page(string name, long timestamp) : base(name, timestamp)
 			{
@@ -51,18 +51,18 @@ namespace A
 			/// </summary>
 			public StartPushController controller;
 
-			public static StartPushScreen.Page A(VI owner, SK context)
+			public static StartPushScreen.Page A(InterfaceScreen owner, UiContext context)
 			{
 				StartPushScreen.Page page = new StartPushScreen.Page("StartPush", 1353089850000L);
-				SI root = new StartPushRoot(page);
-				root.XC(context);
+				Element root = new StartPushRoot(page);
+				root.Init(context);
 				page.A(root);
 				return page;
 			}
 
-			public new void A(SI root)
+			public new void A(Element root)
 			{
-				base.A(root);
+				base.SetRoot(root);
 				this.main = (StartPushRoot)root;
 			}
 

@@ -5,32 +5,32 @@ namespace A
 	/// <summary>
 	/// Wrapper message made of two strings and a list of VNB parameters.
 	/// </summary>
-	public sealed class WNB : T, FOB
+	public sealed class WNB : SerializableMessage, OutgoingMessage
 	{
-		[R(1)]
+		[FieldTag(1)]
 		public string bzh;
 
-		[R(2)]
+		[FieldTag(2)]
 		public string B;
 
-		[U(new System.Type[]
+		[AllowedTypes(new System.Type[]
 		{
-			typeof(VNB)
+			typeof(MessageParameter)
 		})]
-		[R(3)]
-		public List<VNB> bzi;
+		[FieldTag(3)]
+		public List<MessageParameter> parameters;
 
-		public WNB(string first, string second, List<VNB> parameters)
+		public WNB(string first, string second, List<MessageParameter> parameters)
 		{
 			this.bzh = first;
 			this.B = second;
-			this.bzi = parameters;
+			this.parameters = parameters;
 		}
 
 		/// <summary>
 		/// Index 3 matches the field tag R(3) and names the element type of the list.
 		/// </summary>
-		public System.Type[][] A()
+		public System.Type[][] GetAllowedTypes()
 		{
 			return new System.Type[][]
 			{
@@ -39,7 +39,7 @@ namespace A
 				null,
 				new System.Type[]
 				{
-					typeof(VNB)
+					typeof(MessageParameter)
 				}
 			};
 		}

@@ -3,16 +3,16 @@ namespace A
 	/// <summary>
 	/// Incoming message with one string field.
 	/// </summary>
-	public sealed class XNB : T, KOB
+	public sealed class XNB : SerializableMessage, IncomingMessage
 	{
-		[R(1)]
+		[FieldTag(1)]
 		public string bzj;
 
 		public XNB()
 		{
 		}
 
-		public System.Type[][] A()
+		public System.Type[][] GetAllowedTypes()
 		{
 			return new System.Type[2][];
 		}

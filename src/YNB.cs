@@ -3,9 +3,9 @@ namespace A
 	/// <summary>
 	/// Outgoing message carrying one setting string.
 	/// </summary>
-	public sealed class YNB : T, FOB
+	public sealed class YNB : SerializableMessage, OutgoingMessage
 	{
-		[R(1)]
+		[FieldTag(1)]
 		public string bzk;
 
 		public YNB(string setting)
@@ -13,7 +13,7 @@ namespace A
 			bzk = setting;
 		}
 
-		public System.Type[][] A()
+		public System.Type[][] GetAllowedTypes()
 		{
 			return new System.Type[2][];
 		}

@@ -2,133 +2,133 @@ using System;
 using rocketBird.ingame.states.hub.shop;
 namespace A
 {
-	public sealed class EU : SI
+	public sealed class ScoreEntry : Element
 	{
-		public EU(WI page) : base(page) 
+		public ScoreEntry(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public EU()
+		public ScoreEntry()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 10;
 			this.name = ZPB.A(20892);
-			((SI) this).visible = true;
+			((Element) this).visible = true;
 			this.clipChildren = false;
-			this.color = new NF(0.458823532f, 0.09803922f, 0f, 1f);
-			this.elementVisual = CL.A;
-			((SI) this).layout = new WK(new float[]{0f, 0.3f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			((Element) this).layout = new AnchorLayout(new float[]{0f, 0.3f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			// The first handler swaps the visual for three bottom-centred labels; the second
 			// pushes the element's content into them. The event raised on the next lines triggers
 			// the first, so the visual exists before any content update.
-			this.AB<NI>(ZPB.A(14122), new EventHandler<NI>(IK));
-			this.AB<NI>(ZPB.A(7461), new EventHandler<NI>(JK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.AddEventHandler<UiEventArgs>(ZPB.A(14122), new EventHandler<UiEventArgs>(OnPageInitiated));
+			this.AddEventHandler<UiEventArgs>(ZPB.A(7461), new EventHandler<UiEventArgs>(OnContentUpdated));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		UT.TT Content()
+		RankingListScreen.Page Content()
 		{
-			return (UT.TT) interfacePageContent;
+			return (RankingListScreen.Page) interfacePageContent;
 		}
 		
-		public void IK(object sender, NI e)
+		public void OnPageInitiated(object sender, UiEventArgs e)
 		{
-			DL firstLabel = new DL(String.Empty, new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			DL secondLabel = new DL(String.Empty, new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			DL thirdLabel = new DL(String.Empty, new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			this.elementVisual = new YEB(firstLabel, secondLabel, thirdLabel);
+			TextVisual firstLabel = new TextVisual(String.Empty, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			TextVisual secondLabel = new TextVisual(String.Empty, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			TextVisual thirdLabel = new TextVisual(String.Empty, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			this.elementVisual = new ThreeLabelVisual(firstLabel, secondLabel, thirdLabel);
 		}
 		
-		public void JK(object sender, NI e)
+		public void OnContentUpdated(object sender, UiEventArgs e)
 		{
-			XEB content = (XEB) ((SI) this).IK();
-			((YEB) this.elementVisual).IK(content);
+			LabelContentManager content = (LabelContentManager) ((Element) this).GetManager();
+			((ThreeLabelVisual) this.elementVisual).SetContent(content);
 		}
 	}
 	
-	public sealed class FU : SI
+	public sealed class ScoreListScrollButton : Element
 	{
-		public FU(WI page) : base(page) 
+		public ScoreListScrollButton(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public FU()
+		public ScoreListScrollButton()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 4;
 			this.name = ZPB.A(20925);
-			((SI) this).visible = true;
+			((Element) this).visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.SG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 0.1f, 0f, 0f), new VK(0.5f, 1f, 0f, 0f));
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.SG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.1f, 0f, 0f), new RelativePoint(0.5f, 1f, 0f, 0f));
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		UT.TT Content()
+		RankingListScreen.Page Content()
 		{
-			return (UT.TT) interfacePageContent;
+			return (RankingListScreen.Page) interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
 			// A tap here calls cev on the ranking score list's scroller.
 			this.Content().main.rankingScreen.sheet.scoreListClipper.scoreListScroller.cev();
 		}
 	}
 	
-	public sealed class HU : VI
+	public sealed class ShopScreen : InterfaceScreen
 	{
-		HU(RK root, VI.TI state, MI mode) : base(root, state, mode) 
+		ShopScreen(RootContext root, InterfaceScreen.Signature state, SpriteAtlas mode) : base(root, state, mode) 
 		{
 		}
 		
-		public static HU IK(RK root, VI.TI state)
+		public static ShopScreen Create(RootContext root, InterfaceScreen.Signature state)
 		{
-			return IK(root, state, BM.E);
+			return Create(root, state, AtlasRegistry.Standard);
 		}
 		
-		public static HU IK(RK root, VI.TI state, MI mode)
+		public static ShopScreen Create(RootContext root, InterfaceScreen.Signature state, SpriteAtlas mode)
 		{
 			// The page is built and attached before BD runs, so anything BD touches already has
 			// its elements.
-			HU hub = new HU(root, state, mode);
-			hub.IK((WI) HU.GU.A(hub, (SK) root));
-			hub.BD();
+			ShopScreen hub = new ShopScreen(root, state, mode);
+			hub.SetPage((InterfacePage) ShopScreen.Page.Create(hub, (UiContext) root));
+			hub.Show();
 			return hub;
 		}
 		
-		public static HU.GU IK(VI screen, SK context)
+		public static ShopScreen.Page CreatePage(InterfaceScreen screen, UiContext context)
 		{
-			return HU.GU.A(screen, context);
+			return ShopScreen.Page.Create(screen, context);
 		}
 		
-		public new HU.GU IK()
+		public new ShopScreen.Page GetPage()
 		{
-			return (HU.GU) this.na;
+			return (ShopScreen.Page) this.pageWrapper;
 		}
 		
-		public sealed class GU : WI
+		public sealed class Page : InterfacePage
 		{
-			NFB controller;
+			ShopPageController controller;
 			Boolean visible;
-			IU mainElement;
+			ShopRoot mainElement;
 			
-			GU(String pageName, Int64 timestamp) : base(pageName, timestamp) 
+			Page(String pageName, Int64 timestamp) : base(pageName, timestamp) 
 			{
-				this.main = (IU) base.A();
+				this.main = (ShopRoot) base.GetRoot();
 			}
 			
-			public IU main
+			public ShopRoot main
 			{
 				get
 				{
@@ -140,30 +140,30 @@ namespace A
 				}
 			}
 			
-			public static HU.GU A(VI screen, SK context)
+			public static ShopScreen.Page Create(InterfaceScreen screen, UiContext context)
 			{
 				// The fixed timestamp is passed straight to the base page with the page name.
-				HU.GU page = new HU.GU(ZPB.A(17288), 1353089850000L);
+				ShopScreen.Page page = new ShopScreen.Page(ZPB.A(17288), 1353089850000L);
 				// The root element is configured by XC before it is handed to the page, and A then
 				// also caches it as main.
-				SI rootElement = new IU(page);
-				rootElement.XC(context);
-				page.A(rootElement);
+				Element rootElement = new ShopRoot(page);
+				rootElement.Init(context);
+				page.SetRoot(rootElement);
 				return page;
 			}
 			
-			public new void A(SI element)
+			public new void SetRoot(Element element)
 			{
-				base.A(element);
-				this.main = (IU) element;
+				base.SetRoot(element);
+				this.main = (ShopRoot) element;
 			}
 			
-			public new NFB A()
+			public new ShopPageController GetController()
 			{
 				return this.controller;
 			}
 			
-			public void A(NFB value)
+			public void SetController(ShopPageController value)
 			{
 				this.controller = value;
 			}
@@ -173,162 +173,162 @@ namespace A
 			/// the fade-out are already dropped; the controller's LH callback runs when that
 			/// animation ends.
 			/// </summary>
-			public void cew()
+			public void Hide()
 			{
 				this.visible = false;
-				this.C();
+				this.PlayHideAnimation();
 			}
 			
-			public void B()
+			public void Show()
 			{
 				this.visible = true;
-				this.main.shopPanel.shopTitle.JK(this.main.shopPanel.shopTitle.appearance, null);
+				this.main.shopPanel.shopTitle.PlayAnimation(this.main.shopPanel.shopTitle.appearance, null);
 			}
 			
-			public void C()
+			public void PlayHideAnimation()
 			{
 				// This reads the controller through A(), so a controller must have been assigned
 				// before the page is hidden.
-				this.main.shopPanel.shopTitle.JK(this.main.shopPanel.shopTitle.disappearance, new Action(this.A().LH));
+				this.main.shopPanel.shopTitle.PlayAnimation(this.main.shopPanel.shopTitle.disappearance, new Action(this.GetController().Close));
 			}
 			
-			public void D()
+			public void Refresh()
 			{
-				SIB formatter = UG.A<SIB>();
-				no.A(ZPB.A(20942), formatter.IK(this.A().YH()));
-				no.A(ZPB.A(20971), formatter.IK(this.A().ZH()));
+				NumberFormatService formatter = ServiceLocator.Get<NumberFormatService>();
+				texts.Set(ZPB.A(20942), formatter.Format(this.GetController().GetCoins()));
+				texts.Set(ZPB.A(20971), formatter.Format(this.GetController().GetGems()));
 				// The item list is refilled before its container's layout is refreshed on the next
 				// line, so the refresh sees the new items.
-				this.main.shopPanel.shopItemsList.itemsBg.IK(this.A().XH());
-				((GJ) ((SI) this.main.shopPanel.shopItemsList.itemsBg.itemsContainer).IK()).cee();
+				this.main.shopPanel.shopItemsList.itemsBg.SetItems(this.GetController().GetItems());
+				((ListManager) ((Element) this.main.shopPanel.shopItemsList.itemsBg.itemsContainer).GetManager()).Relayout();
 				// The affordable count drives both the badge visibility and its text; zero hides
 				// the badge but its text is still set to "0".
-				Int32 affordableCount = this.A().NG();
+				Int32 affordableCount = this.GetController().GetAffordableCostumeCount();
 				this.main.shopPanel.thumbsPanel.costumesButton.affordableCostumesIcon.visible = !(affordableCount == 0);
-				no.A(ZPB.A(20200), String.Empty + affordableCount);
+				texts.Set(ZPB.A(20200), String.Empty + affordableCount);
 			}
 			
-			public void A(Boolean blocked)
+			public void SetBlocked(Boolean blocked)
 			{
-				((SI) this.main.blockingElement).visible = blocked;
+				((Element) this.main.blockingElement).visible = blocked;
 				// The controller message is only fetched when blocking; unblocking leaves the last
 				// message text in place.
 				if (blocked)
 				{
-					this.main.blockingElement.inAppMessage.IK(this.controller.CI(), false);
+					this.main.blockingElement.inAppMessage.SetMessage(this.controller.GetBlockingMessage(), false);
 				}
 			}
 			
-			public void A(String message)
+			public void ShowMessage(String message)
 			{
-				this.main.blockingElement.inAppMessage.IK(message, true);
+				this.main.blockingElement.inAppMessage.SetMessage(message, true);
 			}
 			
-			public Boolean cex()
+			public Boolean HasSelectedItem()
 			{
-				return this.main.shopPanel.shopItemsList.itemsBg.cez();
+				return this.main.shopPanel.shopItemsList.itemsBg.HasSelection();
 			}
 			
-			public void A(HFB item)
+			public void ShowItemTab(DisplayableShopItem item)
 			{
-				this.main.shopPanel.thumbsPanel.IK(item.K());
+				this.main.shopPanel.thumbsPanel.SelectTab(item.GetCategory());
 			}
 			
-			public void A(DisplayableShopItemCategory category, Boolean select)
+			public void ShowCategory(DisplayableShopItemCategory category, Boolean select)
 			{
-				this.main.shopPanel.shopItemsList.itemsBg.IK(category, select);
+				this.main.shopPanel.shopItemsList.itemsBg.ShowCategory(category, select);
 			}
 			
-			public void A(HFB item, Boolean select)
+			public void SelectItem(DisplayableShopItem item, Boolean select)
 			{
-				this.main.shopPanel.shopItemsList.itemsBg.IK(item, select);
+				this.main.shopPanel.shopItemsList.itemsBg.SelectItem(item, select);
 			}
 			
-			public void A(String title, String logoName, String buttonText, DisplayableShopItemCategory category)
+			public void ShowBuyResult(String title, String logoName, String buttonText, DisplayableShopItemCategory category)
 			{
-				this.E(title, logoName);
-				this.main.buyResultPopup.shopButton.IK(category, buttonText);
+				this.ShowPopup(title, logoName);
+				this.main.buyResultPopup.shopButton.SetCategory(category, buttonText);
 			}
 			
-			public void B(String title, String logoName, String buttonText)
+			public void ShowBuyResult(String title, String logoName, String buttonText)
 			{
-				this.E(title, logoName);
-				this.main.buyResultPopup.shopButton.IK(buttonText);
+				this.ShowPopup(title, logoName);
+				this.main.buyResultPopup.shopButton.SetText(buttonText);
 			}
 			
-			void E(String title, String logoName)
+			void ShowPopup(String title, String logoName)
 			{
 				// Showing the popup also raises the blocking overlay, which sets the overlay's
 				// message from the controller as non-dismissible, so a tap on the overlay cannot
 				// hide it while the popup is open.
-				this.A(true);
-				((SI) this.main.buyResultPopup).visible = true;
-				no.A(ZPB.A(20996), title);
-				PU logo = this.main.buyResultPopup.logo;
-				((FL) logo.elementVisual).IK(np.nk.B(logoName));
-				VK anchor = ((UK) ((SI) logo).layout).se;
-				VK pivot = ((UK) ((SI) logo).layout).sf;
+				this.SetBlocked(true);
+				((Element) this.main.buyResultPopup).visible = true;
+				texts.Set(ZPB.A(20996), title);
+				BuyResultLogo logo = this.main.buyResultPopup.logo;
+				((SpriteVisual) logo.elementVisual).SetSprite(screen.atlas.GetSprite(logoName));
+				RelativePoint anchor = ((PivotLayout) ((Element) logo).layout).anchor;
+				RelativePoint pivot = ((PivotLayout) ((Element) logo).layout).pivot;
 				// A title of 17 characters or fewer gets a -5 vertical offset on the logo anchor;
 				// longer titles get 0. The anchor's other three components and the pivot are
 				// copied from the current layout so only that offset changes.
 				if (title.Length <= 17)
 				{
-					logo.layout = new UK(logo.elementVisual, new VK(anchor.A, anchor.B, anchor.C, -5f), pivot);
+					logo.layout = new PivotLayout(logo.elementVisual, new RelativePoint(anchor.fractionX, anchor.fractionY, anchor.pixelX, -5f), pivot);
 				}
 				else
 				{
-					logo.layout = new UK(logo.elementVisual, new VK(anchor.A, anchor.B, anchor.C, 0f), pivot);
+					logo.layout = new PivotLayout(logo.elementVisual, new RelativePoint(anchor.fractionX, anchor.fractionY, anchor.pixelX, 0f), pivot);
 				}
 			}
 			
-			public void F()
+			public void ClosePopup()
 			{
 				// Both the overlay and the popup are hidden here; the close zone, the popup's own
 				// handler and the shop button all route through this so neither is left visible
 				// alone.
-				this.A(false);
-				((SI) this.main.buyResultPopup).visible = false;
+				this.SetBlocked(false);
+				((Element) this.main.buyResultPopup).visible = false;
 			}
 			
-			public void A(LFB item)
+			public void PressItem(PurchasableItem item)
 			{
 				// Items are forwarded to the controller only while the page is visible; B sets the
 				// flag and cew clears it, so anything arriving after the back button is ignored.
 				if (this.visible)
 				{
-					this.controller.BI(item);
+					this.controller.BuyItem(item);
 				}
 			}
 			
-			public Single cey()
+			public Single GetScrollPosition()
 			{
-				return this.main.shopPanel.shopItemsList.itemsBg.cfa();
+				return this.main.shopPanel.shopItemsList.itemsBg.GetScrollPosition();
 			}
 			
-			public void A(Single position)
+			public void SetScrollPosition(Single position)
 			{
-				this.main.shopPanel.shopItemsList.itemsBg.JK(position);
+				this.main.shopPanel.shopItemsList.itemsBg.SetScrollPosition(position);
 			}
 		}
 	}
 	
-	public sealed class IU : SI
+	public sealed class ShopRoot : Element
 	{
-		TU shopPanelElement;
-		JU backButtonElement;
-		SU playButtonElement;
-		KU blockingElementValue;
-		MU buyResultPopupElement;
+		ShopPanel shopPanelElement;
+		ShopBackButton backButtonElement;
+		ShopPlayButton playButtonElement;
+		ShopBlockingOverlay blockingElementValue;
+		BuyResultPopup buyResultPopupElement;
 		
-		public IU(WI page) : base(page) 
+		public ShopRoot(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public IU()
+		public ShopRoot()
 		{
 		}
 		
-		public TU shopPanel
+		public ShopPanel shopPanel
 		{
 			get
 			{
@@ -340,7 +340,7 @@ namespace A
 			}
 		}
 		
-		public JU backButton
+		public ShopBackButton backButton
 		{
 			get
 			{
@@ -352,7 +352,7 @@ namespace A
 			}
 		}
 		
-		public SU playButton
+		public ShopPlayButton playButton
 		{
 			get
 			{
@@ -364,7 +364,7 @@ namespace A
 			}
 		}
 		
-		public KU blockingElement
+		public ShopBlockingOverlay blockingElement
 		{
 			get
 			{
@@ -376,7 +376,7 @@ namespace A
 			}
 		}
 		
-		public MU buyResultPopup
+		public BuyResultPopup buyResultPopup
 		{
 			get
 			{
@@ -388,104 +388,104 @@ namespace A
 			}
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 1;
 			this.name = ZPB.A(14113);
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = CL.A;
-			this.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
-			this.IK(new IJ());
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.AddDecorator(new ContainerDecorator());
 			// Children are created and added in this order: shop panel, back, play, overlay,
 			// popup. The overlay and popup come last, which this order relies on to cover the
 			// buttons and panel.
-			this.shopPanel = new TU(this.interfacePageContent);
-			this.shopPanel.XC(context);
-			this.IK().A(this.shopPanel);
-			this.backButton = new JU(this.interfacePageContent);
-			this.backButton.XC(context);
-			this.IK().A(this.backButton);
-			this.playButton = new SU(this.interfacePageContent);
-			this.playButton.XC(context);
-			this.IK().A(this.playButton);
-			this.blockingElement = new KU(this.interfacePageContent);
-			this.blockingElement.XC(context);
-			this.IK().A(this.blockingElement);
-			this.buyResultPopup = new MU(this.interfacePageContent);
-			this.buyResultPopup.XC(context);
-			this.IK().A(this.buyResultPopup);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.shopPanel = new ShopPanel(this.interfacePageContent);
+			this.shopPanel.Init(context);
+			this.GetManager().Add(this.shopPanel);
+			this.backButton = new ShopBackButton(this.interfacePageContent);
+			this.backButton.Init(context);
+			this.GetManager().Add(this.backButton);
+			this.playButton = new ShopPlayButton(this.interfacePageContent);
+			this.playButton.Init(context);
+			this.GetManager().Add(this.playButton);
+			this.blockingElement = new ShopBlockingOverlay(this.interfacePageContent);
+			this.blockingElement.Init(context);
+			this.GetManager().Add(this.blockingElement);
+			this.buyResultPopup = new BuyResultPopup(this.interfacePageContent);
+			this.buyResultPopup.Init(context);
+			this.GetManager().Add(this.buyResultPopup);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}
 	
-	public sealed class JU : SI
+	public sealed class ShopBackButton : Element
 	{
-		public JU(WI page) : base(page) 
+		public ShopBackButton(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public JU()
+		public ShopBackButton()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 50;
 			this.name = ZPB.A(15076);
-			((SI) this).visible = false;
+			((Element) this).visible = false;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new UK(this.elementVisual, new VK(1f, 1f, -10f, -5f), new VK(1f, 1f, 0f, 0f));
-			this.IK(new IJ());
-			((SI) this).IK().A(this.CreateLabel(context));
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(1f, 1f, -10f, -5f), new RelativePoint(1f, 1f, 0f, 0f));
+			this.AddDecorator(new ContainerDecorator());
+			((Element) this).GetManager().Add(this.CreateLabel(context));
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		SI CreateLabel(SK context)
+		Element CreateLabel(UiContext context)
 		{
-			SI label = new SI(this.interfacePageContent);
+			Element label = new Element(this.interfacePageContent);
 			label.id = 51;
 			label.name = String.Empty;
 			label.visible = true;
 			label.clipChildren = false;
-			label.color = new NF(0.458823532f, 0.09803922f, 0f, 1f);
-			label.elementVisual = new DL(ZPB.A(15097), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			label.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			label.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
+			label.elementVisual = new TextVisual(ZPB.A(15097), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
 			// Back only starts the hide animation; leaving the hub happens in the controller's
 			// callback after it finishes.
-			this.Page().cew();
+			this.Page().Hide();
 		}
 	}
 	
-	public sealed class KU : SI
+	public sealed class ShopBlockingOverlay : Element
 	{
-		LU inAppMessageElement;
+		ShopInAppMessage inAppMessageElement;
 		
-		public KU(WI page) : base(page) 
+		public ShopBlockingOverlay(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public KU()
+		public ShopBlockingOverlay()
 		{
 		}
 		
-		public LU inAppMessage
+		public ShopInAppMessage inAppMessage
 		{
 			get
 			{
@@ -497,86 +497,86 @@ namespace A
 			}
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 54;
 			this.name = ZPB.A(15725);
-			((SI) this).visible = false;
+			((Element) this).visible = false;
 			// Clipping is on so the in-app message cannot draw outside the dimmed overlay.
 			this.clipChildren = true;
-			this.color = new NF(0f, 0f, 0f, 0.7529412f);
-			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
-			this.IK(new IJ());
-			this.inAppMessage = new LU(this.interfacePageContent);
-			this.inAppMessage.XC(context);
-			((SI) this).IK().A(this.inAppMessage);
+			this.color = new RgbaColor(0f, 0f, 0f, 0.7529412f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.AddDecorator(new ContainerDecorator());
+			this.inAppMessage = new ShopInAppMessage(this.interfacePageContent);
+			this.inAppMessage.Init(context);
+			((Element) this).GetManager().Add(this.inAppMessage);
 			// These handlers are empty but registered, so taps and other input on the overlay are
 			// absorbed instead of reaching the shop behind it.
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.AB<PK>(ZPB.A(7813), new EventHandler<PK>(JK));
-			this.AB<OK>(ZPB.A(7771), new EventHandler<OK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7813), new EventHandler<TouchEventArgs>(OnRelease));
+			this.AddEventHandler<KeyEventArgs>(ZPB.A(7771), new EventHandler<KeyEventArgs>(OnKey));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
-		{
-		}
-		
-		public void JK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
 		}
 		
-		public void IK(object sender, OK e)
+		public void OnRelease(object sender, TouchEventArgs e)
+		{
+		}
+		
+		public void OnKey(object sender, KeyEventArgs e)
 		{
 		}
 	}
 	
-	public sealed class LU : SI
+	public sealed class ShopInAppMessage : Element
 	{
 		Boolean dismissible;
 		
-		public LU(WI page) : base(page) 
+		public ShopInAppMessage(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public LU()
+		public ShopInAppMessage()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 55;
 			this.name = ZPB.A(15756);
-			((SI) this).visible = true;
+			((Element) this).visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new DL(ZPB.A(21076), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
-			((SI) this).layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new TextVisual(ZPB.A(21076), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
+			((Element) this).layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
 			// A tap on the message hides the overlay only when the last message was marked
 			// dismissible; the controller message shown on blocking is not, while messages pushed
 			// through the page's string overload are.
 			if (this.dismissible)
 			{
-				this.Page().A(false);
+				this.Page().SetBlocked(false);
 			}
 		}
 		
@@ -584,29 +584,29 @@ namespace A
 		/// The text is set before the flag, so a tap handled between the two can only use the
 		/// previous setting.
 		/// </summary>
-		public void IK(String message, Boolean dismissible)
+		public void SetMessage(String message, Boolean dismissible)
 		{
-			((SI) this).IK().A(ZPB.A(21076), message);
+			((Element) this).GetManager().SetText(ZPB.A(21076), message);
 			this.dismissible = dismissible;
 		}
 	}
 	
-	public sealed class MU : SI
+	public sealed class BuyResultPopup : Element
 	{
-		RU titleElement;
-		PU logoElement;
-		NU closeButtonElement;
-		QU shopButtonElement;
+		BuyResultTitle titleElement;
+		BuyResultLogo logoElement;
+		BuyResultCloseButton closeButtonElement;
+		BuyResultShopButton shopButtonElement;
 		
-		public MU(WI page) : base(page) 
+		public BuyResultPopup(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public MU()
+		public BuyResultPopup()
 		{
 		}
 		
-		public RU title
+		public BuyResultTitle title
 		{
 			get
 			{
@@ -618,7 +618,7 @@ namespace A
 			}
 		}
 		
-		public PU logo
+		public BuyResultLogo logo
 		{
 			get
 			{
@@ -630,7 +630,7 @@ namespace A
 			}
 		}
 		
-		public NU closeButton
+		public BuyResultCloseButton closeButton
 		{
 			get
 			{
@@ -642,7 +642,7 @@ namespace A
 			}
 		}
 		
-		public QU shopButton
+		public BuyResultShopButton shopButton
 		{
 			get
 			{
@@ -654,61 +654,61 @@ namespace A
 			}
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 56;
 			this.name = ZPB.A(21111);
-			((SI) this).visible = false;
+			((Element) this).visible = false;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.AG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 0.55f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
-			this.IK(new IJ());
-			this.title = new RU(this.interfacePageContent);
-			this.title.XC(context);
-			((SI) this).IK().A(this.title);
-			this.logo = new PU(this.interfacePageContent);
-			this.logo.XC(context);
-			((SI) this).IK().A(this.logo);
-			this.closeButton = new NU(this.interfacePageContent);
-			this.closeButton.XC(context);
-			((SI) this).IK().A(this.closeButton);
-			this.shopButton = new QU(this.interfacePageContent);
-			this.shopButton.XC(context);
-			((SI) this).IK().A(this.shopButton);
-			this.AB<OK>(ZPB.A(7771), new EventHandler<OK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.AG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.55f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
+			this.AddDecorator(new ContainerDecorator());
+			this.title = new BuyResultTitle(this.interfacePageContent);
+			this.title.Init(context);
+			((Element) this).GetManager().Add(this.title);
+			this.logo = new BuyResultLogo(this.interfacePageContent);
+			this.logo.Init(context);
+			((Element) this).GetManager().Add(this.logo);
+			this.closeButton = new BuyResultCloseButton(this.interfacePageContent);
+			this.closeButton.Init(context);
+			((Element) this).GetManager().Add(this.closeButton);
+			this.shopButton = new BuyResultShopButton(this.interfacePageContent);
+			this.shopButton.Init(context);
+			((Element) this).GetManager().Add(this.shopButton);
+			this.AddEventHandler<KeyEventArgs>(ZPB.A(7771), new EventHandler<KeyEventArgs>(OnKey));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, OK e)
+		public void OnKey(object sender, KeyEventArgs e)
 		{
 			// Only an event whose rt is 0 closes the popup; any other value leaves it open.
-			if (e.rt == 0)
+			if (e.key == 0)
 			{
-				this.Page().F();
+				this.Page().ClosePopup();
 			}
 		}
 	}
 	
-	public sealed class NU : SI
+	public sealed class BuyResultCloseButton : Element
 	{
-		OU closeButtonZoneElement;
+		BuyResultCloseZone closeButtonZoneElement;
 		
-		public NU(WI page) : base(page) 
+		public BuyResultCloseButton(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public NU()
+		public BuyResultCloseButton()
 		{
 		}
 		
-		public OU closeButtonZone
+		public BuyResultCloseZone closeButtonZone
 		{
 			get
 			{
@@ -720,141 +720,141 @@ namespace A
 			}
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 59;
 			this.name = ZPB.A(14675);
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.CG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.CG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
 			// Anchored at the popup's bottom-right corner with a pivot offset of 10 and -10, which
 			// places the button partly outside the popup.
-			this.layout = new UK(this.elementVisual, new VK(1f, 0f, 0f, 0f), new VK(0.5f, 0.5f, 10f, -10f));
-			this.IK(new IJ());
-			this.closeButtonZone = new OU(this.interfacePageContent);
-			this.closeButtonZone.XC(context);
-			this.IK().A(this.closeButtonZone);
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(1f, 0f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 10f, -10f));
+			this.AddDecorator(new ContainerDecorator());
+			this.closeButtonZone = new BuyResultCloseZone(this.interfacePageContent);
+			this.closeButtonZone.Init(context);
+			this.GetManager().Add(this.closeButtonZone);
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}
 	
-	public sealed class OU : SI
+	public sealed class BuyResultCloseZone : Element
 	{
-		public OU(WI page) : base(page) 
+		public BuyResultCloseZone(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public OU()
+		public BuyResultCloseZone()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 60;
 			this.name = ZPB.A(14698);
-			((SI) this).visible = true;
+			((Element) this).visible = true;
 			this.clipChildren = false;
-			this.color = new NF(0.9411765f, 0.05882353f, 1f, 0f);
-			this.elementVisual = new FL(GM.WF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new WK(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(0.9411765f, 0.05882353f, 1f, 0f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new AnchorLayout(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
-			this.Page().F();
+			this.Page().ClosePopup();
 		}
 	}
 	
-	public sealed class PU : SI
+	public sealed class BuyResultLogo : Element
 	{
-		public PU(WI page) : base(page) 
+		public BuyResultLogo(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public PU()
+		public BuyResultLogo()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 58;
 			this.name = ZPB.A(14803);
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.MG(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			this.layout = new UK(this.elementVisual, new VK(0.5f, 0.55f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.MG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.55f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}
 	
-	public sealed class QU : SI
+	public sealed class BuyResultShopButton : Element
 	{
 		Boolean opensCategory = false;
 		DisplayableShopItemCategory category = DisplayableShopItemCategory.COINS;
 		
-		public QU(WI page) : base(page) 
+		public BuyResultShopButton(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public QU()
+		public BuyResultShopButton()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 61;
 			this.name = ZPB.A(13001);
-			((SI) this).visible = true;
+			((Element) this).visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 0.8f, 0f, 0f), new VK(0.5f, 0.5f, 0f, 0f));
-			this.IK(new IJ());
-			((SI) this).IK().A(this.CreateLabel(context));
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.8f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
+			this.AddDecorator(new ContainerDecorator());
+			((Element) this).GetManager().Add(this.CreateLabel(context));
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		SI CreateLabel(SK context)
+		Element CreateLabel(UiContext context)
 		{
-			SI label = new SI(this.interfacePageContent);
+			Element label = new Element(this.interfacePageContent);
 			label.id = 62;
 			label.name = String.Empty;
 			label.visible = true;
 			label.clipChildren = false;
-			label.color = new NF(0.458823532f, 0.09803922f, 0f, 1f);
-			label.elementVisual = new DL(ZPB.A(14856), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			label.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			label.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
+			label.elementVisual = new TextVisual(ZPB.A(14856), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
 			// The category is selected before the popup closes, so the list already shows it when
 			// the overlay goes away.
 			if (opensCategory)
 			{
-				this.Page().A(this.category, true);
+				this.Page().ShowCategory(this.category, true);
 			}
-			this.Page().F();
+			this.Page().ClosePopup();
 		}
 		
 		/// <summary>
@@ -862,99 +862,99 @@ namespace A
 		/// plain-text overload resets both the flag and the width to 1, so the two overloads must
 		/// stay paired.
 		/// </summary>
-		public void IK(DisplayableShopItemCategory category, String text)
+		public void SetCategory(DisplayableShopItemCategory category, String text)
 		{
 			opensCategory = true;
-			((DL) ((SI) this).IK().E(0).elementVisual).text = text;
+			((TextVisual) ((Element) this).GetManager().GetChild(0).elementVisual).text = text;
 			this.category = category;
-			((FL) this.elementVisual).td.A = 1.70f;
+			((SpriteVisual) this.elementVisual).scale.x = 1.70f;
 		}
 		
 		/// <summary>
 		/// A button reused after a category purchase must come through here, or a later tap would
 		/// still jump to the old category.
 		/// </summary>
-		public void IK(String text)
+		public void SetText(String text)
 		{
-			((DL) ((SI) this).IK().E(0).elementVisual).text = text;
+			((TextVisual) ((Element) this).GetManager().GetChild(0).elementVisual).text = text;
 			opensCategory = false;
-			((FL) this.elementVisual).td.A = 1f;
+			((SpriteVisual) this.elementVisual).scale.x = 1f;
 		}
 	}
 	
-	public sealed class RU : SI
+	public sealed class BuyResultTitle : Element
 	{
-		public RU(WI page) : base(page) 
+		public BuyResultTitle(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public RU()
+		public BuyResultTitle()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 57;
 			this.name = ZPB.A(14883);
 			this.visible = true;
 			this.clipChildren = false;
-			this.color = new NF(0.0627451f, 0.63529414f, 1f, 1f);
-			this.elementVisual = new DL(ZPB.A(20996), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
-			this.layout = new WK(new float[]{0.1f, 0.12f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(0.0627451f, 0.63529414f, 1f, 1f);
+			this.elementVisual = new TextVisual(ZPB.A(20996), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
+			this.layout = new AnchorLayout(new float[]{0.1f, 0.12f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 	}
 	
-	public sealed class SU : SI
+	public sealed class ShopPlayButton : Element
 	{
-		public SU(WI page) : base(page) 
+		public ShopPlayButton(InterfacePage page) : base(page) 
 		{
 		}
 		
-		public SU()
+		public ShopPlayButton()
 		{
 		}
 		
-		public override SI XC(SK context)
+		public override Element Init(UiContext context)
 		{
 			this.id = 52;
 			this.name = ZPB.A(21185);
-			((SI) this).visible = true;
+			((Element) this).visible = true;
 			this.clipChildren = false;
-			this.color = new NF(1f, 1f, 1f, 1f);
-			this.elementVisual = new FL(GM.YF(), new AG(new F(0f, 0f), new F(1f, 1f)), ZPB.A(10791), new BL(1f, 1f));
-			((SI) this).layout = new UK(this.elementVisual, new VK(0.5f, 1f, 0f, -5f), new VK(0.5f, 1f, 0f, 0f));
-			this.IK(new IJ());
-			((SI) this).IK().A(this.CreateLabel(context));
-			this.AB<PK>(ZPB.A(7792), new EventHandler<PK>(IK));
-			this.ID<NI>(new NI(ZPB.A(14122)));
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
+			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 1f, 0f, -5f), new RelativePoint(0.5f, 1f, 0f, 0f));
+			this.AddDecorator(new ContainerDecorator());
+			((Element) this).GetManager().Add(this.CreateLabel(context));
+			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
 		}
 		
-		SI CreateLabel(SK context)
+		Element CreateLabel(UiContext context)
 		{
-			SI label = new SI(this.interfacePageContent);
+			Element label = new Element(this.interfacePageContent);
 			label.id = 53;
 			label.name = String.Empty;
 			label.visible = true;
 			label.clipChildren = false;
-			label.color = new NF(0.4627451f, 0.08235294f, 0f, 1f);
-			label.elementVisual = new DL(ZPB.A(21206), new IK(global::A.IK.HorizontalAlign.HCENTER, global::A.IK.VerticalAlign.VCENTER), ZPB.A(14238), 22, new JK(new NF(1f, 1f, 1f, 1f)), global::commons.ui.visual.TextFormattingType.NONE);
-			label.layout = new WK(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			label.color = new RgbaColor(0.4627451f, 0.08235294f, 0f, 1f);
+			label.elementVisual = new TextVisual(ZPB.A(21206), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, new TextOutline(new RgbaColor(1f, 1f, 1f, 1f)), global::commons.ui.visual.TextFormattingType.NONE);
+			label.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
 		
-		HU.GU Page()
+		ShopScreen.Page Page()
 		{
-			return (HU.GU) this.interfacePageContent;
+			return (ShopScreen.Page) this.interfacePageContent;
 		}
 		
-		public void IK(object sender, PK e)
+		public void OnPress(object sender, TouchEventArgs e)
 		{
 			// The play button hands control straight to the controller and does not change this
 			// page's visibility flag.
-			this.Page().A().AI();
+			this.Page().GetController().Play();
 		}
 	}
 }

@@ -4,19 +4,19 @@ using System.Collections.Generic;
 namespace A {
 	public interface IPairSource  
 	{
-		G GetFirst();
+		Vec3 GetFirst();
 		
-		G GetSecond();
+		Vec3 GetSecond();
 	}
 }
 namespace A {
 	public interface IMeshFactory  
 	{
-		WF Create(SF source, string name);
+		MeshHandle Create(MaterialSource source, string name);
 		
-		WF CreateFromData(float[] positions, float[] coordinates, int[] indices, SF source, string name);
+		MeshHandle CreateFromData(float[] positions, float[] coordinates, int[] indices, MaterialSource source, string name);
 		
-		IEditableMesh CreateEditable(SF source, string name);
+		IEditableMesh CreateEditable(MaterialSource source, string name);
 	}
 }
 namespace A {
@@ -54,13 +54,13 @@ namespace A {
 	/// <summary>
 	/// Extends WF, so an editable mesh can be passed anywhere a WF is expected.
 	/// </summary>
-	public interface IEditableMesh   : WF
+	public interface IEditableMesh   : MeshHandle
 	{
 		void SetCounts(int first, int second);
 		
 		void Reserve(int first, int second);
 		
-		void GetElement(int index, ref G value);
+		void GetElement(int index, ref Vec3 value);
 		
 		void SetCoordinates(int index, float x, float y);
 		
@@ -75,11 +75,11 @@ namespace A {
 		
 		void SetData(float[] positions, float[] coordinates, int[] indices, int offset, int count);
 		
-		void SetParts(NF[] parts, int count);
+		void SetParts(RgbaColor[] parts, int count);
 		
 		void Apply();
 		
-		void SetSource(SF source);
+		void SetSource(MaterialSource source);
 	}
 }
 namespace A {
@@ -91,7 +91,7 @@ namespace A {
 		
 		List<UX> GetEntries();
 		
-		BG GetContext();
+		TrackerRegistry GetContext();
 	}
 }
 namespace A {
@@ -107,13 +107,13 @@ namespace A {
 	}
 }
 namespace A {
-	public interface IActivatable   : OY
+	public interface IActivatable   : GameplayListener
 	{
 		void Open();
 		
 		void Initialize();
 		
-		void Configure(FI settings);
+		void Configure(FrameClock settings);
 	}
 }
 namespace A {
@@ -139,23 +139,23 @@ namespace A {
 	{
 		IMeshFactory GetFactory();
 		
-		LF CreateLayer(MF settings);
+		CameraLayer CreateLayer(LayerSettings settings);
 		
 		/// <summary>
 		/// The two-argument overload omits the LF layer; the other lets the caller pick one.
 		/// </summary>
-		void Submit(WF mesh, B target);
+		void Submit(MeshHandle mesh, Matrix target);
 		
-		void Submit(WF mesh, B target, LF layer);
+		void Submit(MeshHandle mesh, Matrix target, CameraLayer layer);
 		
-		void Release(NF part);
+		void Release(RgbaColor part);
 	}
 }
 namespace A {
 	/// <summary>
 	/// Extends TG, so a store can be used wherever a TG is expected.
 	/// </summary>
-	public interface IKeyValueStore   : TG
+	public interface IKeyValueStore   : Service
 	{
 		void Put(string key, string value);
 		
@@ -188,7 +188,7 @@ namespace A {
 	/// </summary>
 	public struct TransitionData  
 	{
-		public AG target;
+		public UvRegion target;
 		
 		public float startValue;
 		
@@ -206,7 +206,7 @@ namespace A {
 namespace A {
 	public interface IInterpolator  
 	{
-		QI Apply(QI value, float amount);
+		ScreenRect Apply(ScreenRect value, float amount);
 	}
 }
 namespace A {

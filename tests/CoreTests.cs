@@ -9,21 +9,21 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>An outgoing message that ROB's list does not name.</summary>
-	internal sealed class Stray : FOB
+	internal sealed class Stray : OutgoingMessage
 	{
-		public Type[][] A() { return new Type[1][]; }
+		public Type[][] GetAllowedTypes() { return new Type[1][]; }
 	}
 
 	[Collection("global")]
 	public sealed class CoreTests : IDisposable
 	{
-		private readonly TNB factory = new TNB();
+		private readonly AndroidBridge factory = new AndroidBridge();
 
-		private readonly KNB bridge;
+		private readonly MessageBridge bridge;
 
 		private readonly AndroidPhone phone;
 
-		private readonly HU.GU shopPage;
+		private readonly ShopScreen.Page shopPage;
 
 		/// <summary>The program's billing listener, on the shop's own page.</summary>
 		private readonly ShopController shop;
@@ -39,15 +39,15 @@ namespace Tests
 			GameObject.DestroyAll();
 			AppStore.Reset();
 			GameServer.Confirms = false;
-			GM.TF(null);
-			this.bridge = new KNB(this.factory.A(), this.factory.B());
-			UG.B<RNB>(this.bridge);
-			UG.B<DKB>(new DKB(GameServer.Handle));
-			NativeReceiver.A(this.factory.C());
+			SpriteCatalogue.SelectEdition(null);
+			this.bridge = new MessageBridge(this.factory.GetSender(), this.factory.GetReceiver());
+			ServiceLocator.Register<BridgeService>(this.bridge);
+			ServiceLocator.Register<GameServerClient>(new GameServerClient(GameServer.Handle));
+			NativeReceiver.Create(this.factory.GetTextReceiver());
 			this.phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
-			this.shopPage = HU.IK(new RK(800f, 480f), VI.TI.A).IK();
-			this.shop = new ShopController(null, null, this.shopPage, null, new List<HFB>(), null);
-			this.shopPage.A(this.shop);
+			this.shopPage = ShopScreen.Create(new RootContext(800f, 480f), InterfaceScreen.Signature.A).GetPage();
+			this.shop = new ShopController(null, null, this.shopPage, null, new List<DisplayableShopItem>(), null);
+			this.shopPage.SetController(this.shop);
 			Application.logMessageReceived += this.Record;
 		}
 
@@ -59,7 +59,7 @@ namespace Tests
 		/// <summary>The title of the shop's result popup: what the billing service last told the shop.</summary>
 		private string Popup()
 		{
-			return this.shopPage.no.B(ZPB.A(20996));
+			return this.shopPage.texts.Get(ZPB.A(20996));
 		}
 
 		public void Dispose()
@@ -67,7 +67,7 @@ namespace Tests
 			Application.logMessageReceived -= this.Record;
 			AppStore.Reset();
 			GameServer.Confirms = false;
-			BX.anz = false;
+			DebugMode.enabled = false;
 			GameObject.DestroyAll();
 		}
 
@@ -77,7 +77,7 @@ namespace Tests
 		public void StartupPingGoesOutOnceOnTheFifthFrame()
 		{
 			GameObject host = new GameObject("start");
-			host.AddComponent<APB>();
+			host.AddComponent<StartupPinger>();
 			for (int i = 0; i < 4; i++)
 			{
 				PlayerLoop.Frame(0.1f);
@@ -85,25 +85,25 @@ namespace Tests
 			Assert.Empty(this.phone.Received);
 			PlayerLoop.Frame(0.1f);
 			PlayerLoop.Frame(0.1f);
-			Assert.IsType<UNB>(Assert.Single(this.phone.Received));
-			Assert.Null(host.GetComponent<APB>());
+			Assert.IsType<StartupPing>(Assert.Single(this.phone.Received));
+			Assert.Null(host.GetComponent<StartupPinger>());
 		}
 
 		[Fact]
 		public void GameServerStatusReachesTheBuyerAsAFailure()
 		{
-			List<FNB> listeners = new List<FNB> { this.shop };
-			new DKB(GameServer.Handle).HJ(new FF("other"), new GNB(listeners, "coins"));
+			List<BillingListener> listeners = new List<BillingListener> { this.shop };
+			new GameServerClient(GameServer.Handle).Send(new ServerRequest("other"), new PurchaseConfirmationCallback(listeners, "coins"));
 			Assert.Equal("Purchase failed: unknown request other", this.Popup());
 		}
 
 		[Fact]
 		public void GrantingBillingAnnouncesPlatformItemsAndGrants()
 		{
-			DNB billing = new DNB();
-			billing.CK(this.shop);
-			billing.VE("", new List<NHB> { new NHB("coins", OHB.B, 1f), new NHB("gems", OHB.C, 2f) }, "", "");
-			billing.BK("gems");
+			FreeBilling billing = new FreeBilling();
+			billing.AddListener(this.shop);
+			billing.Init("", new List<BillingProduct> { new BillingProduct("coins", ProductKind.B, 1f), new BillingProduct("gems", ProductKind.C, 2f) }, "", "");
+			billing.Buy("gems");
 			Assert.Equal(new[] { "ShopController: product coins 1" + ZPB.A(42716) }, this.log);
 			Assert.Equal("Purchased", this.Popup());
 		}
@@ -111,47 +111,47 @@ namespace Tests
 		[Fact]
 		public void OneTrackerPerNameOnASharedHost()
 		{
-			BG owner = new BG();
-			BNB trackers = new BNB(owner);
+			TrackerRegistry owner = new TrackerRegistry();
+			TrackerService trackers = new TrackerService(owner);
 			LH first = trackers.QC("level");
 			Assert.Same(first, trackers.QC("level"));
 			Assert.Same(first, trackers.RC("level"));
 			Assert.NotSame(first, trackers.QC("shop"));
-			Assert.Same(first, owner.A(owner.kf.QC("level")));
-			Assert.Same(first, owner.A(owner.kf.RC("level")));
-			Assert.Same(GameObject.Find(ZPB.A(42643)), ((ANB)first).gameObject);
+			Assert.Same(first, owner.Find(owner.keys.QC("level")));
+			Assert.Same(first, owner.Find(owner.keys.RC("level")));
+			Assert.Same(GameObject.Find(ZPB.A(42643)), ((HostTracker)first).gameObject);
 		}
 
 		[Fact]
 		public void DebugKeysStepTheClockSpeedWithinItsEnds()
 		{
-			CE input = new CE();
-			GI clock = new GI(new ZOB());
-			KBB control = new KBB(clock, input);
-			input.A(YD.B, true);
-			control.B();
-			control.B();
+			KeyInput input = new KeyInput();
+			DebugClock clock = new DebugClock(new EngineClock());
+			DebugSpeedControl control = new DebugSpeedControl(clock, input);
+			input.SetKey(InputKey.B, true);
+			control.Poll();
+			control.Poll();
 			PlayerLoop.Frame(0.1f);
-			clock.C();
-			Assert.Equal(0.2f, clock.D(), 4);
-			input.A(YD.B, false);
-			input.A(YD.D, true);
-			control.B();
-			clock.C();
-			Assert.Equal(0.1f, clock.D(), 4);
+			clock.Tick();
+			Assert.Equal(0.2f, clock.GetDelta(), 4);
+			input.SetKey(InputKey.B, false);
+			input.SetKey(InputKey.D, true);
+			control.Poll();
+			clock.Tick();
+			Assert.Equal(0.1f, clock.GetDelta(), 4);
 			for (int i = 0; i < 12; i++)
 			{
-				input.A(YD.C, i % 2 == 0);
-				control.B();
+				input.SetKey(InputKey.C, i % 2 == 0);
+				control.Poll();
 			}
-			clock.C();
-			Assert.Equal(0f, clock.D());
-			BX.anz = true;
-			control = new KBB(clock, input);
-			input.A(YD.B, true);
-			control.B();
-			clock.C();
-			Assert.Equal(3.2f, clock.D(), 4);
+			clock.Tick();
+			Assert.Equal(0f, clock.GetDelta());
+			DebugMode.enabled = true;
+			control = new DebugSpeedControl(clock, input);
+			input.SetKey(InputKey.B, true);
+			control.Poll();
+			clock.Tick();
+			Assert.Equal(3.2f, clock.GetDelta(), 4);
 		}
 
 		[Fact]
@@ -159,103 +159,103 @@ namespace Tests
 		{
 			List<string> log = new List<string>();
 			Application.LogCallback keep = (text, trace, type) => log.Add(text);
-			GM.TF("doom2");
-			Assert.IsType<HM>(GM.INSTANCE);
-			AJ hm = GM.WF();
-			GM.TF("other");
-			Assert.IsType<IM>(GM.INSTANCE);
-			Assert.Same(GM.WF(), GM.INSTANCE.B(GM.WF().A));
-			Assert.NotEqual(hm.region.jz.av, GM.WF().region.jz.av);
+			SpriteCatalogue.SelectEdition("doom2");
+			Assert.IsType<AlternateSpriteCatalogue>(SpriteCatalogue.INSTANCE);
+			Sprite hm = SpriteCatalogue.WF();
+			SpriteCatalogue.SelectEdition("other");
+			Assert.IsType<DefaultSpriteCatalogue>(SpriteCatalogue.INSTANCE);
+			Assert.Same(SpriteCatalogue.WF(), SpriteCatalogue.INSTANCE.GetSprite(SpriteCatalogue.WF().name));
+			Assert.NotEqual(hm.region.min.x, SpriteCatalogue.WF().region.min.x);
 			Application.logMessageReceived += keep;
-			Assert.Null(GM.INSTANCE.B("nothing"));
+			Assert.Null(SpriteCatalogue.INSTANCE.GetSprite("nothing"));
 			Application.logMessageReceived -= keep;
 			Assert.Contains(log, (line) => line.EndsWith(ZPB.A(10920) + "nothing"));
 		}
 
-		private static byte[] Serialize(T message)
+		private static byte[] Serialize(SerializableMessage message)
 		{
 			MemoryStream stream = new MemoryStream();
-			new Q().A().A(message, new BinaryWriter(stream));
+			new SerializerFactory().CreateWriter().Write(message, new BinaryWriter(stream));
 			return stream.ToArray();
 		}
 
-		private static TMsg Deserialize<TMsg>(byte[] data) where TMsg : T
+		private static TMsg Deserialize<TMsg>(byte[] data) where TMsg : SerializableMessage
 		{
-			return new Q().ccb().A<TMsg>(new BinaryReader(new MemoryStream(data)));
+			return new SerializerFactory().CreateReader().Read<TMsg>(new BinaryReader(new MemoryStream(data)));
 		}
 
 		[Fact]
 		public void Serializer_RoundTripsListedTypesAndRefusesOthers()
 		{
-			WNB sent = new WNB("a", null, new List<VNB> { new VNB("x"), new VNB(null) });
-			WNB got = (WNB)Deserialize<ROB>(Serialize(new ROB(sent))).cad;
-			Assert.Equal(new[] { "a", null, "x", null }, new[] { got.bzh, got.B, got.bzi[0].bzg, got.bzi[1].bzg });
-			EOB result = new EOB();
-			result.bzt = "p";
-			result.bzu = true;
-			result.bzv = long.MaxValue;
-			GOB status = new GOB();
-			status.bzw = ZNB.B;
-			LOB envelope = new LOB();
-			envelope.caa = status;
-			Assert.Equal(ZNB.B, ((GOB)Deserialize<LOB>(Serialize(envelope)).caa).bzw);
-			JOB batch = new JOB();
-			batch.bzz = new List<EOB> { result };
-			envelope.caa = batch;
-			EOB back = ((JOB)Deserialize<LOB>(Serialize(envelope)).caa).bzz[0];
-			Assert.Equal(new object[] { "p", true, long.MaxValue }, new object[] { back.bzt, back.bzu, back.bzv });
-			Assert.Throws<InvalidOperationException>(() => Serialize(new ROB(new Stray())));
-			Assert.Throws<InvalidDataException>(() => Deserialize<LOB>(Serialize(new ROB(new UNB()))));
+			WNB sent = new WNB("a", null, new List<MessageParameter> { new MessageParameter("x"), new MessageParameter(null) });
+			WNB got = (WNB)Deserialize<OutgoingEnvelope>(Serialize(new OutgoingEnvelope(sent))).message;
+			Assert.Equal(new[] { "a", null, "x", null }, new[] { got.bzh, got.B, got.parameters[0].value, got.parameters[1].value });
+			PurchaseResult result = new PurchaseResult();
+			result.productId = "p";
+			result.success = true;
+			result.transactionId = long.MaxValue;
+			NativeRequestResult status = new NativeRequestResult();
+			status.status = NativeRequestStatus.B;
+			IncomingEnvelope envelope = new IncomingEnvelope();
+			envelope.message = status;
+			Assert.Equal(NativeRequestStatus.B, ((NativeRequestResult)Deserialize<IncomingEnvelope>(Serialize(envelope)).message).status);
+			VerifyResult batch = new VerifyResult();
+			batch.results = new List<PurchaseResult> { result };
+			envelope.message = batch;
+			PurchaseResult back = ((VerifyResult)Deserialize<IncomingEnvelope>(Serialize(envelope)).message).results[0];
+			Assert.Equal(new object[] { "p", true, long.MaxValue }, new object[] { back.productId, back.success, back.transactionId });
+			Assert.Throws<InvalidOperationException>(() => Serialize(new OutgoingEnvelope(new Stray())));
+			Assert.Throws<InvalidDataException>(() => Deserialize<IncomingEnvelope>(Serialize(new OutgoingEnvelope(new StartupPing()))));
 		}
 
 		[Fact]
 		public void Receiver_SplitsMarkedCommandsAndDecodesTheRestForListenersOfTheExactType()
 		{
-			NNB receiver = this.factory.C();
-			new JNB().CK(this.shop);
-			new HNB(this.bridge).CK(this.shop);
-			receiver.NC(ZPB.A(43894) + "|" + ZPB.A(44047) + "|down|" + Marker);
-			HOB check = new HOB();
-			LOB envelope = new LOB();
-			envelope.caa = check;
-			receiver.NC(Convert.ToBase64String(Serialize(envelope)));
+			NativeTextReceiver receiver = this.factory.GetTextReceiver();
+			new NativeBilling().AddListener(this.shop);
+			new BridgeBilling(this.bridge).AddListener(this.shop);
+			receiver.Receive(ZPB.A(43894) + "|" + ZPB.A(44047) + "|down|" + Marker);
+			TransactionCheckResult check = new TransactionCheckResult();
+			IncomingEnvelope envelope = new IncomingEnvelope();
+			envelope.message = check;
+			receiver.Receive(Convert.ToBase64String(Serialize(envelope)));
 			// An XNB has no listener in the program: it is decoded and goes nowhere.
-			envelope.caa = new XNB();
-			receiver.NC(Convert.ToBase64String(Serialize(envelope)));
+			envelope.message = new XNB();
+			receiver.Receive(Convert.ToBase64String(Serialize(envelope)));
 			Assert.Equal(new[] { "ShopController: store not available: down", "ShopController: store not available: " + ZPB.A(43358) }, this.log.FindAll((line) => line.StartsWith("ShopController")));
-			Assert.Throws<FormatException>(() => receiver.NC("not base64!"));
+			Assert.Throws<FormatException>(() => receiver.Receive("not base64!"));
 		}
 
 		[Fact]
 		public void PluginBilling_RefusesPurchasesBeforeInit()
 		{
-			JNB billing = new JNB();
-			billing.CK(this.shop);
-			billing.BK("gems");
+			NativeBilling billing = new NativeBilling();
+			billing.AddListener(this.shop);
+			billing.Buy("gems");
 			Assert.Equal("Purchase failed: " + ZPB.A(43847), this.Popup());
 		}
 
 		[Fact]
 		public void BridgeBilling_MatchesResultsToThePendingPurchaseAndReportsOnlyAFailedRequest()
 		{
-			HNB billing = new HNB(this.bridge);
-			billing.CK(this.shop);
-			billing.VE("", new List<NHB>(), "", "");
-			billing.BK("gems");
-			this.shopPage.no.A(ZPB.A(20996), "none");
-			EOB other = new EOB();
-			other.bzt = "coins";
-			other.bzu = true;
-			JOB results = new JOB();
-			results.bzz = new List<EOB> { other };
+			BridgeBilling billing = new BridgeBilling(this.bridge);
+			billing.AddListener(this.shop);
+			billing.Init("", new List<BillingProduct>(), "", "");
+			billing.Buy("gems");
+			this.shopPage.texts.Set(ZPB.A(20996), "none");
+			PurchaseResult other = new PurchaseResult();
+			other.productId = "coins";
+			other.success = true;
+			VerifyResult results = new VerifyResult();
+			results.results = new List<PurchaseResult> { other };
 			this.phone.Answer(results);
-			GOB done = new GOB();
-			done.bzw = ZNB.A;
+			NativeRequestResult done = new NativeRequestResult();
+			done.status = NativeRequestStatus.A;
 			this.phone.Answer(done);
 			Assert.Equal("none", this.Popup());
-			GOB failed = new GOB();
-			failed.bzw = ZNB.B;
-			failed.bzx = "busy";
+			NativeRequestResult failed = new NativeRequestResult();
+			failed.status = NativeRequestStatus.B;
+			failed.message = "busy";
 			this.phone.Answer(failed);
 			Assert.Equal("Purchase failed: busy", this.Popup());
 		}

@@ -14,68 +14,68 @@ namespace Tests
 	{
 		public PanelTests()
 		{
-			GM.TF(null);
+			SpriteCatalogue.SelectEdition(null);
 		}
 
 		[Fact]
 		public void MenuBarBuildsTheNameFieldAndTheShopRankingAndFreeCoinsButtons()
 		{
-			RK root = new RK(800f, 600f);
-			FT bar = FT.IK(root, VI.TI.A);
-			GT main = bar.IK().main;
-			Assert.Equal(new SI[] { main.playerNameTextFieldInstance, main.shopButton, main.rankingButton, main.freeCoinsButton }, new[] { main.IK().E(0), main.IK().E(1), main.IK().E(2), main.IK().E(3) });
-			PW.OW name = main.playerNameTextFieldInstance.A;
+			RootContext root = new RootContext(800f, 600f);
+			MenuBarScreen bar = MenuBarScreen.Create(root, InterfaceScreen.Signature.A);
+			MenuBarRoot main = bar.GetPage().main;
+			Assert.Equal(new Element[] { main.playerNameTextFieldInstance, main.shopButton, main.rankingButton, main.freeCoinsButton }, new[] { main.GetManager().GetChild(0), main.GetManager().GetChild(1), main.GetManager().GetChild(2), main.GetManager().GetChild(3) });
+			PlayerNameScreen.Page name = main.playerNameTextFieldInstance.page;
 			Assert.Contains(name, root.pages);
-			name.no.A("playerName", "Bob");
-			SI label = name.main.IK().E(0);
-			Assert.Equal("Bob", ((DL)label.elementVisual).A(label));
+			name.texts.Set("playerName", "Bob");
+			Element label = name.main.GetManager().GetChild(0);
+			Assert.Equal("Bob", ((TextVisual)label.elementVisual).GetShownText(label));
 		}
 
-		private static bool Within(QI inner, float x0, float y0, float x1, float y1)
+		private static bool Within(ScreenRect inner, float x0, float y0, float x1, float y1)
 		{
-			return inner.mk.av >= x0 && inner.mk.aw >= y0 && inner.mk.av + inner.ml.A <= x1 && inner.mk.aw + inner.ml.B <= y1;
+			return inner.position.x >= x0 && inner.position.y >= y0 && inner.position.x + inner.size.width <= x1 && inner.position.y + inner.size.height <= y1;
 		}
 
 		[Fact]
 		public void ShopUpgradeAndCloseButtonsLieWholeAndApartInEitherEdition()
 		{
-			BQ main = null;
+			GameRoot main = null;
 			foreach(string edition in new[] { "doom2", null })
 			{
-				GM.TF(edition);
-				AQ screen = Game(new RK(800f, 480f));
-				screen.IK().A(AQ.ZP.WP.E);
-				screen.IK().A(AQ.ZP.WP.C);
-				screen.YC(0.4f);
-				main = screen.IK().main;
-				GT menu = main.hubScreen.menuBarInstance.A.main;
-				Assert.True(Within(menu.shopButton.rect, 0f, 0f, 800f, menu.rankingButton.rect.mk.aw));
-				BT bar = main.levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar;
-				QI energy = bar.energyUpgradeButton.A.main.upgradeButton.rect;
-				Assert.True(Within(bar.speedUpgradeButton.A.main.upgradeButton.rect, energy.mk.av + energy.ml.A, 0f, 800f, 480f));
+				SpriteCatalogue.SelectEdition(edition);
+				GameScreen screen = Game(new RootContext(800f, 480f));
+				screen.GetPage().ShowPanel(GameScreen.Page.PanelId.E);
+				screen.GetPage().ShowPanel(GameScreen.Page.PanelId.C);
+				screen.Frame(0.4f);
+				main = screen.GetPage().main;
+				MenuBarRoot menu = main.hubScreen.menuBarInstance.page.main;
+				Assert.True(Within(menu.shopButton.rect, 0f, 0f, 800f, menu.rankingButton.rect.position.y));
+				UpgradeButtonBar bar = main.levelUpScreenInstance.page.main.levelUpScreen.levelUpPanel.upgradeButtonBar;
+				ScreenRect energy = bar.energyUpgradeButton.page.main.upgradeButton.rect;
+				Assert.True(Within(bar.speedUpgradeButton.page.main.upgradeButton.rect, energy.position.x + energy.size.width, 0f, 800f, 480f));
 			}
-			Assert.True(Within(main.cannotPlayScreenInstance.A.main.mainPage.closeButtonZone.rect, 0f, 0f, 800f, 480f));
+			Assert.True(Within(main.cannotPlayScreenInstance.page.main.mainPage.closeButtonZone.rect, 0f, 0f, 800f, 480f));
 		}
 
-		private static AQ Game(RK root)
+		private static GameScreen Game(RootContext root)
 		{
-			AQ screen = AQ.IK(root, VI.TI.A);
-			screen.IK().H();
+			GameScreen screen = GameScreen.Create(root, InterfaceScreen.Signature.A);
+			screen.GetPage().Setup();
 			return screen;
 		}
 
-		private static SI[] Panels(BQ main)
+		private static Element[] Panels(GameRoot main)
 		{
-			return new SI[] { main.startScreenInstance, main.rankingScreenInstance, main.cannotPlayScreenInstance, main.applicationRatingScreenInstance, main.levelUpScreenInstance, main.shopPanelInstance, main.successPanelInstance, main.freeCoinsPanelInstance, main.friendAddingPanelInstance, main.messagePanelInstance, main.startPushPanelInstance };
+			return new Element[] { main.startScreenInstance, main.rankingScreenInstance, main.cannotPlayScreenInstance, main.applicationRatingScreenInstance, main.levelUpScreenInstance, main.shopPanelInstance, main.successPanelInstance, main.freeCoinsPanelInstance, main.friendAddingPanelInstance, main.messagePanelInstance, main.startPushPanelInstance };
 		}
 
-		private static SI[] Hud(BQ main)
+		private static Element[] Hud(GameRoot main)
 		{
-			GT menu = main.hubScreen.menuBarInstance.A.main;
-			return new SI[] { menu.playerNameTextFieldInstance, menu.rankingButton, menu.freeCoinsButton, menu.shopButton, main.hubScreen.refillEnergyButton, main.hubScreen.refillHealthButton, main.hubScreen.refillTreasureButton };
+			MenuBarRoot menu = main.hubScreen.menuBarInstance.page.main;
+			return new Element[] { menu.playerNameTextFieldInstance, menu.rankingButton, menu.freeCoinsButton, menu.shopButton, main.hubScreen.refillEnergyButton, main.hubScreen.refillHealthButton, main.hubScreen.refillTreasureButton };
 		}
 
-		private static bool[] Shown(SI[] elements)
+		private static bool[] Shown(Element[] elements)
 		{
 			return Array.ConvertAll(elements, element => element.visible);
 		}
@@ -83,47 +83,47 @@ namespace Tests
 		[Fact]
 		public void GamePageBuildsEveryPanelAndHudAndRegistersTheirPages()
 		{
-			RK root = new RK(800f, 600f);
-			BQ main = AQ.IK(root, VI.TI.A).IK().main;
-			Assert.Equal(12, main.IK().D());
-			Assert.Equal(new SI[] { main.startScreenInstance, main.hubScreen }, new[] { main.IK().E(0), main.IK().E(1) });
-			Assert.Subset(new HashSet<WI>(root.pages), new HashSet<WI> { main.startScreenInstance.A, main.hubScreen.menuBarInstance.A, main.rankingScreenInstance.A, main.cannotPlayScreenInstance.A, main.applicationRatingScreenInstance.A, main.levelUpScreenInstance.A, main.shopPanelInstance.A, main.successPanelInstance.A, main.freeCoinsPanelInstance.A, main.friendAddingPanelInstance.A, main.messagePanelInstance.A, main.startPushPanelInstance.A });
-			Assert.Equal(800f, main.rect.ml.A);
+			RootContext root = new RootContext(800f, 600f);
+			GameRoot main = GameScreen.Create(root, InterfaceScreen.Signature.A).GetPage().main;
+			Assert.Equal(12, main.GetManager().GetCount());
+			Assert.Equal(new Element[] { main.startScreenInstance, main.hubScreen }, new[] { main.GetManager().GetChild(0), main.GetManager().GetChild(1) });
+			Assert.Subset(new HashSet<InterfacePage>(root.pages), new HashSet<InterfacePage> { main.startScreenInstance.page, main.hubScreen.menuBarInstance.page, main.rankingScreenInstance.page, main.cannotPlayScreenInstance.page, main.applicationRatingScreenInstance.page, main.levelUpScreenInstance.page, main.shopPanelInstance.page, main.successPanelInstance.page, main.freeCoinsPanelInstance.page, main.friendAddingPanelInstance.page, main.messagePanelInstance.page, main.startPushPanelInstance.page });
+			Assert.Equal(800f, main.rect.size.width);
 		}
 
 		[Fact]
 		public void SetupHidesEveryPanelAndHudGroupAndRunsOnlyOnce()
 		{
-			AQ screen = AQ.IK(new RK(800f, 600f), VI.TI.A);
-			AQ.ZP page = screen.IK();
-			page.H();
-			Assert.All(Panels(page.main), panel => Assert.False(panel.visible || panel.C));
+			GameScreen screen = GameScreen.Create(new RootContext(800f, 600f), InterfaceScreen.Signature.A);
+			GameScreen.Page page = screen.GetPage();
+			page.Setup();
+			Assert.All(Panels(page.main), panel => Assert.False(panel.visible || panel.interactive));
 			Assert.All(Hud(page.main), element => Assert.False(element.visible));
-			foreach(AQ.ZP.WP id in Enum.GetValues(typeof(AQ.ZP.WP)))
+			foreach(GameScreen.Page.PanelId id in Enum.GetValues(typeof(GameScreen.Page.PanelId)))
 			{
-				page.A(id);
+				page.ShowPanel(id);
 			}
-			Assert.All(Panels(page.main), panel => Assert.True(panel.visible && panel.C));
-			Assert.Throws<ArgumentException>(() => page.H());
+			Assert.All(Panels(page.main), panel => Assert.True(panel.visible && panel.interactive));
+			Assert.Throws<ArgumentException>(() => page.Setup());
 		}
 
 		[Fact]
 		public void ShownPanelSlidesInAndTheHudFollowsAtOnce()
 		{
-			AQ screen = Game(new RK(800f, 600f));
-			BQ main = screen.IK().main;
-			screen.IK().A(AQ.ZP.WP.C);
+			GameScreen screen = Game(new RootContext(800f, 600f));
+			GameRoot main = screen.GetPage().main;
+			screen.GetPage().ShowPanel(GameScreen.Page.PanelId.C);
 			Assert.Equal(new[] { true, true, true, true, false, false, false }, Shown(Hud(main)));
-			screen.YC(0.15f);
-			Assert.Equal(400f, main.cannotPlayScreenInstance.rect.mk.av, 3);
-			screen.YC(0.2f);
-			Assert.Equal(0f, main.cannotPlayScreenInstance.rect.mk.av);
+			screen.Frame(0.15f);
+			Assert.Equal(400f, main.cannotPlayScreenInstance.rect.position.x, 3);
+			screen.Frame(0.2f);
+			Assert.Equal(0f, main.cannotPlayScreenInstance.rect.position.x);
 			// Only the start screen, cannot-play and success panels keep the name field and the menu.
-			foreach(AQ.ZP.WP id in Enum.GetValues(typeof(AQ.ZP.WP)))
+			foreach(GameScreen.Page.PanelId id in Enum.GetValues(typeof(GameScreen.Page.PanelId)))
 			{
-				screen.IK().A(id);
-				screen.YC(0.4f);
-				bool kept = id == AQ.ZP.WP.A || id == AQ.ZP.WP.C || id == AQ.ZP.WP.G;
+				screen.GetPage().ShowPanel(id);
+				screen.Frame(0.4f);
+				bool kept = id == GameScreen.Page.PanelId.A || id == GameScreen.Page.PanelId.C || id == GameScreen.Page.PanelId.G;
 				Assert.Equal(new[] { kept, kept, kept, kept, false, false, false }, Shown(Hud(main)));
 			}
 		}
@@ -131,18 +131,18 @@ namespace Tests
 		[Fact]
 		public void HiddenPanelSlidesOutThenHidesAndCallsBackAndTheHudCanBeHidden()
 		{
-			AQ screen = Game(new RK(800f, 600f));
-			AQ.ZP page = screen.IK();
-			page.A(AQ.ZP.WP.G);
-			screen.YC(0.4f);
+			GameScreen screen = Game(new RootContext(800f, 600f));
+			GameScreen.Page page = screen.GetPage();
+			page.ShowPanel(GameScreen.Page.PanelId.G);
+			screen.Frame(0.4f);
 			int calls = 0;
-			page.A(AQ.ZP.WP.G, () => calls++);
-			page.A();
+			page.HidePanel(GameScreen.Page.PanelId.G, () => calls++);
+			page.HideHud();
 			Assert.True(page.main.successPanelInstance.visible);
-			Assert.False(page.main.successPanelInstance.C);
-			screen.YC(0.15f);
-			Assert.Equal(-400f, page.main.successPanelInstance.rect.mk.av, 3);
-			screen.YC(0.2f);
+			Assert.False(page.main.successPanelInstance.interactive);
+			screen.Frame(0.15f);
+			Assert.Equal(-400f, page.main.successPanelInstance.rect.position.x, 3);
+			screen.Frame(0.2f);
 			Assert.Equal(1, calls);
 			Assert.False(page.main.successPanelInstance.visible);
 			Assert.All(Hud(page.main), element => Assert.False(element.visible));
@@ -151,17 +151,17 @@ namespace Tests
 		[Fact]
 		public void PanelWithNoRegisteredAnimationNeverCallsOnShownAndHidesAtOnce()
 		{
-			AQ screen = Game(new RK(800f, 600f));
-			OQ shop = screen.IK().main.shopPanelInstance;
-			shop.IK(ZPB.A(16662), null);
-			shop.IK(ZPB.A(16635), null);
-			screen.IK().A(AQ.ZP.WP.F);
-			screen.YC(0.1f);
+			GameScreen screen = Game(new RootContext(800f, 600f));
+			ShopHost shop = screen.GetPage().main.shopPanelInstance;
+			shop.AddAnimation(ZPB.A(16662), null);
+			shop.AddAnimation(ZPB.A(16635), null);
+			screen.GetPage().ShowPanel(GameScreen.Page.PanelId.F);
+			screen.Frame(0.1f);
 			// The shop panel's onShown would have started sliding the shop's title in from above.
-			Assert.Equal(0f, shop.A.main.shopPanel.shopTitle.rect.mk.aw);
-			Assert.Equal(0f, shop.rect.mk.av);
+			Assert.Equal(0f, shop.page.main.shopPanel.shopTitle.rect.position.y);
+			Assert.Equal(0f, shop.rect.position.x);
 			int calls = 0;
-			screen.IK().A(AQ.ZP.WP.F, () => calls++);
+			screen.GetPage().HidePanel(GameScreen.Page.PanelId.F, () => calls++);
 			Assert.Equal(1, calls);
 			Assert.False(shop.visible);
 		}

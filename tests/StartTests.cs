@@ -19,7 +19,7 @@ namespace Tests
 
 		private readonly AndroidPhone phone = new AndroidPhone(NativeReceiver.ObjectName, NativeReceiver.MethodName);
 
-		private readonly Engine engine = new Engine(new RK(800f, 480f));
+		private readonly Engine engine = new Engine(new RootContext(800f, 480f));
 
 		private GameStart start;
 
@@ -59,10 +59,10 @@ namespace Tests
 			this.start.assets = new Assets(this.engine);
 			this.Frames(6);
 			GameStart.settingsFile = shipped;
-			if (!BX.anz)
+			if (!DebugMode.enabled)
 			{
 				Assert.True(this.Main().startPushPanelInstance.visible && !this.Main().startScreenInstance.visible);
-				this.Tap(this.Main().startPushPanelInstance.A.main.bg);
+				this.Tap(this.Main().startPushPanelInstance.page.main.bg);
 				this.Frames(10);
 				Assert.True(this.Main().startScreenInstance.visible && !this.Main().startPushPanelInstance.visible);
 			}
@@ -71,11 +71,11 @@ namespace Tests
 		/// <summary>Opens the shop and taps its first item; gives the title of the result popup.</summary>
 		private string BuyFirstItem()
 		{
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-			HU.GU shop = this.Main().shopPanelInstance.A;
-			this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
+			ShopScreen.Page shop = this.Main().shopPanelInstance.page;
+			this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.GetManager().GetChild(0));
 			Assert.True(shop.main.buyResultPopup.visible);
-			return shop.no.B(ZPB.A(20996));
+			return shop.texts.Get(ZPB.A(20996));
 		}
 
 		/// <summary>An address on this machine where nothing listens.</summary>
@@ -96,33 +96,33 @@ namespace Tests
 			}
 		}
 
-		private void Tap(SI element, int frames = 10)
+		private void Tap(Element element, int frames = 10)
 		{
-			float x = element.rect.mk.av + element.rect.ml.A / 2f;
-			float y = element.rect.mk.aw + element.rect.ml.B / 2f;
+			float x = element.rect.position.x + element.rect.size.width / 2f;
+			float y = element.rect.position.y + element.rect.size.height / 2f;
 			this.start.root.Touch(x, y, false);
 			this.start.root.Touch(x, y, true);
 			this.Frames(frames);
 		}
 
-		private BQ Main()
+		private GameRoot Main()
 		{
-			return this.start.game.IK().main;
+			return this.start.game.GetPage().main;
 		}
 
 		[Fact]
 		public void Start_ConnectsBridgeBillingScreensAndWorld()
 		{
 			// The store is asked with the check address and the player, and its typed answer reaches the bridge billing.
-			BOB init = (BOB)this.phone.Received.First((message) => message is BOB);
-			Assert.Equal(new[] { "http://127.0.0.1:8765/check", "Player", "default" }, new[] { init.bzm, init.bzn, init.C });
+			CommoditySetup init = (CommoditySetup)this.phone.Received.First((message) => message is CommoditySetup);
+			Assert.Equal(new[] { "http://127.0.0.1:8765/check", "Player", "default" }, new[] { init.transactionCheckUrl, init.extra1, init.extra2 });
 			Assert.Contains("ShopController: product costume1 2.99" + ZPB.A(42716), this.log);
-			Assert.Contains(this.phone.Received, (message) => message is UNB);
+			Assert.Contains(this.phone.Received, (message) => message is StartupPing);
 			Assert.Contains(this.engine.scene.drawn, (drawn) => drawn.mesh.name == ZPB.A(25507));
 			// A listener taken off the bridge hears no more.
 			int heard = this.log.Count;
-			this.start.bridge.DK(typeof(HOB), (MNB)this.start.billing);
-			HOB check = new HOB();
+			this.start.bridge.RemoveListener(typeof(TransactionCheckResult), (BridgeListener)this.start.billing);
+			TransactionCheckResult check = new TransactionCheckResult();
 			this.phone.Answer(check);
 			Assert.Equal(heard, this.log.Count);
 		}
@@ -132,8 +132,8 @@ namespace Tests
 		{
 			this.Begin("bridge=ios");
 			Assert.Equal("Purchase failed: " + ZPB.A(43773), this.BuyFirstItem());
-			Assert.Contains(this.phone.Received, (message) => message is DOB);
-			Assert.True(this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
+			Assert.Contains(this.phone.Received, (message) => message is PurchaseRequest);
+			Assert.True(this.Main().freeCoinsPanelInstance.page.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
 		}
 
 		[Fact]
@@ -148,53 +148,53 @@ namespace Tests
 			{
 				writer.Write(value);
 			}
-			this.start.channel.B(new NC(request.ToArray()));
+			this.start.channel.Send(new ChannelRequest(request.ToArray()));
 			Assert.Equal("ShopController: product energy5 0.49 EUR", this.log.Last());
 		}
 
-		private static string Text(SI label)
+		private static string Text(Element label)
 		{
-			return ((DL)label.elementVisual).A(label);
+			return ((TextVisual)label.elementVisual).GetShownText(label);
 		}
 
 		[Fact]
 		public void Ranking_OpensInTheStartScreensPlaceWithThePlayersEntryScrollsAndGoesBack()
 		{
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.rankingButton);
 			Assert.True(this.Main().rankingScreenInstance.visible);
-			SI entry = this.Main().rankingScreenInstance.A.main.rankingScreen.sheet.scoreListClipper.scoreListScroller.IK().E(0).IK().E(0);
-			Assert.Equal(new[] { "1", "Player", "0" }, new[] { ((YEB)entry.elementVisual).A(0), ((YEB)entry.elementVisual).A(1), ((YEB)entry.elementVisual).A(2) });
-			Assert.False(this.Main().startScreenInstance.visible || this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
-			RankingRoot ranking = this.Main().rankingScreenInstance.A.main;
-			SI firstRow = ranking.rankingScreen.sheet.scoreListClipper.scoreListScroller.IK().E(0);
-			float top = firstRow.rect.mk.aw;
-			this.Tap(ranking.rankingScreen.sheet.IK().E(1));
-			Assert.Equal(top - 50f, firstRow.rect.mk.aw);
+			Element entry = this.Main().rankingScreenInstance.page.main.rankingScreen.sheet.scoreListClipper.scoreListScroller.GetManager().GetChild(0).GetManager().GetChild(0);
+			Assert.Equal(new[] { "1", "Player", "0" }, new[] { ((ThreeLabelVisual)entry.elementVisual).GetLabelText(0), ((ThreeLabelVisual)entry.elementVisual).GetLabelText(1), ((ThreeLabelVisual)entry.elementVisual).GetLabelText(2) });
+			Assert.False(this.Main().startScreenInstance.visible || this.Main().hubScreen.menuBarInstance.page.main.shopButton.visible);
+			RankingRoot ranking = this.Main().rankingScreenInstance.page.main;
+			Element firstRow = ranking.rankingScreen.sheet.scoreListClipper.scoreListScroller.GetManager().GetChild(0);
+			float top = firstRow.rect.position.y;
+			this.Tap(ranking.rankingScreen.sheet.GetManager().GetChild(1));
+			Assert.Equal(top - 50f, firstRow.rect.position.y);
 			this.Tap(ranking.backButton);
 			Assert.False(this.Main().rankingScreenInstance.visible);
-			Assert.True(this.Main().startScreenInstance.visible && this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton, 1);
+			Assert.True(this.Main().startScreenInstance.visible && this.Main().hubScreen.menuBarInstance.page.main.shopButton.visible);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.rankingButton, 1);
 			this.Tap(ranking.backButton);
-			Assert.True(this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
+			Assert.True(this.Main().hubScreen.menuBarInstance.page.main.shopButton.visible);
 		}
 
 		[Fact]
 		public void Shop_TabThenItem_BuysThroughTheStoreWhichAnswersUnpaid()
 		{
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-			HU.GU shop = this.Main().shopPanelInstance.A;
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
+			ShopScreen.Page shop = this.Main().shopPanelInstance.page;
 			Assert.True(this.Main().shopPanelInstance.visible);
 			Assert.False(this.Main().startScreenInstance.visible);
 			ShopItemsBackground list = shop.main.shopPanel.shopItemsList.itemsBg;
-			Assert.Equal("energy5 0.49", Text(list.itemsContainer.IK().E(0).IK().E(1)));
-			Assert.Equal("1", Text(shop.main.shopPanel.thumbsPanel.costumesButton.affordableCostumesIcon.IK().E(0)));
-			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(2));
-			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(3));
+			Assert.Equal("energy5 0.49", Text(list.itemsContainer.GetManager().GetChild(0).GetManager().GetChild(1)));
+			Assert.Equal("1", Text(shop.main.shopPanel.thumbsPanel.costumesButton.affordableCostumesIcon.GetManager().GetChild(0)));
+			this.Tap(shop.main.shopPanel.thumbsPanel.GetManager().GetChild(2));
+			this.Tap(shop.main.shopPanel.thumbsPanel.GetManager().GetChild(3));
 			Assert.Equal(DisplayableShopItemCategory.GEMS, list.category);
-			this.Tap(list.itemsContainer.IK().E(0));
-			Assert.Contains(this.phone.Received, (message) => message is DOB && ((DOB)message).bzs == "gems50");
+			this.Tap(list.itemsContainer.GetManager().GetChild(0));
+			Assert.Contains(this.phone.Received, (message) => message is PurchaseRequest && ((PurchaseRequest)message).requestedProductId == "gems50");
 			Assert.True(shop.main.buyResultPopup.visible);
-			Assert.StartsWith("Purchase failed", shop.no.B(ZPB.A(20996)));
+			Assert.StartsWith("Purchase failed", shop.texts.Get(ZPB.A(20996)));
 		}
 
 		[Fact]
@@ -211,17 +211,17 @@ namespace Tests
 			AppStore.Pays = true;
 			try
 			{
-				this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-				HU.GU shop = this.Main().shopPanelInstance.A;
+				this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
+				ShopScreen.Page shop = this.Main().shopPanelInstance.page;
 				this.Tap(shop.main.shopPanel.thumbsPanel.costumesButton);
-				SI costume = shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0);
+				Element costume = shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.GetManager().GetChild(0);
 				this.Tap(costume);
 				// Paid, but the game server does not confirm it.
-				Assert.Equal("Purchase failed: " + ZPB.A(42867), shop.no.B(ZPB.A(20996)));
+				Assert.Equal("Purchase failed: " + ZPB.A(42867), shop.texts.Get(ZPB.A(20996)));
 				this.Tap(shop.main.buyResultPopup.closeButton);
 				GameServer.Confirms = true;
 				this.Tap(costume);
-				Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
+				Assert.Equal("Purchased", shop.texts.Get(ZPB.A(20996)));
 				// The costume changes the player's model: its id is the model name, the digit the variant.
 				Assert.Equal(new[] { "costume" + ZPB.A(25449), " variant 1" }, new[] { this.engine.scene.models.Last().name, this.engine.scene.models.Last().variant });
 			}
@@ -236,28 +236,28 @@ namespace Tests
 		public void PluginBilling_InitialisesOnceAndATappedItemIsInFlightUntilTheUnpaidAnswer()
 		{
 			this.Begin("billing=plugin");
-			this.start.billing.VE("https://other", new System.Collections.Generic.List<NHB>(), "", "");
+			this.start.billing.Init("https://other", new System.Collections.Generic.List<BillingProduct>(), "", "");
 			Assert.Equal(new[] { "setTransactionCheckServiceURL(http://127.0.0.1:8765/check" + ZPB.A(43788) + ")", "initializeInAppPurchaseService()" }, this.phone.Plugins.Where((call) => call.StartsWith("setTrans") || call.StartsWith("init")));
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-			HU.GU shop = this.Main().shopPanelInstance.A;
-			SI row = shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0);
-			float x = row.rect.mk.av + 10f;
-			float y = row.rect.mk.aw + 10f;
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
+			ShopScreen.Page shop = this.Main().shopPanelInstance.page;
+			Element row = shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.GetManager().GetChild(0);
+			float x = row.rect.position.x + 10f;
+			float y = row.rect.position.y + 10f;
 			this.start.root.Touch(x, y, false);
 			this.start.root.Touch(x, y, false);
 			Assert.Equal("purchaseProduct(energy5)", Assert.Single(this.phone.Plugins, (call) => call.StartsWith("purchase")));
 			// A purchase asked for while one is in flight is refused.
-			this.start.billing.BK("coins100");
-			Assert.Equal("Purchase failed: " + ZPB.A(43847), shop.no.B(ZPB.A(20996)));
+			this.start.billing.Buy("coins100");
+			Assert.Equal("Purchase failed: " + ZPB.A(43847), shop.texts.Get(ZPB.A(20996)));
 			this.Frames(1);
-			Assert.Equal("Purchase failed: payment declined for energy5", shop.no.B(ZPB.A(20996)));
+			Assert.Equal("Purchase failed: payment declined for energy5", shop.texts.Get(ZPB.A(20996)));
 			this.Tap(shop.main.buyResultPopup.closeButton);
 			AppStore.Pays = true;
-			this.Tap(shop.main.shopPanel.thumbsPanel.IK().E(2));
-			this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
-			Assert.Equal("Purchased", shop.no.B(ZPB.A(20996)));
+			this.Tap(shop.main.shopPanel.thumbsPanel.GetManager().GetChild(2));
+			this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.GetManager().GetChild(0));
+			Assert.Equal("Purchased", shop.texts.Get(ZPB.A(20996)));
 			// The coins item grants its amount, which the shop's coins figure shows.
-			Assert.Equal("100", Text(shop.main.shopPanel.IK().E(2)));
+			Assert.Equal("100", Text(shop.main.shopPanel.GetManager().GetChild(2)));
 		}
 
 		[Fact]
@@ -266,7 +266,7 @@ namespace Tests
 			this.Begin("billing=none");
 			Assert.Contains("ShopController: store not available: " + ZPB.A(42666), this.log);
 			Assert.Equal("Purchase failed: " + ZPB.A(42687), this.BuyFirstItem());
-			Assert.DoesNotContain(this.phone.Received, (message) => message is DOB);
+			Assert.DoesNotContain(this.phone.Received, (message) => message is PurchaseRequest);
 		}
 
 		[Fact]
@@ -314,12 +314,12 @@ namespace Tests
 				this.Begin("serverUrl=" + url);
 				AppStore.Pays = true;
 				Assert.Contains("503", this.BuyFirstItem());
-				HU.GU shop = this.Main().shopPanelInstance.A;
+				ShopScreen.Page shop = this.Main().shopPanelInstance.page;
 				for (int i = 0; i < 2; i++)
 				{
 					this.Tap(shop.main.buyResultPopup.closeButton);
-					this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.IK().E(0));
-					this.AssertUnreadable(shop.no.B(ZPB.A(20996)));
+					this.Tap(shop.main.shopPanel.shopItemsList.itemsBg.itemsContainer.GetManager().GetChild(0));
+					this.AssertUnreadable(shop.texts.Get(ZPB.A(20996)));
 				}
 			}
 			finally
@@ -331,17 +331,17 @@ namespace Tests
 		[Fact]
 		public void FreeCoins_ShowsItsContentWhoseButtonsReachTheControllersAndFriendAddingShowsTheName()
 		{
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.freeCoinsButton);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.freeCoinsButton);
 			Assert.False(this.Main().startScreenInstance.visible);
-			HO content = this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanel;
+			FreeCoinsContentPanel content = this.Main().freeCoinsPanelInstance.page.main.freeCoinsScreen.freeCoinsPanel.contentPanel;
 			Assert.True(content.visible && content.missionsGroup.visible);
-			Assert.False(content.missionsNoNetworkGroup.visible || this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
-			MessagePanel message = this.Main().messagePanelInstance.A.main.messagePanel.panel;
-			foreach (SI button in new SI[] { content.addFriendGroup.addFriendButton, content.likeFacebookGroup.facebookButtonInstance.A.main.facebookButton.facebookLogo })
+			Assert.False(content.missionsNoNetworkGroup.visible || this.Main().freeCoinsPanelInstance.page.main.freeCoinsScreen.freeCoinsPanel.contentPanelIOS.visible);
+			MessagePanel message = this.Main().messagePanelInstance.page.main.messagePanel.panel;
+			foreach (Element button in new Element[] { content.addFriendGroup.addFriendButton, content.likeFacebookGroup.facebookButtonInstance.page.main.facebookButton.facebookLogo })
 			{
 				this.Tap(button);
 				Assert.True(this.Main().messagePanelInstance.visible);
-				Assert.Equal(FacebookButtonController.SignInRefused, Text(message.IK().E(1)));
+				Assert.Equal(FacebookButtonController.SignInRefused, Text(message.GetManager().GetChild(1)));
 				this.Tap(message.okButton);
 				Assert.False(this.Main().messagePanelInstance.visible);
 				Assert.True(this.Main().freeCoinsPanelInstance.visible);
@@ -349,40 +349,40 @@ namespace Tests
 			this.Tap(content.missionsGroup.addFriendButton);
 			this.start.root.Text("Ann");
 			this.Frames(1);
-			AP popup = this.Main().friendAddingPanelInstance.A.main.friendAddingResultPopup;
-			Assert.Equal("Ann", Text(popup.IK().E(0)));
+			FriendAddingResultPopup popup = this.Main().friendAddingPanelInstance.page.main.friendAddingResultPopup;
+			Assert.Equal("Ann", Text(popup.GetManager().GetChild(0)));
 			this.Tap(popup.okButton);
 			Assert.False(popup.visible);
-			this.Tap(this.Main().friendAddingPanelInstance.A.main.friendAddingScreen.panel.backButton);
+			this.Tap(this.Main().friendAddingPanelInstance.page.main.friendAddingScreen.panel.backButton);
 			Assert.True(this.Main().startScreenInstance.visible && !this.Main().friendAddingPanelInstance.visible);
 		}
 
 		[Fact]
 		public void BackAndPlayButtons_LeaveFreeCoinsAndShop()
 		{
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.freeCoinsButton);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.freeCoinsButton);
 			Assert.True(this.Main().freeCoinsPanelInstance.visible);
-			this.Tap(this.Main().freeCoinsPanelInstance.A.main.freeCoinsScreen.freeCoinsPanel.backButton);
+			this.Tap(this.Main().freeCoinsPanelInstance.page.main.freeCoinsScreen.freeCoinsPanel.backButton);
 			this.Frames(10);
 			Assert.False(this.Main().freeCoinsPanelInstance.visible);
-			this.Tap(this.Main().startScreenInstance.A.main.startScreen.resumeButton);
+			this.Tap(this.Main().startScreenInstance.page.main.startScreen.resumeButton);
 			Assert.False(this.Main().startScreenInstance.visible);
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-			this.Tap(this.Main().shopPanelInstance.A.main.backButton);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
+			this.Tap(this.Main().shopPanelInstance.page.main.backButton);
 			this.Frames(10);
 			Assert.False(this.Main().shopPanelInstance.visible);
 			Assert.True(this.Main().startScreenInstance.visible);
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
-			this.Tap(this.Main().shopPanelInstance.A.main.playButton);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
+			this.Tap(this.Main().shopPanelInstance.page.main.playButton);
 			this.Frames(10);
 			Assert.False(this.Main().shopPanelInstance.visible || this.Main().startScreenInstance.visible);
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.shopButton);
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.shopButton);
 			Assert.True(this.Main().shopPanelInstance.visible);
 		}
 
-		private KY Player()
+		private PlayerState Player()
 		{
-			return this.start.state.cft();
+			return this.start.state.GetPlayer();
 		}
 
 		private Model PlayerModel()
@@ -392,7 +392,7 @@ namespace Tests
 
 		private void Resume()
 		{
-			this.Tap(this.Main().startScreenInstance.A.main.startScreen.resumeButton);
+			this.Tap(this.Main().startScreenInstance.page.main.startScreen.resumeButton);
 		}
 
 		/// <summary>Runs frames until the level success shows (at most 10 s), then taps its next-level button.</summary>
@@ -402,9 +402,9 @@ namespace Tests
 			{
 				this.Frames(1);
 			}
-			Assert.Equal(0f, this.PlayerModel().placement.jo.bk);
+			Assert.Equal(0f, this.PlayerModel().placement.position.x);
 			this.Frames(10);
-			this.Tap(this.Main().successPanelInstance.A.main.levelSuccessScreen.levelSuccessPanel.nextLevelButton);
+			this.Tap(this.Main().successPanelInstance.page.main.levelSuccessScreen.levelSuccessPanel.nextLevelButton);
 			Assert.True(this.Main().levelUpScreenInstance.visible);
 		}
 
@@ -419,29 +419,29 @@ namespace Tests
 			Assert.False(this.Main().startScreenInstance.visible);
 			this.Frames(10);
 			Assert.Contains("on screen", this.engine.scene.Describe().Split('\n').Last((line) => line.StartsWith("model")));
-			Assert.InRange(this.Player().cfq().y, 1.5f, 2.5f);
+			Assert.InRange(this.Player().GetProgress().y, 1.5f, 2.5f);
 			this.Frames(100);
 			Assert.True(board.uvUploads > uploads);
-			Assert.Equal(11f, this.Player().cfq().y);
+			Assert.Equal(11f, this.Player().GetProgress().y);
 			Assert.True(this.Main().successPanelInstance.visible);
 			Assert.Equal(1, this.start.hub.levels);
-			Assert.NotEqual(0f, this.PlayerModel().placement.jo.bk);
+			Assert.NotEqual(0f, this.PlayerModel().placement.position.x);
 		}
 
 		[Fact]
 		public void Run_PausesUnderAPanelAndGoesOnWithoutAnotherEnergy()
 		{
 			this.Resume();
-			this.Tap(this.Main().hubScreen.menuBarInstance.A.main.rankingButton);
-			float row = this.Player().cfq().y;
-			float far = this.engine.scene.camera.I().bm;
+			this.Tap(this.Main().hubScreen.menuBarInstance.page.main.rankingButton);
+			float row = this.Player().GetProgress().y;
+			float far = this.engine.scene.camera.GetPosition().z;
 			this.Frames(20);
-			Assert.Equal(row, this.Player().cfq().y);
-			Assert.True(this.engine.scene.camera.I().bm < far);
-			this.Tap(this.Main().rankingScreenInstance.A.main.backButton);
+			Assert.Equal(row, this.Player().GetProgress().y);
+			Assert.True(this.engine.scene.camera.GetPosition().z < far);
+			this.Tap(this.Main().rankingScreenInstance.page.main.backButton);
 			this.Resume();
 			Assert.Equal(HubController.Full - 1, this.start.hub.energy);
-			Assert.True(this.Player().cfq().y > row);
+			Assert.True(this.Player().GetProgress().y > row);
 		}
 
 		[Fact]
@@ -450,16 +450,16 @@ namespace Tests
 			this.Begin("runSpeed=22");
 			this.Resume();
 			this.FinishLevel();
-			this.Tap(this.Main().levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar.speedUpgradeButton.A.main.upgradeButton.icon);
-			Assert.Equal(22f + QY.SpeedStep, this.start.state.speed);
+			this.Tap(this.Main().levelUpScreenInstance.page.main.levelUpScreen.levelUpPanel.upgradeButtonBar.speedUpgradeButton.page.main.upgradeButton.icon);
+			Assert.Equal(22f + GameplayState.SpeedStep, this.start.state.speed);
 			Assert.True(this.Main().applicationRatingScreenInstance.visible);
-			this.Tap(this.Main().applicationRatingScreenInstance.A.main.applicationRatingScreen.panel.neverButton);
+			this.Tap(this.Main().applicationRatingScreenInstance.page.main.applicationRatingScreen.panel.neverButton);
 			this.Frames(10);
 			Assert.True(this.Main().startScreenInstance.visible);
 			this.Resume();
 			Assert.Equal(HubController.Full - 2, this.start.hub.energy);
 			this.FinishLevel();
-			this.Tap(this.Main().levelUpScreenInstance.A.main.levelUpScreen.levelUpPanel.upgradeButtonBar.energyUpgradeButton.A.main.upgradeButton.icon);
+			this.Tap(this.Main().levelUpScreenInstance.page.main.levelUpScreen.levelUpPanel.upgradeButtonBar.energyUpgradeButton.page.main.upgradeButton.icon);
 			this.Frames(10);
 			Assert.Equal(HubController.Full - 1, this.start.hub.energy);
 			Assert.False(this.Main().applicationRatingScreenInstance.visible);
@@ -472,9 +472,9 @@ namespace Tests
 			// Closed at once, the message over the cannot-play panel gives back the menu it was hiding.
 			this.start.hub.energy = 0;
 			this.Resume();
-			this.Tap(this.Main().cannotPlayScreenInstance.A.main.fbLoginEnvelope, 1);
-			this.Tap(this.Main().messagePanelInstance.A.main.messagePanel.panel.okButton);
-			Assert.True(this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
+			this.Tap(this.Main().cannotPlayScreenInstance.page.main.fbLoginEnvelope, 1);
+			this.Tap(this.Main().messagePanelInstance.page.main.messagePanel.panel.okButton);
+			Assert.True(this.Main().hubScreen.menuBarInstance.page.main.shopButton.visible);
 			this.Begin("debug=true");
 			this.start.hub.energy = 0;
 			this.Frames(30);
@@ -482,15 +482,15 @@ namespace Tests
 			Assert.False(this.Main().startPushPanelInstance.visible);
 			Assert.True(this.Main().cannotPlayScreenInstance.visible);
 			// The envelope's message shows over the panel and presses its own OK; the panel's menu comes back.
-			this.Tap(this.Main().cannotPlayScreenInstance.A.main.fbLoginEnvelope);
+			this.Tap(this.Main().cannotPlayScreenInstance.page.main.fbLoginEnvelope);
 			this.Frames(10);
-			Assert.Equal(FacebookButtonController.SignInRefused, this.Main().messagePanelInstance.A.no.B("message"));
+			Assert.Equal(FacebookButtonController.SignInRefused, this.Main().messagePanelInstance.page.texts.Get("message"));
 			Assert.False(this.Main().messagePanelInstance.visible);
 			Assert.True(this.Main().cannotPlayScreenInstance.visible);
-			Assert.True(this.Main().hubScreen.menuBarInstance.A.main.shopButton.visible);
-			this.Tap(this.Main().cannotPlayScreenInstance.A.main.mainPage.closeButtonZone);
+			Assert.True(this.Main().hubScreen.menuBarInstance.page.main.shopButton.visible);
+			this.Tap(this.Main().cannotPlayScreenInstance.page.main.mainPage.closeButtonZone);
 			Assert.True(this.Main().hubScreen.refillEnergyButton.visible);
-			this.start.root.Touch(this.Main().hubScreen.refillEnergyButton.rect.mk.av + 5f, this.Main().hubScreen.refillEnergyButton.rect.mk.aw + 5f, false);
+			this.start.root.Touch(this.Main().hubScreen.refillEnergyButton.rect.position.x + 5f, this.Main().hubScreen.refillEnergyButton.rect.position.y + 5f, false);
 			Assert.Equal(HubController.Full, this.start.hub.energy);
 			// Resume, then the level success, level-up and rating press themselves on.
 			this.Frames(60);
@@ -500,23 +500,23 @@ namespace Tests
 		[Fact]
 		public void SpeedPage_TapAndKeyFlapDuringARunAndTheSlowDownKeyDropsTheSpeed()
 		{
-			this.start.root.Key(YD.O);
+			this.start.root.Key(InputKey.O);
 			Assert.False(this.Player().raised);
 			this.Resume();
-			E level = this.PlayerModel().placement.jp;
+			Rotation level = this.PlayerModel().placement.rotation;
 			this.start.root.Touch(100f, 100f, false);
 			Assert.True(this.Player().raised);
 			this.Frames(5);
-			Assert.NotEqual(level, this.PlayerModel().placement.jp);
+			Assert.NotEqual(level, this.PlayerModel().placement.rotation);
 			this.Frames(6);
 			Assert.False(this.Player().raised);
-			this.start.root.Key(YD.O);
+			this.start.root.Key(InputKey.O);
 			Assert.True(this.Player().raised);
-			this.start.root.Key(YD.E);
-			this.start.root.Key(YD.E);
-			this.start.root.Key(YD.E);
-			this.start.root.Key(YD.E);
-			Assert.Equal(QY.SpeedStep, this.start.state.speed);
+			this.start.root.Key(InputKey.E);
+			this.start.root.Key(InputKey.E);
+			this.start.root.Key(InputKey.E);
+			this.start.root.Key(InputKey.E);
+			Assert.Equal(GameplayState.SpeedStep, this.start.state.speed);
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace Phone
 	public sealed class AndroidPhone
 	{
 		/// <summary>Every message the program sent, in order.</summary>
-		public readonly List<FOB> Received = new List<FOB>();
+		public readonly List<OutgoingMessage> Received = new List<OutgoingMessage>();
 
 		/// <summary>Every plugin entry point called, as "entry(value)", in order: the kept settings.</summary>
 		public readonly List<string> Plugins = new List<string>();
@@ -53,24 +53,24 @@ namespace Phone
 		public void Message(string text)
 		{
 			BinaryReader reader = new BinaryReader(new MemoryStream(Convert.FromBase64String(text)));
-			FOB message = new Q().ccb().A<ROB>(reader).cad;
+			OutgoingMessage message = new SerializerFactory().CreateReader().Read<OutgoingEnvelope>(reader).message;
 			this.Received.Add(message);
-			if (message is BOB)
+			if (message is CommoditySetup)
 			{
-				HOB check = new HOB();
-				check.bzy = AppStore.Check(((BOB)message).bzm);
+				TransactionCheckResult check = new TransactionCheckResult();
+				check.valid = AppStore.Check(((CommoditySetup)message).transactionCheckUrl);
 				this.Answer(check);
 			}
-			else if (message is DOB)
+			else if (message is PurchaseRequest)
 			{
-				string productId = ((DOB)message).bzs;
+				string productId = ((PurchaseRequest)message).requestedProductId;
 				string error;
-				EOB result = new EOB();
-				result.bzt = productId;
-				result.bzv = AppStore.Buy(productId, out error);
-				result.bzu = result.bzv != 0;
-				JOB results = new JOB();
-				results.bzz = new List<EOB> { result };
+				PurchaseResult result = new PurchaseResult();
+				result.productId = productId;
+				result.transactionId = AppStore.Buy(productId, out error);
+				result.success = result.transactionId != 0;
+				VerifyResult results = new VerifyResult();
+				results.results = new List<PurchaseResult> { result };
 				this.Answer(results);
 			}
 		}
@@ -105,12 +105,12 @@ namespace Phone
 		}
 
 		/// <summary>Sends a typed result as a Base64 LOB envelope.</summary>
-		public void Answer(KOB message)
+		public void Answer(IncomingMessage message)
 		{
-			LOB envelope = new LOB();
-			envelope.caa = message;
+			IncomingEnvelope envelope = new IncomingEnvelope();
+			envelope.message = message;
 			MemoryStream stream = new MemoryStream();
-			new Q().A().A(envelope, new BinaryWriter(stream));
+			new SerializerFactory().CreateWriter().Write(envelope, new BinaryWriter(stream));
 			this.Send(Convert.ToBase64String(stream.ToArray()));
 		}
 

@@ -58,9 +58,9 @@ namespace Phone
 				return answer.ToArray();
 			}
 			writer.Write(0);
-			EHB result = new EHB();
-			result.bpb = Confirms && AppStore.IsPaid(transaction);
-			new Q().A().A(result, writer);
+			PurchaseConfirmation result = new PurchaseConfirmation();
+			result.confirmed = Confirms && AppStore.IsPaid(transaction);
+			new SerializerFactory().CreateWriter().Write(result, writer);
 			return answer.ToArray();
 		}
 	}

@@ -36,7 +36,7 @@ namespace Phone
 			}
 			library = NativeLibrary.Load(Path.Combine(Path.GetDirectoryName(typeof(IosNative).Assembly.Location), "libphone.so"));
 			Marshal.GetDelegateForFunctionPointer<Register>(NativeLibrary.GetExport(library, "phone_register"))(handler);
-			NativeLibrary.SetDllImportResolver(typeof(SOB).Assembly, (name, assembly, path) => name == "__Internal" ? library : IntPtr.Zero);
+			NativeLibrary.SetDllImportResolver(typeof(IosSender).Assembly, (name, assembly, path) => name == "__Internal" ? library : IntPtr.Zero);
 		}
 
 		private static void Forward(string entry, string value)

@@ -4,9 +4,9 @@ using A;
 
 namespace Renderer
 {
-	public sealed class Assets : MKB, OKB, MI
+	public sealed class Assets : GameAssets, AssetLibrary, SpriteAtlas
 	{
-		public sealed class Definition : LG
+		public sealed class Definition : ModelDefinition
 		{
 			public readonly string name;
 
@@ -16,11 +16,11 @@ namespace Renderer
 			}
 		}
 
-		public sealed class Material : SF
+		public sealed class Material : MaterialSource
 		{
-			public readonly VF material;
+			public readonly MaterialDescription material;
 
-			public Material(VF material)
+			public Material(MaterialDescription material)
 			{
 				this.material = material;
 			}
@@ -33,7 +33,7 @@ namespace Renderer
 			_engine = engine;
 		}
 
-		public OKB buh
+		public AssetLibrary library
 		{
 			get
 			{
@@ -41,40 +41,40 @@ namespace Renderer
 			}
 		}
 
-		public J cjj()
+		public ModelFactory GetModelFactory()
 		{
 			return _engine;
 		}
 
-		public SF A(VF material)
+		public MaterialSource CreateSource(MaterialDescription material)
 		{
 			return new Material(material);
 		}
 
-		public LG NK(string name)
+		public ModelDefinition GetModel(string name)
 		{
 			return new Definition(name);
 		}
 
-		public AJ LK(string name)
+		public Sprite GetTexture(string name)
 		{
-			return B(name);
+			return GetSprite(name);
 		}
 
-		public MI IK()
+		public SpriteAtlas GetVariantAtlas()
 		{
 			return this;
 		}
 
-		string MI.A()
+		string SpriteAtlas.GetName()
 		{
 			return "textures";
 		}
 
 		/// <summary>A blank 256x256 texture of that name.</summary>
-		public AJ B(string name)
+		public Sprite GetSprite(string name)
 		{
-			return new AJ(name, new AG(), 256, 256, false);
+			return new Sprite(name, new UvRegion(), 256, 256, false);
 		}
 	}
 }

@@ -4,7 +4,7 @@ using A;
 
 namespace Renderer
 {
-	public sealed class Camera : LF
+	public sealed class Camera : CameraLayer
 	{
 		private Scene _scene;
 
@@ -13,7 +13,7 @@ namespace Renderer
 			_scene = scene;
 		}
 
-		public override void M()
+		public override void Apply()
 		{
 			_scene.BeginFrame(this);
 		}

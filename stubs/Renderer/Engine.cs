@@ -4,35 +4,35 @@ using A;
 
 namespace Renderer
 {
-	public sealed class Engine : K, J
+	public sealed class Engine : GameEngine, ModelFactory
 	{
 		public readonly Scene scene;
 
-		private readonly RK root;
+		private readonly RootContext root;
 
 		/// <summary>The engine's UI root is the device screen's; without one, an 800x480 screen.</summary>
-		public Engine(RK root = null)
+		public Engine(RootContext root = null)
 		{
-			this.root = root ?? new RK(800f, 480f);
+			this.root = root ?? new RootContext(800f, 480f);
 			this.scene = new Scene(this.root);
 		}
 
-		public RK H()
+		public RootContext GetUiRoot()
 		{
 			return this.root;
 		}
 
-		public J C()
+		public ModelFactory GetModelFactory()
 		{
 			return this;
 		}
 
-		public IMeshService D()
+		public IMeshService GetRenderer()
 		{
 			return scene;
 		}
 
-		public PF V(LG model)
+		public ModelInstance CreateInstance(ModelDefinition model)
 		{
 			Model instance = new Model(((Assets.Definition)model).name);
 			scene.models.Add(instance);

@@ -8,27 +8,27 @@ namespace Renderer
 {
 	public sealed class Mesh : IEditableMesh
 	{
-		public readonly SF source;
+		public readonly MaterialSource source;
 
 		public readonly string name;
 
-		public B transformation = B.A();
+		public Matrix transformation = Matrix.Identity();
 
 		public int[] indices = new int[0];
 
-		public G[] positions = new G[0];
+		public Vec3[] positions = new Vec3[0];
 
 		public float[] uvs = new float[0];
 
 		public int uvUploads;
 
-		public Mesh(SF source, string name)
+		public Mesh(MaterialSource source, string name)
 		{
 			this.source = source;
 			this.name = name;
 		}
 
-		public void set_transformation(B transformation)
+		public void SetTransformation(Matrix transformation)
 		{
 			this.transformation = transformation;
 		}
@@ -36,7 +36,7 @@ namespace Renderer
 		/// <summary>Sizes the mesh: first vertices, second indices.</summary>
 		public void SetCounts(int first, int second)
 		{
-			positions = new G[first];
+			positions = new Vec3[first];
 			uvs = new float[first * 2];
 			indices = new int[second];
 		}
@@ -48,7 +48,7 @@ namespace Renderer
 		}
 
 		/// <summary>Sets the position of vertex index.</summary>
-		public void GetElement(int index, ref G value)
+		public void GetElement(int index, ref Vec3 value)
 		{
 			positions[index] = value;
 		}
@@ -80,7 +80,7 @@ namespace Renderer
 			throw new NotSupportedException();
 		}
 
-		public void SetParts(NF[] parts, int count)
+		public void SetParts(RgbaColor[] parts, int count)
 		{
 			throw new NotSupportedException();
 		}
@@ -90,7 +90,7 @@ namespace Renderer
 			throw new NotSupportedException();
 		}
 
-		public void SetSource(SF source)
+		public void SetSource(MaterialSource source)
 		{
 			throw new NotSupportedException();
 		}

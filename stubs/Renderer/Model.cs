@@ -4,7 +4,7 @@ using A;
 
 namespace Renderer
 {
-	public sealed class Model : PF
+	public sealed class Model : ModelInstance
 	{
 		public readonly string name;
 
@@ -14,7 +14,7 @@ namespace Renderer
 
 		public bool destroyed;
 
-		public OF placement = OF.A();
+		public Placement placement = Placement.Identity();
 
 		public float scale = 1f;
 
@@ -25,45 +25,45 @@ namespace Renderer
 			this.name = name;
 		}
 
-		public void MB(bool shown)
+		public void SetShown(bool shown)
 		{
 			this.shown = shown;
 		}
 
-		public bool NB()
+		public bool IsEnabled()
 		{
 			return enabled;
 		}
 
-		public OF HB()
+		public Placement GetPlacement()
 		{
 			return placement;
 		}
 
-		public void PB()
+		public void Destroy()
 		{
 			destroyed = true;
 		}
 
-		public void OB(bool enabled)
+		public void SetEnabled(bool enabled)
 		{
 			this.enabled = enabled;
 		}
 
-		public void IB(OF placement)
+		public void SetPlacement(Placement placement)
 		{
 			this.placement = placement;
 		}
 
-		public void QB(float scale)
+		public void SetScale(float scale)
 		{
 			this.scale = scale;
 		}
 
 		/// <summary>Takes the variant texture from the atlas, named by the variant digit.</summary>
-		public void RB(string from, string to, MI textures)
+		public void SwapTextureVariant(string from, string to, SpriteAtlas textures)
 		{
-			variant = " variant " + textures.B(to).A;
+			variant = " variant " + textures.GetSprite(to).name;
 		}
 	}
 }

@@ -15,13 +15,13 @@ namespace Renderer
 		{
 			public Mesh mesh;
 
-			public B transform;
+			public Matrix transform;
 
-			public LF camera;
+			public CameraLayer camera;
 		}
 
 		/// <summary>The screen the engine is given.</summary>
-		public readonly RK screen;
+		public readonly RootContext screen;
 
 		/// <summary>The screen's width over its height.</summary>
 		public float Aspect
@@ -33,13 +33,13 @@ namespace Renderer
 
 		public readonly List<Model> models = new List<Model>();
 
-		public readonly List<LF> layers = new List<LF>();
+		public readonly List<CameraLayer> layers = new List<CameraLayer>();
 
-		public LF camera;
+		public CameraLayer camera;
 
 		public int frames;
 
-		public Scene(RK screen)
+		public Scene(RootContext screen)
 		{
 			this.screen = screen;
 		}
@@ -49,45 +49,45 @@ namespace Renderer
 			return this;
 		}
 
-		public LF CreateLayer(MF settings)
+		public CameraLayer CreateLayer(LayerSettings settings)
 		{
 			Camera layer = new Camera(this);
 			layers.Add(layer);
 			return layer;
 		}
 
-		public void Submit(WF mesh, B target)
+		public void Submit(MeshHandle mesh, Matrix target)
 		{
 			Mesh m = (Mesh)mesh;
-			drawn.Add(new Drawn { mesh = m, transform = B.M(m.transformation, target), camera = camera });
+			drawn.Add(new Drawn { mesh = m, transform = Matrix.Multiply(m.transformation, target), camera = camera });
 		}
 
-		public void Submit(WF mesh, B target, LF layer)
+		public void Submit(MeshHandle mesh, Matrix target, CameraLayer layer)
 		{
 			throw new NotSupportedException();
 		}
 
-		public void Release(NF part)
+		public void Release(RgbaColor part)
 		{
 			throw new NotSupportedException();
 		}
 
-		public WF Create(SF source, string name)
+		public MeshHandle Create(MaterialSource source, string name)
 		{
 			return new Mesh(source, name);
 		}
 
-		public WF CreateFromData(float[] positions, float[] coordinates, int[] indices, SF source, string name)
+		public MeshHandle CreateFromData(float[] positions, float[] coordinates, int[] indices, MaterialSource source, string name)
 		{
 			throw new NotSupportedException();
 		}
 
-		public IEditableMesh CreateEditable(SF source, string name)
+		public IEditableMesh CreateEditable(MaterialSource source, string name)
 		{
 			return new Mesh(source, name);
 		}
 
-		internal void BeginFrame(LF activeCamera)
+		internal void BeginFrame(CameraLayer activeCamera)
 		{
 			drawn.Clear();
 			camera = activeCamera;
@@ -98,16 +98,16 @@ namespace Renderer
 		public string Describe()
 		{
 			StringBuilder text = new StringBuilder();
-			text.AppendLine("frame " + frames + ", camera at " + Format(camera.I()));
+			text.AppendLine("frame " + frames + ", camera at " + Format(camera.GetPosition()));
 			foreach(Drawn item in drawn)
 			{
-				text.AppendLine("mesh " + item.mesh.Describe() + " at " + Format(item.transform.F()) + ", " + Project(item.camera, item.transform.F()));
+				text.AppendLine("mesh " + item.mesh.Describe() + " at " + Format(item.transform.GetTranslation()) + ", " + Project(item.camera, item.transform.GetTranslation()));
 			}
 			foreach(Model model in models)
 			{
 				if(model.shown && model.enabled && !model.destroyed)
 				{
-					text.AppendLine("model " + model.name + model.variant + " at " + Format(model.placement.jo) + " scale " + model.scale.ToString(CultureInfo.InvariantCulture) + ", " + Project(camera, model.placement.jo));
+					text.AppendLine("model " + model.name + model.variant + " at " + Format(model.placement.position) + " scale " + model.scale.ToString(CultureInfo.InvariantCulture) + ", " + Project(camera, model.placement.position));
 				}
 			}
 			return text.ToString();
@@ -117,9 +117,9 @@ namespace Renderer
 		/// Where the point lands through the camera's view-projection, in screen pixels from the
 		/// top-left corner; out of view behind the camera or outside the frustum.
 		/// </summary>
-		private string Project(LF layer, G p)
+		private string Project(CameraLayer layer, Vec3 p)
 		{
-			B clip = B.M(B.cbh(p), layer.L());
+			Matrix clip = Matrix.Multiply(Matrix.Translation(p), layer.GetViewProjection());
 			float w = clip.m33;
 			if(w <= 0f || Math.Abs(clip.m30) > w || Math.Abs(clip.m31) > w || Math.Abs(clip.m32) > w)
 			{
@@ -128,9 +128,9 @@ namespace Renderer
 			return string.Format(CultureInfo.InvariantCulture, "on screen at ({0:0.#}, {1:0.#})", (clip.m30 / w + 1f) / 2f * screen.width, (1f - clip.m31 / w) / 2f * screen.height);
 		}
 
-		private static string Format(G p)
+		private static string Format(Vec3 p)
 		{
-			return string.Format(CultureInfo.InvariantCulture, "({0:0.#}, {1:0.#}, {2:0.#})", p.bk, p.bl, p.bm);
+			return string.Format(CultureInfo.InvariantCulture, "({0:0.#}, {1:0.#}, {2:0.#})", p.x, p.y, p.z);
 		}
 	}
 }

@@ -1,0 +1,20 @@
+namespace A
+{
+	/// <summary>
+	/// The boards: JF is the one the world view shows.
+	/// </summary>
+	public sealed class BoardInfoList
+	{
+		private BoardInfo _board;
+
+		public BoardInfoList(BoardInfo board)
+		{
+			_board = board;
+		}
+
+		public BoardInfo GetCurrent()
+		{
+			return _board;
+		}
+	}
+}

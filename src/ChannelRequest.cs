@@ -1,0 +1,22 @@
+using System.IO;
+
+namespace A
+{
+	/// <summary>
+	/// An in-process request; cci reads its bytes.
+	/// </summary>
+	public sealed class ChannelRequest
+	{
+		private readonly byte[] data;
+
+		public ChannelRequest(byte[] data)
+		{
+			this.data = data;
+		}
+
+		public BinaryReader OpenReader()
+		{
+			return new BinaryReader(new MemoryStream(this.data));
+		}
+	}
+}

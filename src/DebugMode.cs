@@ -1,0 +1,10 @@
+namespace A
+{
+	/// <summary>
+	/// Debug switches: anz makes the panels press their own buttons and the clock start fastest.
+	/// </summary>
+	public static class DebugMode
+	{
+		public static bool enabled;
+	}
+}

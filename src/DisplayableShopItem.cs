@@ -1,0 +1,10 @@
+namespace A
+{
+	/// <summary>
+	/// A shop item the list shows, handed on to the controller when tapped: K its category.
+	/// </summary>
+	public interface DisplayableShopItem : PurchasableItem
+	{
+		rocketBird.ingame.states.hub.shop.DisplayableShopItemCategory GetCategory();
+	}
+}

@@ -1,9 +1,0 @@
-namespace A
-{
-	/// <summary>
-	/// Marks a message that goes out to native code inside the ROB envelope.
-	/// </summary>
-	public interface FOB : T
-	{
-	}
-}

@@ -1,0 +1,18 @@
+using System;
+
+namespace A
+{
+	/// <summary>
+	/// Marks a message field as serialised under tag A; fields are written in tag order.
+	/// </summary>
+	[AttributeUsage(AttributeTargets.Field)]
+	public sealed class FieldTagAttribute : Attribute
+	{
+		public readonly int Tag;
+
+		public FieldTagAttribute(int tag)
+		{
+			this.Tag = tag;
+		}
+	}
+}

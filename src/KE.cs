@@ -1,9 +1,0 @@
-namespace A
-{
-	/// <summary>
-	/// Common base of the program's services and controllers.
-	/// </summary>
-	public abstract class KE
-	{
-	}
-}

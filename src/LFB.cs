@@ -1,9 +1,0 @@
-namespace A
-{
-	/// <summary>
-	/// A shop item handed on to the shop controller.
-	/// </summary>
-	public interface LFB
-	{
-	}
-}

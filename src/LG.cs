@@ -1,9 +1,0 @@
-namespace A
-{
-	/// <summary>
-	/// A model definition loaded from the asset library.
-	/// </summary>
-	public interface LG
-	{
-	}
-}

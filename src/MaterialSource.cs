@@ -1,0 +1,9 @@
+namespace A
+{
+	/// <summary>
+	/// A material source the renderer built from a VF, which meshes are drawn with.
+	/// </summary>
+	public interface MaterialSource
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace A
+{
+	/// <summary>
+	/// A model definition loaded from the asset library.
+	/// </summary>
+	public interface ModelDefinition
+	{
+	}
+}

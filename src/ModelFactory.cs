@@ -1,0 +1,10 @@
+namespace A
+{
+	/// <summary>
+	/// Makes model instances: V places a new instance of a model definition in the world.
+	/// </summary>
+	public interface ModelFactory
+	{
+		ModelInstance CreateInstance(ModelDefinition model);
+	}
+}

@@ -1,0 +1,10 @@
+namespace A
+{
+	/// <summary>
+	/// Number formatter service: IK the text for a value.
+	/// </summary>
+	public interface NumberFormatService
+	{
+		string Format(int value);
+	}
+}

@@ -1,0 +1,9 @@
+namespace A
+{
+	/// <summary>
+	/// Marks a message that goes out to native code inside the ROB envelope.
+	/// </summary>
+	public interface OutgoingMessage : SerializableMessage
+	{
+	}
+}

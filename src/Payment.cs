@@ -1,0 +1,13 @@
+namespace A
+{
+	/// <summary>
+	/// The nested payment object of COB; it carries no fields of its own.
+	/// </summary>
+	public sealed class Payment : SerializableMessage
+	{
+		public System.Type[][] GetAllowedTypes()
+		{
+			return new System.Type[1][];
+		}
+	}
+}

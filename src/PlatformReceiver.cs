@@ -1,0 +1,10 @@
+namespace A
+{
+	/// <summary>
+	/// Platform receiver: HK sets who gets what the native side sends.
+	/// </summary>
+	public interface PlatformReceiver
+	{
+		void SetListener(BridgeInput listener);
+	}
+}

@@ -1,9 +1,0 @@
-namespace A
-{
-	/// <summary>
-	/// A material source the renderer built from a VF, which meshes are drawn with.
-	/// </summary>
-	public interface SF
-	{
-	}
-}

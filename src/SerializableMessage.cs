@@ -1,0 +1,11 @@
+namespace A
+{
+	/// <summary>
+	/// A message the serializer can write and read. A() gives, per field tag, the concrete types a
+	/// list or interface-typed field may hold (index = R tag); other slots are null.
+	/// </summary>
+	public interface SerializableMessage
+	{
+		System.Type[][] GetAllowedTypes();
+	}
+}

@@ -1,0 +1,18 @@
+namespace A
+{
+	/// <summary>
+	/// Shared logger: A for information, B for debug lines.
+	/// </summary>
+	public static class SharedLog
+	{
+		public static void Info(string message)
+		{
+			UnityEngine.Debug.Log(message);
+		}
+
+		public static void Debug(string message)
+		{
+			UnityEngine.Debug.Log(message);
+		}
+	}
+}

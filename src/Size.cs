@@ -1,0 +1,18 @@
+namespace A
+{
+	/// <summary>
+	/// A size: A the width, B the height.
+	/// </summary>
+	public sealed class Size
+	{
+		public float width;
+
+		public float height;
+
+		public Size(float width, float height)
+		{
+			this.width = width;
+			this.height = height;
+		}
+	}
+}

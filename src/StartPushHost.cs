@@ -1,0 +1,39 @@
+namespace A
+{
+	/// <summary>
+	/// Start push panel of the game page: it hosts the start push page.
+	/// </summary>
+	public sealed class StartPushHost : Element
+	{
+		public StartPushScreen.Page page;
+
+		public StartPushHost(InterfacePage page) : base(page)
+		{
+		}
+
+		public StartPushHost()
+		{
+		}
+
+		public override Element Init(UiContext context)
+		{
+			this.id = 17;
+			this.name = "startPushPanel";
+			this.visible = false;
+			this.clipChildren = false;
+			this.color = new RgbaColor(1f, 1f, 1f, 1f);
+			this.elementVisual = NoVisual.Instance;
+			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 1f }, new float[4]);
+			// The embedded page is registered with the context beside this element.
+			this.page = StartPushScreen.IK(null, context);
+			this.AddDecorator(new EmbeddedPageDecorator(this.page, "StartPush"));
+			context.AddPage(this.page);
+			// Registered under the names AQ.ZP looks up to show and hide the panel: it comes in
+			// from +1 of its width and leaves toward -1 over 0.3 seconds.
+			this.AddAnimation(ZPB.A(16662), new SlideAnimation(0.3f, true, new SlideOffset(1f, 0f, 0f, 0f)));
+			this.AddAnimation(ZPB.A(16635), new SlideAnimation(0.3f, false, new SlideOffset(-1f, 0f, 0f, 0f)));
+			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
+			return this;
+		}
+	}
+}

@@ -1,0 +1,20 @@
+namespace A
+{
+	/// <summary>
+	/// Message with no fields, sent once at startup by APB.
+	/// </summary>
+	public sealed class StartupPing : SerializableMessage, OutgoingMessage
+	{
+		public StartupPing()
+		{
+		}
+
+		/// <summary>
+		/// One slot, because the message has no numbered fields.
+		/// </summary>
+		public System.Type[][] GetAllowedTypes()
+		{
+			return new System.Type[1][];
+		}
+	}
+}

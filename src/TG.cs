@@ -1,9 +1,0 @@
-namespace A
-{
-	/// <summary>
-	/// Marks a service that the registry hands out.
-	/// </summary>
-	public interface TG
-	{
-	}
-}
