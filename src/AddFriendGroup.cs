@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Instruction row that pairs a right-aligned hint with the add-friend button PO.
+	/// Instruction row that pairs a right-aligned hint with the add-friend button AddFriendGroupButton.
 	/// </summary>
 	public sealed class AddFriendGroup : Element
 	{

@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Add-friend button of OO; unlike MO and TO, its touch-down calls KH rather than MH.
+	/// Add-friend button of AddFriendGroup; unlike IosMissionsAddFriendButton and MissionsAddFriendButton, its touch-down calls InviteFriends rather than AddFriend.
 	/// </summary>
 	public sealed class AddFriendGroupButton : Element
 	{
@@ -70,7 +70,7 @@ namespace A
 		/// </summary>
 		public void ActionHandlerMethod(object __eventInitiator, TouchEventArgs __initializationParameters)
 		{
-			// KH is the only call that sets this button apart from its twin buttons.
+			// InviteFriends is the only call that sets this button apart from its twin buttons.
 			__getInterfacePageContent().freeCoinsController.InviteFriends();
 		}
 

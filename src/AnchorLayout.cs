@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Anchor layout: si holds the anchors (left, top, right, bottom) as fractions of the parent
-	/// area, sj the pixel offsets added to each edge.
+	/// Anchor layout: anchors holds the anchors (left, top, right, bottom) as fractions of the parent
+	/// area, offsets the pixel offsets added to each edge.
 	/// </summary>
 	public sealed class AnchorLayout : Layout
 	{

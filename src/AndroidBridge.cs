@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Android factory. The receiver is one shared instance, returned by both B and C.
+	/// Android factory. The receiver is one shared instance, returned by both GetReceiver and GetTextReceiver.
 	/// </summary>
 	public sealed class AndroidBridge : PlatformBridge
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// An asset library: NK a model by name, LK a texture by name, IK the textures that model
+	/// An asset library: GetModel a model by name, GetTexture a texture by name, GetVariantAtlas the textures that model
 	/// variants swap in.
 	/// </summary>
 	public interface AssetLibrary

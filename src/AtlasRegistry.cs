@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Atlas registry: A gives the atlas of a name (the same one each time), E the standard
-	/// screens' atlas (the edition catalogue GM), B the customize screen's atlas.
+	/// Atlas registry: Get gives the atlas of a name (the same one each time), Standard the standard
+	/// screens' atlas (the edition catalogue SpriteCatalogue), Customize the customize screen's atlas.
 	/// </summary>
 	public static class AtlasRegistry
 	{

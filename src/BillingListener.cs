@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Billing listener: WI init failed, GI purchase failed, FI purchase succeeded, VI product
+	/// Billing listener: OnInitFailed init failed, OnPurchaseFailed purchase failed, OnPurchaseSucceeded purchase succeeded, OnProductLoaded product
 	/// loaded with its price text and price.
 	/// </summary>
 	public interface BillingListener

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A product for sale: bpl its id, bpo its kind, bpp its price.
+	/// A product for sale: id its id, kind its kind, price its price.
 	/// </summary>
 	public sealed class BillingProduct
 	{

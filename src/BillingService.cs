@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Billing service: VE initialises with the check URL, products and two extras, BK buys a
-	/// product, CK/DK add and remove listeners, EK tells whether billing is available.
+	/// Billing service: Init initialises with the check URL, products and two extras, Buy buys a
+	/// product, AddListener/RemoveListener add and remove listeners, IsAvailable tells whether billing is available.
 	/// </summary>
 	public interface BillingService
 	{

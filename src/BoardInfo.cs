@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A board's two measures; the player display scales with SF / RF.
+	/// A board's two measures; the player display scales with GetFirst / GetSecond.
 	/// </summary>
 	public sealed class BoardInfo
 	{

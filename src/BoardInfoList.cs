@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// The boards: JF is the one the world view shows.
+	/// The boards: GetCurrent is the one the world view shows.
 	/// </summary>
 	public sealed class BoardInfoList
 	{

@@ -33,7 +33,7 @@ namespace A
 		{
 			SharedLog.Info(ZPB.A(42932));
 			// The filtered list is kept so that a positive transaction check can announce these
-			// products. It is null until VE runs.
+			// products. It is null until Init runs.
 			products = productList.FindAll(platformFilter ?? (platformFilter = IsPlatformItem));
 			CommoditySetup commodity = new CommoditySetup(checkUrl, firstExtra, secondExtra);
 			bridge.Send(commodity);
@@ -159,8 +159,8 @@ namespace A
 		}
 
 		/// <summary>
-		/// A successful native result is sent to the game server with the value from bzv. Listeners
-		/// hear the outcome only after the server answers through GNB.
+		/// A successful native result is sent to the game server with the value from transactionId. Listeners
+		/// hear the outcome only after the server answers through PurchaseConfirmationCallback.
 		/// </summary>
 		private void ConfirmPurchase(PurchaseResult result)
 		{

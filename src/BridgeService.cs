@@ -3,7 +3,7 @@ using System;
 namespace A
 {
 	/// <summary>
-	/// The bridge service: N sends a message, CK registers a listener for a message type or a
+	/// The bridge service: Send sends a message, AddListener registers a listener for a message type or a
 	/// command name.
 	/// </summary>
 	public interface BridgeService

@@ -1,9 +1,9 @@
 namespace A
 {
 	/// <summary>
-	/// A camera layer made by the renderer. It looks along local +z with local -y up on screen; K places it in the
-	/// world and L gives the view-projection matrix that culling tests against. The renderer
-	/// decides what M, applying the camera for the next draws, does.
+	/// A camera layer made by the renderer. It looks along local +z with local -y up on screen; SetTransform places it in the
+	/// world and GetViewProjection gives the view-projection matrix that culling tests against. The renderer
+	/// decides what Apply, applying the camera for the next draws, does.
 	/// </summary>
 	public abstract class CameraLayer
 	{

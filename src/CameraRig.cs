@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A camera rig: NE attaches the gameplay state, OE sets the close and far targets, Z moves the
+	/// A camera rig: SetGameplayState attaches the gameplay state, SetTargets sets the close and far targets, MoveCamera moves the
 	/// camera each frame.
 	/// </summary>
 	public interface CameraRig

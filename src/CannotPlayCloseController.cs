@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Controller of the cannot-play page's close zone (MN.LN.agl): Q it was pressed.
+	/// Controller of the cannot-play page's close zone (CannotPlayScreen.Page.closeController): PressClose it was pressed.
 	/// </summary>
 	public interface CannotPlayCloseController
 	{

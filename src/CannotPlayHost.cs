@@ -47,11 +47,11 @@ namespace A
 			color = new RgbaColor (1F, 1F, 1F, 1F);
 			elementVisual = NoVisual.Instance;
 			this.layout = new AnchorLayout (new float[] { 0, 0, 1, 1 }, new float[4]);
-			// Registers page A with the context in the same way the other panels do.
+			// Registers page page with the context in the same way the other panels do.
 			this.page = CannotPlayScreen.CreatePage (null, context);
 			this.AddDecorator (new EmbeddedPageDecorator (this.page, ZPB.A (14621)));
 			context.AddPage (this.page);
-			// Registered under the names that ZP uses for show and hide. With another name, ZP
+			// Registered under the names that GameScreen.Page uses for show and hide. With another name, GameScreen.Page
 			// skips the animation and toggles visibility directly.
 			this.appearance = new SlideAnimation (0.3F, true, new SlideOffset (1F, 0F, 0F, 0F));
 			AddAnimation (ZPB.A (16662), this.appearance);

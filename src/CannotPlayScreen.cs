@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Cannot-play screen: the offline notice with its close button and Facebook envelope. DQ embeds
-	/// its page LN.
+	/// Cannot-play screen: the offline notice with its close button and Facebook envelope. CannotPlayHost embeds
+	/// its page CannotPlayScreen.Page.
 	/// </summary>
 	public sealed class CannotPlayScreen : InterfaceScreen
 	{
@@ -18,7 +18,7 @@ namespace A
 		public static CannotPlayScreen Create(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			CannotPlayScreen screen = new CannotPlayScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(CannotPlayScreen.Page.Create(screen, context));
 			screen.Show();
 			return screen;
@@ -35,7 +35,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Page of the cannot-play screen: main is its root; agl takes the close press, agm the envelope's.
+		/// Page of the cannot-play screen: main is its root; closeController takes the close press, envelopeController the envelope's.
 		/// </summary>
 		public sealed class Page : InterfacePage
 		{

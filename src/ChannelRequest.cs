@@ -3,7 +3,7 @@ using System.IO;
 namespace A
 {
 	/// <summary>
-	/// An in-process request; cci reads its bytes.
+	/// An in-process request; OpenReader reads its bytes.
 	/// </summary>
 	public sealed class ChannelRequest
 	{

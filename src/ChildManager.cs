@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// An element's child manager (SI.IK()): the children in the order added, and the element's
+	/// An element's child manager (Element.GetManager()): the children in the order added, and the element's
 	/// own text values.
 	/// </summary>
 	public class ChildManager

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Settings for one cloud. bap and B place it, C is its speed and D its scale.
+	/// Settings for one cloud. x and y place it, speed is its speed and scale its scale.
 	/// </summary>
 	public sealed class CloudSettings
 	{

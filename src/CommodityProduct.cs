@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Entry in the product list of BOB, holding one product id.
+	/// Entry in the product list of CommoditySetup, holding one product id.
 	/// </summary>
 	public sealed class CommodityProduct : SerializableMessage
 	{

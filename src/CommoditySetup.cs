@@ -28,12 +28,12 @@ namespace A
 			transactionCheckUrl = checkUrl;
 			extra1 = firstExtra;
 			extra2 = secondExtra;
-			// The list starts empty, and only B adds entries to it.
+			// The list starts empty, and only AddProduct adds entries to it.
 			products = new List<CommodityProduct>();
 		}
 
 		/// <summary>
-		/// Slot 4 matches the field tag R(4), so the list is serialised as AOB items.
+		/// Slot 4 matches the field tag FieldTag(4), so the list is serialised as CommodityProduct items.
 		/// </summary>
 		public System.Type[][] GetAllowedTypes()
 		{

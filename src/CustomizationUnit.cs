@@ -21,7 +21,7 @@ namespace A
 		public CustomizationBuyText buyButtonText { get; private set; }
 
 		/// <summary>
-		/// Builds the element tree once and returns this. Each child runs its own XC before it is
+		/// Builds the element tree once and returns this. Each child runs its own Init before it is
 		/// attached.
 		/// </summary>
 		public override Element Init(UiContext context)
@@ -43,7 +43,7 @@ namespace A
 			this.buyButtonText = new CustomizationBuyText(this.interfacePageContent);
 			this.buyButtonText.Init(context);
 			base.GetManager().Add(this.buyButtonText);
-			// Every element raises "init" at the end of XC, so listeners registered before this
+			// Every element raises "init" at the end of Init, so listeners registered before this
 			// call see the initial state.
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs("init"));
 			return this;

@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Debug clock: runs the source clock's time at the speed set by B. C advances it by one
-	/// frame; D is that frame's scaled delta, E the scaled time so far.
+	/// Debug clock: runs the source clock's time at the speed set by SetSpeed. Tick advances it by one
+	/// frame; GetDelta is that frame's scaled delta, GetElapsed the scaled time so far.
 	/// </summary>
 	public sealed class DebugClock : Tickable, FrameClock
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Debug switches: anz makes the panels press their own buttons and the clock start fastest.
+	/// Debug switches: enabled makes the panels press their own buttons and the clock start fastest.
 	/// </summary>
 	public static class DebugMode
 	{

@@ -41,7 +41,7 @@ namespace A
 			_resetInput = new KeyPressWatcher(input, InputKey.D);
 			if(DebugMode.enabled)
 			{
-				// When BX.anz is set, the clock starts at the fastest speed, 32.
+				// When DebugMode.enabled is set, the clock starts at the fastest speed, 32.
 				_speedIndex = Speeds.Length - 1;
 			}
 			else

@@ -19,7 +19,7 @@ namespace A
         internal DefaultSpriteCatalogue()
         {
             // Dictionary.Add throws ArgumentException on a duplicate key. If two entries share a
-            // name, constructing IM fails, and with it everything that depends on this table. Keep
+            // name, constructing DefaultSpriteCatalogue fails, and with it everything that depends on this table. Keep
             // names unique when adding or renaming entries.
             this.Register(sprite001);
             this.Register(sprite002);
@@ -157,7 +157,7 @@ namespace A
             this.Register(sprite134);
         }
         /// <summary>
-        /// Adds one region under its own name (sprite.A). A null name or a duplicate name throws
+        /// Adds one region under its own name (sprite.name). A null name or a duplicate name throws
         /// here rather than failing quietly at lookup time.
         /// </summary>
         private void Register(Sprite sprite)
@@ -165,7 +165,7 @@ namespace A
             spritesByName.Add(sprite.name, sprite);
         }
         /// <summary>
-        /// The AG arguments are normalised atlas coordinates: x-start, y-start, x-end, y-end. They
+        /// The UvRegion arguments are normalised atlas coordinates: x-start, y-start, x-end, y-end. They
         /// are followed by pixel width, pixel height and the rotated flag. The atlas scale follows
         /// from the numbers. Here 0.36914062 - 0.005859375 = 0.36328125, and 186 / 0.36328125 = 512
         /// px wide. Then 0.8130793 - 0.76416063 ≈ 0.04891867, and 95 / 0.04891867 ≈ 1942 px high.
@@ -1030,7 +1030,7 @@ namespace A
         }
         /// <summary>
         /// Looks up a region by name after dropping any path prefix. An unknown name is logged and
-        /// yields default(AJ) instead of throwing, so callers must handle that empty result. A null
+        /// yields default(Sprite) instead of throwing, so callers must handle that empty result. A null
         /// w throws NullReferenceException at the Contains call, before any lookup.
         /// </summary>
         public override Sprite GetSprite(string w)
@@ -1049,11 +1049,11 @@ namespace A
             // missing name never stops the caller.
             if (!spritesByName.TryGetValue(w, out sprite))
             {
-                // The message is logged under typeof(GM), the base type, not IM. The stripped name
+                // The message is logged under typeof(SpriteCatalogue), the base type, not DefaultSpriteCatalogue. The stripped name
                 // is appended, so the log shows the key actually searched for rather than the full
                 // path passed in.
                 global::A.Logger.For(typeof(SpriteCatalogue)).Warning(ZPB.A(10920) + w);
-                // default(AJ) is the "empty region" result; nothing is added to the table, so
+                // default(Sprite) is the "empty region" result; nothing is added to the table, so
                 // repeated misses log again every time.
                 return default(Sprite);
             }

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A shop item the list shows, handed on to the controller when tapped: K its category.
+	/// A shop item the list shows, handed on to the controller when tapped: GetCategory its category.
 	/// </summary>
 	public interface DisplayableShopItem : PurchasableItem
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Wraps one VOB, which serves as sender, receiver and request handler at once.
+	/// Wraps one InProcessBridge, which serves as sender, receiver and request handler at once.
 	/// </summary>
 	public sealed class EditorBridge : PlatformBridge
 	{

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// A UI element. XC builds it (id, name, visibility, colour, visual, layout, decorators,
+	/// A UI element. Init builds it (id, name, visibility, colour, visual, layout, decorators,
 	/// children, animations, handlers). Each frame its layout computes rect from the parent's
 	/// area; hidden elements and their children are not laid out and take no input.
 	/// </summary>
@@ -119,7 +119,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Installs a decorator: IJ lays out and hit-tests the children, KJ also an embedded page.
+		/// Installs a decorator: ContainerDecorator lays out and hit-tests the children, EmbeddedPageDecorator also an embedded page.
 		/// </summary>
 		public void AddDecorator(ContainerDecorator decorator)
 		{
@@ -136,7 +136,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Installs a child manager of another kind (a GJ list, an XEB content) in place of the plain
+		/// Installs a child manager of another kind (a ListManager list, a LabelContentManager content) in place of the plain
 		/// one, before any child or text value is added.
 		/// </summary>
 		internal void SetManager(ChildManager manager)
@@ -145,7 +145,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// A new element of the same kind on the same page, built by its own XC for the context.
+		/// A new element of the same kind on the same page, built by its own Init for the context.
 		/// </summary>
 		public Element Clone(UiContext context)
 		{
@@ -165,7 +165,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Raises the event on this element; a key or text event (OK) no handler here takes goes on
+		/// Raises the event on this element; a key or text event (KeyEventArgs) no handler here takes goes on
 		/// to the ancestors.
 		/// </summary>
 		public void RaiseEvent<T>(T args) where T : UiEventArgs

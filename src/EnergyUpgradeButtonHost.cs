@@ -19,7 +19,7 @@ namespace A
             color = new RgbaColor ( 1F , 1F , 1F , 1F );
             elementVisual = NoVisual . Instance;
             // Both horizontal anchors sit at 0.33, fixing the button's centre line a third of the
-            // way across; DT uses 0.68.
+            // way across; SpeedUpgradeButtonHost uses 0.68.
             layout = new AnchorLayout ( new float[]{ .33F , 0F , .33F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             // The widget is registered with w after being wrapped, so it is also known outside

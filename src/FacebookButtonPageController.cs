@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Facebook button controller: GG the logo was pressed.
+	/// Facebook button controller: OnButtonPressed the logo was pressed.
 	/// </summary>
 	public interface FacebookButtonPageController
 	{

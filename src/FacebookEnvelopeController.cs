@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Controller of the cannot-play page's Facebook envelope (MN.LN.agm): IG it was pressed.
+	/// Controller of the cannot-play page's Facebook envelope (CannotPlayScreen.Page.envelopeController): PressEnvelope it was pressed.
 	/// </summary>
 	public interface FacebookEnvelopeController
 	{

@@ -3,7 +3,7 @@ using System;
 namespace A
 {
 	/// <summary>
-	/// Float maths: A cosine, B sine, G square root, K absolute value.
+	/// Float maths: Cos cosine, Sin sine, Sqrt square root, Abs absolute value.
 	/// </summary>
 	public static class FloatMath
 	{

@@ -24,7 +24,7 @@ namespace A
 		public void Restart()
 		{
 			// This snaps to the normal height on restart. Values read at construction may predate
-			// IK(G).
+			// SetNormalHeight(Vec3).
 			_height.SetTarget(_camera.NormalHeight);
 			_height.Snap();
 			_tilt.Snap();
@@ -40,7 +40,7 @@ namespace A
 			{
 				_height.Advance(_camera.NormalHeight, time);
 			}
-			// The tilt target is -0.15 while cfo() holds, and 0.03 otherwise.
+			// The tilt target is -0.15 while IsRaised() holds, and 0.03 otherwise.
 			_tilt.Advance(_camera._gameplayState.GetPlayer().IsRaised() ? (-0.15f) : 0.03f, time);
 		}
 

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Frame time: D the delta of this frame, E the time since start, in seconds.
+	/// Frame time: GetDelta the delta of this frame, GetElapsed the time since start, in seconds.
 	/// </summary>
 	public interface FrameClock
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Free-coins controller: LH back, MH add a friend, KH the second mission.
+	/// Free-coins controller: Close back, AddFriend add a friend, InviteFriends the second mission.
 	/// </summary>
 	public interface FreeCoinsPageController
 	{

@@ -49,7 +49,7 @@ namespace A
 			// Other finish reasons are ignored.
 			if(__initializationParameters.key == InputKey.F)
 			{
-				// Throws if no controller has been set through VO.A(MEB).
+				// Throws if no controller has been set through FriendAddingScreen.Page.SetController(FriendAddingPageController).
 				__getInterfacePageContent().friendAddingScreenController.SubmitName();
 			}
 		}

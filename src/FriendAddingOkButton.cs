@@ -66,7 +66,7 @@ namespace A
 		
 		public void OnTouchDownEventHandler(object __eventInitiator, TouchEventArgs __initializationParameters)
 		{
-			// Calls the same VO.A() as CP, so both exits leave the same state.
+			// Calls the same FriendAddingScreen.Page.HideResult() as FriendAddingCloseZone, so both exits leave the same state.
 			__getInterfacePageContent().HideResult();
 		}
 

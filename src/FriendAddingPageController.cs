@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Friend-adding controller: LH the entered name was confirmed.
+	/// Friend-adding controller: SubmitName the entered name was confirmed.
 	/// </summary>
 	public interface FriendAddingPageController
 	{

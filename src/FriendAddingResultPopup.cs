@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Result popup. Visibility is set by VO.A(string) and VO.A().
+	/// Result popup. Visibility is set by FriendAddingScreen.Page.ShowResult(string) and FriendAddingScreen.Page.HideResult().
 	/// </summary>
 	public sealed class FriendAddingResultPopup : Element
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Sub-page wrapper. Its VO page is built and passed to IK before BD runs.
+	/// Sub-page wrapper. Its FriendAddingScreen.Page page is built and passed to SetPage before Show runs.
 	/// </summary>
 	public sealed class FriendAddingScreen : InterfaceScreen
 	{
@@ -11,7 +11,7 @@ namespace A
 		
 		public static FriendAddingScreen Create(RootContext __parent, InterfaceScreen.Signature __config)
 		{
-			// Uses the default batch info BM.E.
+			// Uses the default batch info AtlasRegistry.Standard.
 			return Create(__parent, __config, AtlasRegistry.Standard);
 		}
 		
@@ -19,7 +19,7 @@ namespace A
 		{
 			FriendAddingScreen result = new FriendAddingScreen(__parent, __config, __batchesInfo);
 	  
-			// The page must be attached before BD is called.
+			// The page must be attached before Show is called.
 			result.SetPage(Page.Create(result, __parent));
 			result.Show();
 			return result;
@@ -31,7 +31,7 @@ namespace A
 		}
 		
 		/// <summary>
-		/// 'new' hides the base IK; the cast fails if na is not a VO.
+		/// 'new' hides the base GetPage; the cast fails if pageWrapper is not a FriendAddingScreen.Page.
 		/// </summary>
 		public new Page GetPage()
 		{
@@ -47,7 +47,7 @@ namespace A
 		public FriendAddingPageController friendAddingScreenController { get; private set; }
 		private Page(string __pageId, long __loadingTag) : base(__pageId, __loadingTag)
 		{
-			// Set from the base; replaced by A(SI) when the root is added.
+			// Set from the base; replaced by SetRoot when the root is added.
 			main = (FriendAddingRoot) base.GetRoot();
 		}
 
@@ -74,7 +74,7 @@ namespace A
 		
 		
 		/// <summary>
-		/// Stores the controller that EP calls when text input finishes with NEXT; null until this
+		/// Stores the controller that FriendAddingArea calls when text input finishes with NEXT; null until this
 		/// is set.
 		/// </summary>
 		public void SetController(FriendAddingPageController aController)

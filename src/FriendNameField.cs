@@ -51,7 +51,7 @@ namespace A
 
 		public void OnSetTextEventHandler(object __eventInitiator, KeyEventArgs __initializationParameters)
 		{
-			// A key brings no text and leaves the typed text as it is; EP hears keys itself.
+			// A key brings no text and leaves the typed text as it is; FriendAddingArea hears keys itself.
 			if(__initializationParameters.text != null)
 			{
 				text = __initializationParameters.text;

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// An asset bundle: buh the library, cjj the model factory, A a material source for a VF.
+	/// An asset bundle: library the library, GetModelFactory the model factory, CreateSource a material source for a MaterialDescription.
 	/// </summary>
 	public interface GameAssets
 	{

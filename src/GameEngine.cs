@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// The engine the world view runs in: its graphics context (renderer and model factory), and
-	/// H the root of its UI.
+	/// GetUiRoot the root of its UI.
 	/// </summary>
 	public interface GameEngine : GraphicsContext
 	{

@@ -175,7 +175,7 @@ namespace A
 		{
 			id = 1;
 			name = ZPB.A (14113);
-			// The root starts visible, but each child sets its own visibility in its own XC.
+			// The root starts visible, but each child sets its own visibility in its own Init.
 			this.visible = true;
 			clipChildren = false;
 			color = new RgbaColor (1F, 1F, 1F, 1F);
@@ -188,7 +188,7 @@ namespace A
 			// order probably follows this sequence, so the HUD sits above the start screen but
 			// below the other panels.
 			this.startScreenInstance = new StartScreenHost (interfacePageContent);
-			// XC runs before the child is added. Properties that XC fills in, such as
+			// Init runs before the child is added. Properties that Init fills in, such as
 			// menuBarInstance, are therefore ready once the child is attached.
 			this.startScreenInstance.Init (context);
 			GetManager ().Add (this.startScreenInstance);

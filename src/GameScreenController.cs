@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Game-screen controller: HG ranking, IG the menu bar's third action, JG free coins, KG refill energy, LG refill health, MG refill treasure.
+	/// Game-screen controller: OpenRanking ranking, OpenShop the menu bar's third action, OpenFreeCoins free coins, RefillEnergy refill energy, RefillHealth refill health, RefillTreasure refill treasure.
 	/// </summary>
 	public interface GameScreenController
 	{

@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Server callback: OD the server refused with a code, PD the request did not get through,
-	/// FB the server's response.
+	/// Server callback: OnServerError the server refused with a code, OnRequestFailed the request did not get through,
+	/// OnResponse the server's response.
 	/// </summary>
 	public interface GameServerCallback
 	{

@@ -5,10 +5,10 @@ using System.Net.Http;
 namespace A
 {
 	/// <summary>
-	/// Game-server client. HJ encodes the request, hands it to the transport set at construction
-	/// and calls back with the answer: status 0 and a body go to FB, another status and its
-	/// message to OD, as does an error status of the transport; a request that could not be made
-	/// or an answer whose status or message can't be read goes to PD. The listener decodes the body.
+	/// Game-server client. Send encodes the request, hands it to the transport set at construction
+	/// and calls back with the answer: status 0 and a body go to OnResponse, another status and its
+	/// message to OnServerError, as does an error status of the transport; a request that could not be made
+	/// or an answer whose status or message can't be read goes to OnRequestFailed. The listener decodes the body.
 	/// </summary>
 	public sealed class GameServerClient : Service
 	{

@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Gets the gameplay events QY sends: YD a run starts, WD/XD the camera goes close/far, CE the
-	/// zoom shot starts, UD the zoom changed.
+	/// Gets the gameplay events GameplayState sends: OnStart a run starts, OnCameraClose/OnCameraFar the camera goes close/far, OnZoomShot the
+	/// zoom shot starts, OnZoomChanged the zoom changed.
 	/// </summary>
 	public interface GameplayListener
 	{

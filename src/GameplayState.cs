@@ -4,7 +4,7 @@ namespace A
 {
 	/// <summary>
 	/// The gameplay state the world view shows: the track, the player, the zoom, the run along the
-	/// track's rows, and the events sent to the registered OY handlers in the order they registered.
+	/// track's rows, and the events sent to the registered GameplayListener handlers in the order they registered.
 	/// </summary>
 	public sealed class GameplayState
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A graphics context: C makes model instances, D is the renderer.
+	/// A graphics context: GetModelFactory makes model instances, GetRenderer is the renderer.
 	/// </summary>
 	public interface GraphicsContext
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// HUD container holding the three refill buttons and the menu bar. ZP sorts them into the
+	/// HUD container holding the three refill buttons and the menu bar. GameScreen.Page sorts them into the
 	/// DEBUG and MENU groups.
 	/// </summary>
 	public sealed class HudArea : Element
@@ -71,7 +71,7 @@ namespace A
 		{
 			id = 3;
 			name = ZPB.A (16891);
-			// The container stays visible. ZP hides or shows its children one at a time instead.
+			// The container stays visible. GameScreen.Page hides or shows its children one at a time instead.
 			visible = true;
 			clipChildren = false;
 			color = new RgbaColor (1F, 1F, 1F, 1F);
@@ -87,8 +87,8 @@ namespace A
 			this.refillTreasureButton = new RefillTreasureButton (interfacePageContent);
 			this.refillTreasureButton.Init (context);
 			GetManager ().Add (this.refillTreasureButton);
-			// The menu bar is built last. ZP reads its inner page for the player name and menu
-			// buttons, so this has to be set before ZP.H runs.
+			// The menu bar is built last. GameScreen.Page reads its inner page for the player name and menu
+			// buttons, so this has to be set before GameScreen.Page.Setup runs.
 			this.menuBarInstance = new MenuBarHost (interfacePageContent);
 			this.menuBarInstance.Init (context);
 			GetManager ().Add (this.menuBarInstance);

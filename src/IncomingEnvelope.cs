@@ -26,7 +26,7 @@ namespace A
 
 		public System.Type[][] GetAllowedTypes()
 		{
-			// This list must stay the same as the attribute on caa.
+			// This list must stay the same as the attribute on message.
 			return new System.Type[][]
 			{
 				null,

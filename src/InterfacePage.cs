@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// A page: its root element (A), the screen that shows it (np) and the text values its labels
-	/// are bound to (no).
+	/// A page: its root element (GetRoot), the screen that shows it (screen) and the text values its labels
+	/// are bound to (texts).
 	/// </summary>
 	public class InterfacePage
 	{

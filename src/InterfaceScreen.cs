@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// A screen: shows a page (na) on the root context, drawn with the atlas nk. IK(page) attaches
-	/// the page, BD puts the screen on the context and lays it out, YC runs a frame, JK takes it
+	/// A screen: shows a page (pageWrapper) on the root context, drawn with the atlas atlas. SetPage(page) attaches
+	/// the page, Show puts the screen on the context and lays it out, Frame runs a frame, Close takes it
 	/// off.
 	/// </summary>
 	public class InterfaceScreen

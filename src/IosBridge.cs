@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// iOS factory. The receiver is one shared instance, returned by both B and C.
+	/// iOS factory. The receiver is one shared instance, returned by both GetReceiver and GetTextReceiver.
 	/// </summary>
 	public sealed class IosBridge : PlatformBridge
 	{

@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Button whose touch-down calls MH on the page's friends controller; TO is built the same way
+	/// Button whose touch-down calls AddFriend on the page's friends controller; MissionsAddFriendButton is built the same way
 	/// and calls the same method.
 	/// </summary>
 	public sealed class IosMissionsAddFriendButton : Element
@@ -24,7 +24,7 @@ namespace A
 			visible = true;
 			clipChildren = false;
 			color = new RgbaColor(1f, 1f, 1f, 1f);
-			// Sprite-sized image, so the UK layout below takes its size from this visual.
+			// Sprite-sized image, so the PivotLayout layout below takes its size from this visual.
 			elementVisual = new SpriteVisual(SpriteCatalogue.ZF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "White", new Scale(1f, 1f));
 			layout = new PivotLayout(elementVisual, new RelativePoint(0.8f, 0.5f, 0f, 0f, false), new RelativePoint(0.5f, 0.5f, 0f, 0f, false));
 
@@ -65,7 +65,7 @@ namespace A
 		}
 		
 		/// <summary>
-		/// The cast fails if the page content is not a CO.BO, so this button only works on such a
+		/// The cast fails if the page content is not a FreeCoinsScreen.Page, so this button only works on such a
 		/// page.
 		/// </summary>
 		private FreeCoinsScreen.Page __getInterfacePageContent()

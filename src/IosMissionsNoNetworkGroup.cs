@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Text-only instruction block, hidden at build time; UO is the same block
+	/// Text-only instruction block, hidden at build time; MissionsNoNetworkGroup is the same block
 	/// placed lower.
 	/// </summary>
 	public sealed class IosMissionsNoNetworkGroup : Element

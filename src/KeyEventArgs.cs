@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Args of a key or text-input event; rt is the key or the way the input was finished, text the
+	/// Args of a key or text-input event; key is the key or the way the input was finished, text the
 	/// text entered (null for a key). It bubbles from the element it is raised on to the first ancestor that handles it.
 	/// </summary>
 	public class KeyEventArgs : UiEventArgs

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Input source: the host feeds each key's state in with A; B tells whether a key is down.
+	/// Input source: the host feeds each key's state in with SetKey; IsDown tells whether a key is down.
 	/// </summary>
 	public sealed class KeyInput
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Watches one key of an input source. A answers ZD.B once when the key goes down, ZD.A
+	/// Watches one key of an input source. CheckPress answers PressState.B once when the key goes down, PressState.A
 	/// otherwise, so holding a key counts as one press.
 	/// </summary>
 	public sealed class KeyPressWatcher

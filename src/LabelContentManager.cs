@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Child manager of an element whose text values are the content that a YEB shows, in the
+	/// Child manager of an element whose text values are the content that a ThreeLabelVisual shows, in the
 	/// order their keys were first set; setting a value raises the content-updated event
 	/// ZPB.A(7461) on the element.
 	/// </summary>

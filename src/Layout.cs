@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// A layout: A computes the element's rectangle from its parent's area, B gives it, C tells the
-	/// layout its element's visual, D gives an independent copy.
+	/// A layout: Arrange computes the element's rectangle from its parent's area, GetRect gives it, SetVisual tells the
+	/// layout its element's visual, Copy gives an independent copy.
 	/// </summary>
 	public interface Layout
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Level success screen: the level is done and the next one can start. RQ embeds its page.
+	/// Level success screen: the level is done and the next one can start. LevelSuccessHost embeds its page.
 	/// </summary>
 	public sealed class LevelSuccessScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static LevelSuccessScreen IK(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			LevelSuccessScreen screen = new LevelSuccessScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(LevelSuccessScreen.Page.A(screen, context));
 			screen.Show();
 			return screen;

@@ -35,7 +35,7 @@ namespace A
             elementVisual = NoVisual . Instance;
             layout = new AnchorLayout ( new float[]{ 0F , 0F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
-            // The container must exist before levelUpScreen is added through IK().
+            // The container must exist before levelUpScreen is added through GetManager().
             AddDecorator ( new ContainerDecorator () );
 
             levelUpScreen = new LevelUpArea ( interfacePageContent );

@@ -9,7 +9,7 @@ namespace A
         public static LevelUpScreen Create ( RootContext w , Signature x )
         {
 
-            // BM.E is the default third argument when the caller gives none.
+            // AtlasRegistry.Standard is the default third argument when the caller gives none.
             return Create (  w , x , AtlasRegistry . Standard );
 
         }
@@ -19,7 +19,7 @@ namespace A
         {
 
             LevelUpScreen z = new LevelUpScreen ( w , x , y );
-            // The page content must be attached before BD runs so that BD sees a built layout.
+            // The page content must be attached before Show runs so that Show sees a built layout.
             z . SetPage ( Page . Create ( z , w ) );
             z . Show ();
 
@@ -69,7 +69,7 @@ namespace A
             public static Page Create ( InterfaceScreen w , UiContext x )
             {
 
-                // The name and the long value are passed unchanged to the WI base; both must match
+                // The name and the long value are passed unchanged to the InterfacePage base; both must match
                 // what the base expects for this page.
                 Page y = new Page ( ZPB . A ( 17114 ) , 1353089850000 );
                 Element z = new LevelUpRoot ( y );

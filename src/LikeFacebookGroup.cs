@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Row with the social sign-in hint and the RO button.
+	/// Row with the social sign-in hint and the FacebookButtonHost button.
 	/// </summary>
 	public sealed class LikeFacebookGroup : Element
 	{

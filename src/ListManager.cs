@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Child manager of a list container; cee lays the items out again at once.
+	/// Child manager of a list container; Relayout lays the items out again at once.
 	/// </summary>
 	public class ListManager : ChildManager
 	{

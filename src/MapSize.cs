@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A map size in tiles, ata wide and atb high, that wraps at its edges.
+	/// A map size in tiles, width wide and height high, that wraps at its edges.
 	/// </summary>
 	public sealed class MapSize
 	{

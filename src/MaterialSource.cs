@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A material source the renderer built from a VF, which meshes are drawn with.
+	/// A material source the renderer built from a MaterialDescription, which meshes are drawn with.
 	/// </summary>
 	public interface MaterialSource
 	{

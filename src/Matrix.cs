@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A 4x4 transform for row vectors: a point p becomes p * B, and M(a, b) applies a first, then
+	/// A 4x4 transform for row vectors: a point p becomes p * Matrix, and Multiply(a, b) applies a first, then
 	/// b. Row 3 (m30, m31, m32) holds the translation.
 	/// </summary>
 	public struct Matrix
@@ -20,7 +20,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Rotation about the y axis (bl) that tips +z toward -x, as the sphere mapping of ABB needs.
+		/// Rotation about the y axis (y) that tips +z toward -x, as the sphere mapping of SphereProjection needs.
 		/// </summary>
 		public static Matrix RotationY(float angle)
 		{
@@ -35,7 +35,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Rotation about the z axis (bm).
+		/// Rotation about the z axis (z).
 		/// </summary>
 		public static Matrix RotationZ(float angle)
 		{
@@ -50,7 +50,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Rotation about the x axis (bk) that tips +z toward -y.
+		/// Rotation about the x axis (x) that tips +z toward -y.
 		/// </summary>
 		public static Matrix RotationX(float angle)
 		{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Menu bar wrapper. A holds the inner page that ZP uses for grouping and for passing on the
+	/// Menu bar wrapper. page holds the inner page that GameScreen.Page uses for grouping and for passing on the
 	/// controller.
 	/// </summary>
 	public sealed class MenuBarHost : Element
@@ -21,7 +21,7 @@ namespace A
 			color = new RgbaColor (1F, 1F, 1F, 1F);
 			elementVisual = NoVisual.Instance;
 			layout = new AnchorLayout (new float[] { 0, 0, 1, 1 }, new float[] { 0, 0, 0, 0});
-			// ZP.A(ZDB) and ZP.H both read A, so XC must run before either of them.
+			// GameScreen.Page.SetController(GameScreenController) and GameScreen.Page.Setup both read page, so Init must run before either of them.
 			page = MenuBarScreen.CreatePage (null, context);
 			AddDecorator (new EmbeddedPageDecorator (this.page, ZPB.A (16941)));
 			context.AddPage (this.page);

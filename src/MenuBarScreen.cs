@@ -18,7 +18,7 @@ namespace A
         {
 
             MenuBarScreen z = new MenuBarScreen ( w , x , y );
-            // The page content must be attached before BD runs, in the same pattern as US.
+            // The page content must be attached before Show runs, in the same pattern as LevelUpScreen.
             z . SetPage ( Page . Create ( z , w ) );
             z . Show ();
 
@@ -68,7 +68,7 @@ namespace A
             public static Page Create ( InterfaceScreen w , UiContext x )
             {
 
-                // The name and the long value are passed unchanged to the WI base.
+                // The name and the long value are passed unchanged to the InterfacePage base.
                 Page y = new Page ( ZPB . A ( 16941 ) , 1353089850000 );
                 Element z = new MenuBarRoot ( y );
                 z . Init ( x );
@@ -88,7 +88,7 @@ namespace A
             }
 
             /// <summary>
-            /// akw must be set before A, B or C is called; otherwise those calls dereference null.
+            /// controller must be set before OpenRanking, OpenShop or OpenFreeCoins is called; otherwise those calls dereference null.
             /// </summary>
             public void SetController(GameScreenController w) { controller = w ; }
             public void OpenRanking () { controller . OpenRanking () ; }

@@ -66,7 +66,7 @@ namespace A
             // tells appearance and disappearance apart.
             appearance = new SlideAnimation ( .3F , true , new SlideOffset ( 0F , 0F , 120F , 0F ) );
 
-            // The key string registers the animation by name; JT and IT use the same keys, so all
+            // The key string registers the animation by name; MenuRankingButton and PlayerNameFieldHost use the same keys, so all
             // three elements respond to the same trigger names.
             AddAnimation ( ZPB . A ( 16662 ) , appearance );
 
@@ -97,7 +97,7 @@ namespace A
             z . visible = true;
             z . clipChildren = false;
             z . color = new RgbaColor ( 0F , .019607844F , .41568628F , 1F );
-            // Both labels share the dark text colour with white in JK, 20-point text and the same
+            // Both labels share the dark text colour with white in TextOutline, 20-point text and the same
             // font key.
             z . elementVisual = new TextVisual ( ZPB . A ( 20034 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . HCENTER , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
             z . layout = new AnchorLayout ( new float[]{ 0F , .7F , 1F , .7F } , new float[]{ 0F , 0F , 0F , 0F } );
@@ -135,7 +135,7 @@ namespace A
         public void OnPress ( object w , TouchEventArgs x )
         {
 
-            // Clicking calls C on the page content, which forwards to akw.JG; akw must already be
+            // Clicking calls OpenFreeCoins on the page content, which forwards to controller.OpenFreeCoins; controller must already be
             // set.
             GetPageContent () . OpenFreeCoins ();
 
@@ -145,7 +145,7 @@ namespace A
         public void PlayAppearance ( System . Action w )
         {
 
-            // The callback is handed to JK together with the appearance animation.
+            // The callback is handed to PlayAnimation together with the appearance animation.
             PlayAnimation ( appearance , w );
 
         }

@@ -56,7 +56,7 @@ namespace A
             GetManager () . Add ( CreateLabel(w) );
 
 
-            // Slides horizontally over 120 units in 0.3 s, matching HT, so the two buttons move
+            // Slides horizontally over 120 units in 0.3 s, matching MenuFreeCoinsButton, so the two buttons move
             // together.
             appearance = new SlideAnimation ( .3F , true , new SlideOffset ( 0F , 0F , 120F , 0F ) );
 
@@ -68,7 +68,7 @@ namespace A
             AddAnimation ( ZPB . A ( 16635 ) , disappearance );
 
 
-            // A click leads to A on the page content and then to akw.HG, while HT leads to JG.
+            // A click leads to OpenRanking on the page content and then to controller.OpenRanking, while MenuFreeCoinsButton leads to OpenFreeCoins.
             AddEventHandler < TouchEventArgs > ( ZPB . A ( 7792 ) , OnPress );
 
 
@@ -109,7 +109,7 @@ namespace A
         public void OnPress ( object w , TouchEventArgs x )
         {
 
-            // akw must already be set on the page content, or this call fails.
+            // controller must already be set on the page content, or this call fails.
             GetPageContent () . OpenRanking ();
 
         }

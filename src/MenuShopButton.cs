@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Shop button of the menu bar, sized by its sprite as JT and HT are, placed whole above the
-	/// ranking button in either catalogue edition; it slides along x with JT and HT.
+	/// Shop button of the menu bar, sized by its sprite as MenuRankingButton and MenuFreeCoinsButton are, placed whole above the
+	/// ranking button in either catalogue edition; it slides along x with MenuRankingButton and MenuFreeCoinsButton.
 	/// </summary>
 	public sealed class MenuShopButton : Element
 	{
@@ -25,7 +25,7 @@ namespace A
 			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(1f, 0.5f, -25f, -50f), new RelativePoint(1f, 1f, 0f, 0f));
 			this.AddDecorator(new ContainerDecorator());
 			this.GetManager().Add(this.CreateLabel());
-			// Slides horizontally over 120 units in 0.3 s, matching JT and HT.
+			// Slides horizontally over 120 units in 0.3 s, matching MenuRankingButton and MenuFreeCoinsButton.
 			this.AddAnimation(ZPB.A(16662), new SlideAnimation(0.3f, true, new SlideOffset(0f, 0f, 120f, 0f)));
 			this.AddAnimation(ZPB.A(16635), new SlideAnimation(0.3f, false, new SlideOffset(0f, 0f, 120f, 0f)));
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), this.OnPress);
@@ -47,7 +47,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Passes the press to the menu bar page's B, which calls akw.IG; akw must already be set.
+		/// Passes the press to the menu bar page's OpenShop, which calls controller.OpenShop; controller must already be set.
 		/// </summary>
 		public void OnPress(object sender, TouchEventArgs args)
 		{

@@ -28,7 +28,7 @@ namespace A
 			this.page = MessageScreen.IK(null, context);
 			this.AddDecorator(new EmbeddedPageDecorator(this.page, "Message"));
 			context.AddPage(this.page);
-			// Registered under the names AQ.ZP looks up to show and hide the panel: it comes in
+			// Registered under the names GameScreen.Page looks up to show and hide the panel: it comes in
 			// from +1 of its width and leaves toward -1 over 0.3 seconds.
 			this.AddAnimation(ZPB.A(16662), new SlideAnimation(0.3f, true, new SlideOffset(1f, 0f, 0f, 0f)));
 			this.AddAnimation(ZPB.A(16635), new SlideAnimation(0.3f, false, new SlideOffset(-1f, 0f, 0f, 0f)));

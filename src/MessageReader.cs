@@ -7,7 +7,7 @@ using System.Runtime.CompilerServices;
 namespace A
 {
 	/// <summary>
-	/// Reads back what P wrote into new instances of the listed types. A wrong envelope id or a
+	/// Reads back what MessageWriter wrote into new instances of the listed types. A wrong envelope id or a
 	/// type index outside the field's allowed list throws InvalidDataException.
 	/// </summary>
 	public sealed class MessageReader
@@ -27,7 +27,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Messages need no parameterless constructor: every [R] field is set from the stream.
+		/// Messages need no parameterless constructor: every [FieldTag] field is set from the stream.
 		/// </summary>
 		private SerializableMessage ReadFields(Type type, BinaryReader reader)
 		{

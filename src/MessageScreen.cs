@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Message screen: a message with an OK button. MQ embeds its page.
+	/// Message screen: a message with an OK button. MessageHost embeds its page.
 	/// </summary>
 	public sealed class MessageScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static MessageScreen IK(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			MessageScreen screen = new MessageScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(MessageScreen.Page.A(screen, context));
 			screen.Show();
 			return screen;
@@ -34,7 +34,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Page of the message screen: main is its root; the text shown is the value published in no under
+		/// Page of the message screen: main is its root; the text shown is the value published in texts under
 		/// "message"; controller takes the OK press.
 		/// </summary>
 		public sealed class Page : InterfacePage

@@ -7,7 +7,7 @@ using System.Reflection;
 namespace A
 {
 	/// <summary>
-	/// Writes a message in the binary format: an envelope's V id first, then every [R] field in
+	/// Writes a message in the binary format: an envelope's EnvelopeId id first, then every [FieldTag] field in
 	/// tag order. Strings carry a presence flag, lists a count (-1 for null), and each message
 	/// value the index of its concrete type in the field's allowed list (-1 for null) followed by
 	/// its own fields.
@@ -26,7 +26,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// The [R] fields of a message type, in tag order.
+		/// The [FieldTag] fields of a message type, in tag order.
 		/// </summary>
 		internal static FieldInfo[] Fields(Type type)
 		{
@@ -37,7 +37,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// The types a field's message values may have: its [U] list, else the slot of A() for its
+		/// The types a field's message values may have: its [AllowedTypes] list, else the slot of GetAllowedTypes() for its
 		/// tag, else the field's own (element) type when that is a class.
 		/// </summary>
 		internal static Type[] Allowed(SerializableMessage message, FieldInfo field)

@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Third add-friend button; behaves like MO.
+	/// Third add-friend button; behaves like IosMissionsAddFriendButton.
 	/// </summary>
 	public sealed class MissionsAddFriendButton : Element
 	{
@@ -66,7 +66,7 @@ namespace A
 		
 		public void ActionHandlerMethod(object __eventInitiator, TouchEventArgs __initializationParameters)
 		{
-			// Same MH call as MO, so either button triggers the same action.
+			// Same AddFriend call as IosMissionsAddFriendButton, so either button triggers the same action.
 			__getInterfacePageContent().freeCoinsController.AddFriend();
 		}
 

@@ -4,7 +4,7 @@ using commons.ui.visual;
 namespace A
 {
 	/// <summary>
-	/// Add-friend row placed at 0.62–0.77, the same band as UO.
+	/// Add-friend row placed at 0.62–0.77, the same band as MissionsNoNetworkGroup.
 	/// </summary>
 	public sealed class MissionsGroup : Element
 	{
@@ -22,7 +22,7 @@ namespace A
 		{
 			id = 25;
 			name = "Friendadding_Button";
-			// Hidden at build time, together with its TO button and label.
+			// Hidden at build time, together with its MissionsAddFriendButton button and label.
 			visible = false;
 			clipChildren = false;
 			color = new RgbaColor(1f, 1f, 1f, 1f);

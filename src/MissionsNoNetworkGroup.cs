@@ -24,7 +24,7 @@ namespace A
 			clipChildren = false;
 			color = new RgbaColor(1f, 1f, 1f, 1f);
 			elementVisual = NoVisual.Instance;
-			// Shares its band with SO, so only one of the two should be shown at a time.
+			// Shares its band with MissionsGroup, so only one of the two should be shown at a time.
 			layout = new AnchorLayout(new float[]{0.05f, 0.62f, 0.95f, 0.77f}, new float[]{0f, 0f, 0f, 0f});
 
 			AddDecorator(new ContainerDecorator());
@@ -44,7 +44,7 @@ namespace A
 			elementInstance.visible = true;
 			elementInstance.clipChildren = false;
 			elementInstance.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
-			// Same localization key as NO, so editing the text changes both.
+			// Same localization key as IosMissionsNoNetworkGroup, so editing the text changes both.
 			elementInstance.elementVisual = new TextVisual(
 				"id_friend_instruction_text", 
 				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Makes model instances: V places a new instance of a model definition in the world.
+	/// Makes model instances: CreateInstance places a new instance of a model definition in the world.
 	/// </summary>
 	public interface ModelFactory
 	{

@@ -4,7 +4,7 @@ namespace A
 {
 	/// <summary>
 	/// Receives the phone's answers: the native side sends each text as a Unity message to the
-	/// GameObject named ObjectName, and this component hands it to the bridge's NNB.
+	/// GameObject named ObjectName, and this component hands it to the bridge's NativeTextReceiver.
 	/// </summary>
 	public sealed class NativeReceiver : MonoBehaviour
 	{
@@ -15,7 +15,7 @@ namespace A
 		private NativeTextReceiver bridge;
 
 		/// <summary>
-		/// Puts the receiver on a new GameObject named ObjectName, feeding the given NNB.
+		/// Puts the receiver on a new GameObject named ObjectName, feeding the given NativeTextReceiver.
 		/// </summary>
 		public static NativeReceiver Create(NativeTextReceiver bridge)
 		{

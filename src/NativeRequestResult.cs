@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Native request status and message. A status of ZNB.B is treated as failure.
+	/// Native request status and message. A status of NativeRequestStatus.B is treated as failure.
 	/// </summary>
 	public sealed class NativeRequestResult : SerializableMessage, IncomingMessage
 	{

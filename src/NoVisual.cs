@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// No drawn visual: A is the shared instance, of size 0, for elements that only group and
+	/// No drawn visual: Instance is the shared instance, of size 0, for elements that only group and
 	/// size their children.
 	/// </summary>
 	public sealed class NoVisual : Visual

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Number formatter service: IK the text for a value.
+	/// Number formatter service: Format the text for a value.
 	/// </summary>
 	public interface NumberFormatService
 	{

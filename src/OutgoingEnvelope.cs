@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Envelope for outgoing messages. Every type sent through KNB.N must be listed here.
+	/// Envelope for outgoing messages. Every type sent through MessageBridge.Send must be listed here.
 	/// </summary>
 	[EnvelopeId(1599406088u)]
 	public sealed class OutgoingEnvelope : SerializableMessage
@@ -28,7 +28,7 @@ namespace A
 
 		public System.Type[][] GetAllowedTypes()
 		{
-			// This list must stay the same as the attribute on cad.
+			// This list must stay the same as the attribute on message.
 			return new System.Type[][]
 			{
 				null,

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Marks a message that goes out to native code inside the ROB envelope.
+	/// Marks a message that goes out to native code inside the OutgoingEnvelope envelope.
 	/// </summary>
 	public interface OutgoingMessage : SerializableMessage
 	{

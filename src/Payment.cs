@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// The nested payment object of COB; it carries no fields of its own.
+	/// The nested payment object of PaymentRequest; it carries no fields of its own.
 	/// </summary>
 	public sealed class Payment : SerializableMessage
 	{

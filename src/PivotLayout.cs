@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// Visual-sized layout: the size is the visual's, and the element's pivot point (sf, a
-	/// fraction of its own size plus pixels) is put on the parent's anchor point (se).
+	/// Visual-sized layout: the size is the visual's, and the element's pivot point (pivot, a
+	/// fraction of its own size plus pixels) is put on the parent's anchor point (anchor).
 	/// </summary>
 	public sealed class PivotLayout : Layout
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A model placement: position jo and rotation jp.
+	/// A model placement: position position and rotation rotation.
 	/// </summary>
 	public struct Placement
 	{
@@ -17,7 +17,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// The placement as a transform: the rotation, then the move to jo.
+		/// The placement as a transform: the rotation, then the move to position.
 		/// </summary>
 		public Matrix ToMatrix()
 		{

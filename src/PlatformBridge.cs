@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Platform bridge factory: A the sender, B the receiver.
+	/// Platform bridge factory: GetSender the sender, GetReceiver the receiver.
 	/// </summary>
 	public interface PlatformBridge
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Platform receiver: HK sets who gets what the native side sends.
+	/// Platform receiver: SetListener sets who gets what the native side sends.
 	/// </summary>
 	public interface PlatformReceiver
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Gets the player-display events QY sends: JD fast blink on, KD fast blink off.
+	/// Gets the player-display events GameplayState sends: OnFastBlinkOn fast blink on, OnFastBlinkOff fast blink off.
 	/// </summary>
 	public interface PlayerDisplayListener
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Told by JGB when the player's model (costume) changes.
+	/// Told by PlayerModelSetting when the player's model (costume) changes.
 	/// </summary>
 	public interface PlayerModelListener
 	{

@@ -46,7 +46,7 @@ namespace A
 			string baseName = modelName.Replace(digit, ZPB.A(25449));
 			ModelDefinition model = _assets.library.GetModel(baseName);
 			ModelInstance instance = _assets.GetModelFactory().CreateInstance(model);
-			// The new instance starts hidden and disabled. SAB decides when it is shown.
+			// The new instance starts hidden and disabled. PlayerDisplay decides when it is shown.
 			instance.SetShown(false);
 			instance.SetEnabled(false);
 			if (!digit.Equals(ZPB.A(25449))) {

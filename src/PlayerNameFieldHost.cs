@@ -51,13 +51,13 @@ namespace A
             layout = new AnchorLayout ( new float[]{ .5F , 1F , .5F , 1F } , new float[]{ 0F , - 30F , 0F , - 30F } );
 
             page = PlayerNameScreen . CreatePage ( null , w );
-            // Wrapped and then registered with w, the same pattern CT and DT use for their
+            // Wrapped and then registered with w, the same pattern EnergyUpgradeButtonHost and SpeedUpgradeButtonHost use for their
             // widgets.
             AddDecorator ( new EmbeddedPageDecorator ( page , ZPB . A ( 16328 ) ) );
             w . AddPage ( page );
 
 
-            // Unlike the buttons, this field animates along the last XK value, sliding vertically
+            // Unlike the buttons, this field animates along the last SlideOffset value, sliding vertically
             // rather than horizontally.
             appearance = new SlideAnimation ( .3F , true , new SlideOffset ( 0F , 0F , 0F , 120F ) );
 

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Player name screen: the field showing the player's name. IT embeds its page OW.
+	/// Player name screen: the field showing the player's name. PlayerNameFieldHost embeds its page PlayerNameScreen.Page.
 	/// </summary>
 	public sealed class PlayerNameScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static PlayerNameScreen Create(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			PlayerNameScreen screen = new PlayerNameScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(PlayerNameScreen.Page.Create(screen, context));
 			screen.Show();
 			return screen;
@@ -34,7 +34,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Page of the player name field: main is its root; the name shown is the value published in no
+		/// Page of the player name field: main is its root; the name shown is the value published in texts
 		/// under "playerName".
 		/// </summary>
 		public sealed class Page : InterfacePage

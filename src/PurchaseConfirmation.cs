@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// The server's answer to a purchase confirmation: bpb true when the purchase is confirmed.
+	/// The server's answer to a purchase confirmation: confirmed true when the purchase is confirmed.
 	/// </summary>
 	public sealed class PurchaseConfirmation : SerializableMessage
 	{

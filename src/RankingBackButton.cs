@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// Back button of the ranking page and of the friend-adding page, built as the shop's back
-	/// button (JU) is; a press closes the panel it is given through the hub.
+	/// button (ShopBackButton) is; a press closes the panel it is given through the hub.
 	/// </summary>
 	public sealed class RankingBackButton : Element
 	{

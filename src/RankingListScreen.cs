@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// Ranking screen: the score sheet with its scrolling score list. A panel of the game page
-	/// embeds its page TT.
+	/// embeds its page RankingListScreen.Page.
 	/// </summary>
 	public sealed class RankingListScreen : InterfaceScreen
 	{
@@ -18,7 +18,7 @@ namespace A
 		public static RankingListScreen Create(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			RankingListScreen screen = new RankingListScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(RankingListScreen.Page.Create(screen, context));
 			screen.Show();
 			return screen;

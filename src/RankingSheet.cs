@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// Score sheet of the ranking screen: the clipped score list and, over its top, the button
-	/// (FU) that scrolls it.
+	/// (ScoreListScrollButton) that scrolls it.
 	/// </summary>
 	public sealed class RankingSheet : Element
 	{

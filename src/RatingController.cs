@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Controller of the rating page (ZM.YM): Never the player never wants to rate.
+	/// Controller of the rating page (RatingScreen.Page): Never the player never wants to rate.
 	/// </summary>
 	public interface RatingController
 	{

@@ -47,13 +47,13 @@ namespace A
 			color = new RgbaColor (1F, 1F, 1F, 1F);
 			elementVisual = NoVisual.Instance;
 			this.layout = new AnchorLayout (new float[] { 0, 0, 1, 1 }, new float[4]);
-			// Page A is created and then registered with the context, so the context tracks it
+			// Page page is created and then registered with the context, so the context tracks it
 			// beside this element.
 			this.page = RatingScreen.CreatePage (null, context);
 			this.AddDecorator (new EmbeddedPageDecorator (this.page, ZPB.A (14078)));
 			context.AddPage (this.page);
 
-			// This is keyed under the same name that AQ.ZP.A(WP) looks up, which lets ZP find and
+			// This is keyed under the same name that GameScreen.Page.ShowPanel(PanelId) looks up, which lets GameScreen.Page find and
 			// play it.
 			this.appearance = new SlideAnimation (0.3F,
 					true,

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Rating screen: asks the player to rate the application. CQ embeds its page YM.
+	/// Rating screen: asks the player to rate the application. RatingHost embeds its page RatingScreen.Page.
 	/// </summary>
 	public sealed class RatingScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static RatingScreen Create(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			RatingScreen screen = new RatingScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(RatingScreen.Page.Create(screen, context));
 			screen.Show();
 			return screen;

@@ -73,7 +73,7 @@ namespace A
 					);
 			AddAnimation (ZPB.A (16635), this.disappearance);
 			
-			// The click handler is bound by name to IK(object, PK) below.
+			// The click handler is bound by name to OnPress(object, TouchEventArgs) below.
 			AddEventHandler<TouchEventArgs> (ZPB.A (7792), this.OnPress);
 			RaiseEvent <UiEventArgs> (new UiEventArgs (ZPB.A (14122)));
 			return this;
@@ -81,13 +81,13 @@ namespace A
 		
 		private GameScreen.Page GetPage ()
 		{
-			// Throws InvalidCastException if the owning page is not AQ.ZP.
+			// Throws InvalidCastException if the owning page is not GameScreen.Page.
 			return (GameScreen.Page) interfacePageContent;
 		}
 		
 		public void OnPress (object sender, TouchEventArgs args)
 		{
-			// aht is null until ZP.A(ZDB) runs, and a press before then throws
+			// controller is null until GameScreen.Page.SetController(GameScreenController) runs, and a press before then throws
 			// NullReferenceException.
 			this.GetPage ().controller.RefillEnergy ();
 		}

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A point as a fraction of a rectangle (A, B) plus a pixel offset (C, D).
+	/// A point as a fraction of a rectangle (fractionX, fractionY) plus a pixel offset (pixelX, pixelY).
 	/// </summary>
 	public sealed class RelativePoint
 	{

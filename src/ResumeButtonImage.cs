@@ -28,7 +28,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Passes the press to the start page's object (XV.WV.ams), which must be set first.
+		/// Passes the press to the start page's object (StartScreen.Page.controller), which must be set first.
 		/// </summary>
 		public void IK(object sender, TouchEventArgs args)
 		{

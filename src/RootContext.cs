@@ -44,7 +44,7 @@ namespace A
 
 		/// <summary>
 		/// A key: raised on every shown element that handles it, of the top-most screen that has
-		/// any, each checking rt for its own key. Whether one took it.
+		/// any, each checking key for its own key. Whether one took it.
 		/// </summary>
 		public bool Key(InputKey key)
 		{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A scale: A horizontal, B vertical.
+	/// A scale: x horizontal, y vertical.
 	/// </summary>
 	public sealed class Scale
 	{

@@ -144,7 +144,7 @@ namespace A
 					if(Culling.TestFrustum(camera.GetViewProjection(), sphere) != Culling.Intersection.B)
 					{
 						// Objects above the plane are drawn. Objects below it are skipped only
-						// when azm hides them from the camera.
+						// when groundSphere hides them from the camera.
 						if(position.y < 0f || !Culling.IsOccluded(sphere, Board.groundSphere, camera.GetPosition()))
 						{
 							AddToDrawList(bAB, transform);

@@ -1,8 +1,8 @@
 namespace A
 {
 	/// <summary>
-	/// The score list: a fixed column of score rows (EU), each showing the rank, name and score
-	/// set as its content (an XEB), moved up by the scroll position.
+	/// The score list: a fixed column of score rows (ScoreEntry), each showing the rank, name and score
+	/// set as its content (a LabelContentManager), moved up by the scroll position.
 	/// </summary>
 	public sealed class ScoreListScroller : Element
 	{

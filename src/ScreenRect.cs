@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A screen rectangle: mk its top-left corner, ml its size; y grows downwards.
+	/// A screen rectangle: position its top-left corner, size its size; y grows downwards.
 	/// </summary>
 	public sealed class ScreenRect
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Serializer factory: A gives the writer, ccb the reader of the same binary format.
+	/// Serializer factory: CreateWriter gives the writer, CreateReader the reader of the same binary format.
 	/// </summary>
 	public sealed class SerializerFactory
 	{

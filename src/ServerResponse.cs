@@ -3,7 +3,7 @@ using System.IO;
 namespace A
 {
 	/// <summary>
-	/// A server response body; A decodes it as the given message type.
+	/// A server response body; Decode decodes it as the given message type.
 	/// </summary>
 	public sealed class ServerResponse
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Shared logger: A for information, B for debug lines.
+	/// Shared logger: Info for information, Debug for debug lines.
 	/// </summary>
 	public static class SharedLog
 	{

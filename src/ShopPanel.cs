@@ -2,7 +2,7 @@ namespace A
 {
 	/// <summary>
 	/// Shop panel of the shop page: the title between the coins and gems figures, the item list
-	/// and, on the list's top edge, the tab row (LV) that picks the category the list shows.
+	/// and, on the list's top edge, the tab row (ShopTabRow) that picks the category the list shows.
 	/// </summary>
 	public sealed class ShopPanel : Element
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A shot mode of the player display: A restarts it, B advances it, C is the location and D
+	/// A shot mode of the player display: Restart restarts it, Advance advances it, GetLocation is the location and GetRotation
 	/// the rotation.
 	/// </summary>
 	public interface ShotMode

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A size: A the width, B the height.
+	/// A size: width the width, height the height.
 	/// </summary>
 	public sealed class Size
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Root container: full-size WK box with an IJ child list. It holds the sky container only.
+	/// Root container: full-size AnchorLayout box with a ContainerDecorator child list. It holds the sky container only.
 	/// </summary>
 	public sealed class SkyRoot : Element
 	{

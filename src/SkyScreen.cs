@@ -12,13 +12,13 @@ namespace A
 
 		public static SkyScreen Create(RootContext context, InterfaceScreen.Signature options)
 		{
-			// Without a layer argument the screen uses BM.B.
+			// Without a layer argument the screen uses AtlasRegistry.Customize.
 			return SkyScreen.Create(context, options, AtlasRegistry.Customize);
 		}
 
 		public static SkyScreen Create(RootContext context, InterfaceScreen.Signature options, SpriteAtlas layer)
 		{
-			// The page is attached before BD runs, so BD sees the full tree.
+			// The page is attached before Show runs, so Show sees the full tree.
 			SkyScreen screen = new SkyScreen(context, options, layer);
 			screen.SetPage(SkyScreen.Page.Create(screen, context));
 			screen.Show();
@@ -32,7 +32,7 @@ namespace A
 
 		public new SkyScreen.Page GetPage()
 		{
-			// This cast holds only for pages built by OV.A.
+			// This cast holds only for pages built by SkyScreen.Page.Create.
 			return (SkyScreen.Page)base.pageWrapper;
 		}
 
@@ -55,7 +55,7 @@ namespace A
 			}
 
 			/// <summary>
-			/// Keeps main in step with whatever root is attached. A root that is not a QV throws
+			/// Keeps main in step with whatever root is attached. A root that is not a SkyRoot throws
 			/// InvalidCastException.
 			/// </summary>
 			public new void SetRoot(Element root)

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// An animation's offset: A and B as fractions of the element's own width and height, C and D
+	/// An animation's offset: fractionX and fractionY as fractions of the element's own width and height, pixelX and pixelY
 	/// in pixels.
 	/// </summary>
 	public sealed class SlideOffset

@@ -35,7 +35,7 @@ namespace A
             // width and 110 of height below the top edge.
             base . layout = new AnchorLayout ( new float[]{ 0F , 1F , 0F , 1F } , new float[]{ 0F , -110F , 80F , 0F } );
 
-            // The container must be installed before any child is added through IK(), or the adds
+            // The container must be installed before any child is added through GetManager(), or the adds
             // have nowhere to go.
             AddDecorator ( new ContainerDecorator () );
 
@@ -77,8 +77,8 @@ namespace A
         public void OnKey ( object w , KeyEventArgs x )
         {
 
-            // Only events whose rt equals YD.E trigger DG; other values are ignored, unlike QS
-            // which checks YD.O.
+            // Only events whose key equals InputKey.E trigger SlowDown; other values are ignored, unlike SpeedTapZone
+            // which checks InputKey.O.
             if ( x . key == InputKey . E )
             {
 

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Controller of the full-screen tap pages (DR.CR.ajc): BG and DG the two actions.
+	/// Controller of the full-screen tap pages (SpeedScreen.Page.controller): Tap and SlowDown the two actions.
 	/// </summary>
 	public interface SpeedPageController
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Speed screen: a full-screen tap zone (QS) and the slow-down group (RS).
+	/// Speed screen: a full-screen tap zone (SpeedTapZone) and the slow-down group (SlowDownGroup).
 	/// </summary>
 	public sealed class SpeedScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static SpeedScreen Create(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			SpeedScreen screen = new SpeedScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(SpeedScreen.Page.Create(screen, context));
 			screen.Show();
 			return screen;
@@ -34,7 +34,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Page of the speed screen: main is its root; ajc takes the taps and keys.
+		/// Page of the speed screen: main is its root; controller takes the taps and keys.
 		/// </summary>
 		public sealed class Page : InterfacePage
 		{

@@ -56,7 +56,7 @@ namespace A
         public void OnKey ( object w , KeyEventArgs x )
         {
 
-            // Only events whose rt equals YD.O trigger the action; every other value is ignored.
+            // Only events whose key equals InputKey.O trigger the action; every other value is ignored.
             if ( x . key == InputKey . O )
             {
 

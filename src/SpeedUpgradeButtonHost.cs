@@ -22,7 +22,7 @@ namespace A
             // at 0.33.
             layout = new AnchorLayout ( new float[]{ .68F , 0F , .68F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 
-            // This button shares its binding string with CT, so both buttons use the same widget
+            // This button shares its binding string with EnergyUpgradeButtonHost, so both buttons use the same widget
             // setup.
             page = UpgradeButtonScreen . CreatePage ( null , w );
             AddDecorator ( new EmbeddedPageDecorator ( page , ZPB . A ( 19960 ) ) );

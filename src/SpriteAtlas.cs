@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A sprite atlas: A its id, B a sprite by name.
+	/// A sprite atlas: GetName its id, GetSprite a sprite by name.
 	/// </summary>
 	public interface SpriteAtlas
 	{

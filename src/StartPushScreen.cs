@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Start push screen: a notice shown over the start; a tap anywhere dismisses it. PQ embeds its page.
+	/// Start push screen: a notice shown over the start; a tap anywhere dismisses it. StartPushHost embeds its page.
 	/// </summary>
 	public sealed class StartPushScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static StartPushScreen IK(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			StartPushScreen screen = new StartPushScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(StartPushScreen.Page.A(screen, context));
 			screen.Show();
 			return screen;
@@ -34,7 +34,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Page of the start push screen: main is its root; the text shown is the value published in no
+		/// Page of the start push screen: main is its root; the text shown is the value published in texts
 		/// under "message"; controller takes the tap.
 		/// </summary>
 		public sealed class Page : InterfacePage

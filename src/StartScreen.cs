@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Start screen. It defaults to layer BM.E, while the customize screen uses BM.B.
+	/// Start screen. It defaults to layer AtlasRegistry.Standard, while the customize screen uses AtlasRegistry.Customize.
 	/// </summary>
 	public sealed class StartScreen : InterfaceScreen
 	{
@@ -18,7 +18,7 @@ namespace A
 		{
 			StartScreen screen = new StartScreen(context, options, layer);
 			screen.SetPage(StartScreen.Page.Create(screen, context));
-			// As with the customize screen, the page is set before BD.
+			// As with the customize screen, the page is set before Show.
 			screen.Show();
 			return screen;
 		}
@@ -30,7 +30,7 @@ namespace A
 
 		public new StartScreen.Page GetPage()
 		{
-			// The cast holds only for pages built by WV.A.
+			// The cast holds only for pages built by StartScreen.Page.Create.
 			return (StartScreen.Page)base.pageWrapper;
 		}
 
@@ -62,7 +62,7 @@ namespace A
 			}
 
 			/// <summary>
-			/// Stores the passed BGB for later use by the page. Nothing here reads it.
+			/// Stores the passed StartScreenController for later use by the page. Nothing here reads it.
 			/// </summary>
 			public void SetController(StartScreenController w)
 			{

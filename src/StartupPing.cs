@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Message with no fields, sent once at startup by APB.
+	/// Message with no fields, sent once at startup by StartupPinger.
 	/// </summary>
 	public sealed class StartupPing : SerializableMessage, OutgoingMessage
 	{

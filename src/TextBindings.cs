@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Text values by key, which labels bound to a key show: A publishes, B reads (null when the
+	/// Text values by key, which labels bound to a key show: Set publishes, Get reads (null when the
 	/// key has no value).
 	/// </summary>
 	public sealed class TextBindings

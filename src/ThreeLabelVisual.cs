@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Visual of three labels; IK gives them content whose text values they show in order, the
+	/// Visual of three labels; SetContent gives them content whose text values they show in order, the
 	/// first value set on the first label. Its natural size is that of the widest label by the
 	/// height of the three.
 	/// </summary>

@@ -5,7 +5,7 @@ using System.IO;
 namespace A
 {
 	/// <summary>
-	/// A track: its map size asy, its tile map (row-major, asy.ata wide) and its placed objects.
+	/// A track: its map size mapSize, its tile map (row-major, mapSize.width wide) and its placed objects.
 	/// </summary>
 	public sealed class Track
 	{

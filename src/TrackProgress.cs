@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Track progress in tiles: A along x (columns), B along y (rows).
+	/// Track progress in tiles: GetX along x (columns), GetY along y (rows).
 	/// </summary>
 	public sealed class TrackProgress
 	{

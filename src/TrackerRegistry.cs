@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Tracker registry. kf gives each tracker's key; T and U register LH and NH trackers under
-	/// them, and A finds a registered tracker by key.
+	/// Tracker registry. keys gives each tracker's key; Register and Register register LH and NH trackers under
+	/// them, and Find finds a registered tracker by key.
 	/// </summary>
 	public sealed class TrackerRegistry
 	{

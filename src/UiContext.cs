@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// The context elements are built in; A registers a page embedded in one of them.
+	/// The context elements are built in; AddPage registers a page embedded in one of them.
 	/// </summary>
 	public class UiContext
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Controller of an upgrade button page (WW.VW): Upgrade the button was pressed.
+	/// Controller of an upgrade button page (UpgradeButtonScreen.Page): Upgrade the button was pressed.
 	/// </summary>
 	public interface UpgradeButtonController
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Upgrade button screen: one upgrade of the level-up panel. CT and DT embed its page VW.
+	/// Upgrade button screen: one upgrade of the level-up panel. EnergyUpgradeButtonHost and SpeedUpgradeButtonHost embed its page UpgradeButtonScreen.Page.
 	/// </summary>
 	public sealed class UpgradeButtonScreen : InterfaceScreen
 	{
@@ -17,7 +17,7 @@ namespace A
 		public static UpgradeButtonScreen Create(RootContext context, InterfaceScreen.Signature signature, SpriteAtlas type)
 		{
 			UpgradeButtonScreen screen = new UpgradeButtonScreen(context, signature, type);
-			// The page is attached before BD, which lays it out.
+			// The page is attached before Show, which lays it out.
 			screen.SetPage(UpgradeButtonScreen.Page.Create(screen, context));
 			screen.Show();
 			return screen;

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A UV rectangle from corner jz to corner ka.
+	/// A UV rectangle from corner min to corner max.
 	/// </summary>
 	public sealed class UvRegion
 	{

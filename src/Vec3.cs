@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A 3-vector: bk is x, bl is y, bm is z.
+	/// A 3-vector: x is x, y is y, z is z.
 	/// </summary>
 	public struct Vec3
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// What an element draws: CD its natural size, D an independent copy for a cloned element.
+	/// What an element draws: GetSize its natural size, Copy an independent copy for a cloned element.
 	/// </summary>
 	public interface Visual
 	{

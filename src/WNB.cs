@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Wrapper message made of two strings and a list of VNB parameters.
+	/// Wrapper message made of two strings and a list of MessageParameter parameters.
 	/// </summary>
 	public sealed class WNB : SerializableMessage, OutgoingMessage
 	{
@@ -28,7 +28,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Index 3 matches the field tag R(3) and names the element type of the list.
+		/// Index 3 matches the field tag FieldTag(3) and names the element type of the list.
 		/// </summary>
 		public System.Type[][] GetAllowedTypes()
 		{

@@ -4,7 +4,7 @@ using A;
 namespace A
 {
 	/// <summary>
-	/// World view settings. C names the player, and bao lists the clouds.
+	/// World view settings. playerName names the player, and clouds lists the clouds.
 	/// </summary>
 	public sealed class WorldSettings
 	{

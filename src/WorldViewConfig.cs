@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// World view configuration: apg is the fast-blink interval in seconds.
+	/// World view configuration: fastBlinkInterval is the fast-blink interval in seconds.
 	/// </summary>
 	public sealed class WorldViewConfig
 	{

@@ -52,7 +52,7 @@ namespace A {
 }
 namespace A {
 	/// <summary>
-	/// Extends WF, so an editable mesh can be passed anywhere a WF is expected.
+	/// Extends MeshHandle, so an editable mesh can be passed anywhere a MeshHandle is expected.
 	/// </summary>
 	public interface IEditableMesh   : MeshHandle
 	{
@@ -142,7 +142,7 @@ namespace A {
 		CameraLayer CreateLayer(LayerSettings settings);
 		
 		/// <summary>
-		/// The two-argument overload omits the LF layer; the other lets the caller pick one.
+		/// The two-argument overload omits the CameraLayer layer; the other lets the caller pick one.
 		/// </summary>
 		void Submit(MeshHandle mesh, Matrix target);
 		
@@ -153,7 +153,7 @@ namespace A {
 }
 namespace A {
 	/// <summary>
-	/// Extends TG, so a store can be used wherever a TG is expected.
+	/// Extends Service, so a store can be used wherever a Service is expected.
 	/// </summary>
 	public interface IKeyValueStore   : Service
 	{

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-	/// <summary>An outgoing message that ROB's list does not name.</summary>
+	/// <summary>An outgoing message that OutgoingEnvelope's list does not name.</summary>
 	internal sealed class Stray : OutgoingMessage
 	{
 		public Type[][] GetAllowedTypes() { return new Type[1][]; }
@@ -31,7 +31,7 @@ namespace Tests
 		private readonly List<string> log = new List<string>();
 
 		/// <summary>
-		/// The Android wiring the program uses: KNB over TNB, the receiver, the phone, the game
+		/// The Android wiring the program uses: MessageBridge over AndroidBridge, the receiver, the phone, the game
 		/// server, and the shop's controller that hears the billing services.
 		/// </summary>
 		public CoreTests()

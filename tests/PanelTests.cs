@@ -6,8 +6,8 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The game page (AQ) with its panels and HUD, and the menu bar, built through their own
-	/// factories and advanced frame by frame with VI.YC.
+	/// The game page (GameScreen) with its panels and HUD, and the menu bar, built through their own
+	/// factories and advanced frame by frame with InterfaceScreen.Frame.
 	/// </summary>
 	[Collection("global")]
 	public class PanelTests

@@ -6,8 +6,8 @@ using Xunit;
 namespace Tests
 {
 	/// <summary>
-	/// The shop screen (HU) and the friend-adding screen (WO) through their own factories, taps
-	/// through RK.Touch and frames through VI.YC.
+	/// The shop screen (ShopScreen) and the friend-adding screen (FriendAddingScreen) through their own factories, taps
+	/// through RootContext.Touch and frames through InterfaceScreen.Frame.
 	/// </summary>
 	[Collection("global")]
 	public class ShopTests

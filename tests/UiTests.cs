@@ -6,8 +6,8 @@ namespace Tests
 {
 	/// <summary>
 	/// The UI framework through the first commit's screens and elements: building, layout, input,
-	/// animations and text binding, advanced frame by frame with VI.YC. Elements a test adds go on
-	/// the page of the sky screen (PV), which has no handlers of its own.
+	/// animations and text binding, advanced frame by frame with InterfaceScreen.Frame. Elements a test adds go on
+	/// the page of the sky screen (SkyScreen), which has no handlers of its own.
 	/// </summary>
 	[Collection("global")]
 	public class UiTests

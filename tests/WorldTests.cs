@@ -242,7 +242,7 @@ namespace Tests
 			projection.GetOffsetAngles(out angleX, out angleY);
 			Assert.Equal(-0.5f * 0.025f, angleX, 5);
 			Assert.Equal(0.25f * 0.025f, angleY, 5);
-			// An object turned by the cell's angles (as BBB does) stands along the sphere's normal there.
+			// An object turned by the cell's angles (as SceneryLayer does) stands along the sphere's normal there.
 			projection.mapOffset = new Vec2(2f, 3f);
 			projection.GetCellAngles(new Vec2(3f, 4f), out angleX, out angleY);
 			Vec3 normal = Vec3.Scale(Vec3.Add(projection.GetSpherePoint(angleX, angleY, 0f), new Vec3(0f, 0f, 6000f)), 1f / 6000f);

@@ -1,14 +1,14 @@
 // Stand-in for the phone's native side of the bridge (not part of the program). It installs
-// itself as UnityEngine.AndroidJavaObject.javaSide, so SNB's static Java call arrives here; on the
-// iOS path IosNative brings SOB's onMessage and JNB's plugin entry points here too. It
-// reads the Base64 ROB envelope with the program's own serializer and answers as the phone
-// would: Base64 LOB envelopes for typed results (BOB init -> HOB transaction check, DOB
-// purchase -> JOB with the app store's EOB result), and pipe commands on JNB's command channel,
+// itself as UnityEngine.AndroidJavaObject.javaSide, so AndroidSender's static Java call arrives here; on the
+// iOS path IosNative brings IosSender's onMessage and NativeBilling's plugin entry points here too. It
+// reads the Base64 OutgoingEnvelope envelope with the program's own serializer and answers as the phone
+// would: Base64 IncomingEnvelope envelopes for typed results (CommoditySetup init -> TransactionCheckResult transaction check, PurchaseRequest
+// purchase -> VerifyResult with the app store's PurchaseResult result), and pipe commands on NativeBilling's command channel,
 // each sent with GameObject.Find(receiver).SendMessage(method, text). The plugin keeps the
 // settings it is given, and hands a plugin purchase to the app store, answering it on the next frame.
-// A pipe command is "channel|event|args...|marker": the marker ZPB.A(44092), which makes NNB
-// take the text as a command, rides as an extra trailing segment, so NNB's split still gives
-// the command ZPB.A(43894) and the event and arguments in args[0..] (JNB never reads the last).
+// A pipe command is "channel|event|args...|marker": the marker ZPB.A(44092), which makes NativeTextReceiver
+// take the text as a command, rides as an extra trailing segment, so NativeTextReceiver's split still gives
+// the command ZPB.A(43894) and the event and arguments in args[0..] (NativeBilling never reads the last).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -49,7 +49,7 @@ namespace Phone
 			return null;
 		}
 
-		/// <summary>Reads one Base64 ROB envelope from the program and answers it.</summary>
+		/// <summary>Reads one Base64 OutgoingEnvelope envelope from the program and answers it.</summary>
 		public void Message(string text)
 		{
 			BinaryReader reader = new BinaryReader(new MemoryStream(Convert.FromBase64String(text)));
@@ -104,7 +104,7 @@ namespace Phone
 			}
 		}
 
-		/// <summary>Sends a typed result as a Base64 LOB envelope.</summary>
+		/// <summary>Sends a typed result as a Base64 IncomingEnvelope envelope.</summary>
 		public void Answer(IncomingMessage message)
 		{
 			IncomingEnvelope envelope = new IncomingEnvelope();

@@ -1,6 +1,6 @@
-// Stand-in for the game server that DKB talks to (not part of the program), run in-process as
-// DKB's transport. It reads the request bytes DKB writes (command, int32 count, key/int64 pairs)
-// and answers status 0 with an EHB body, or an error status with a message. A purchase
+// Stand-in for the game server that GameServerClient talks to (not part of the program), run in-process as
+// GameServerClient's transport. It reads the request bytes GameServerClient writes (command, int32 count, key/int64 pairs)
+// and answers status 0 with a PurchaseConfirmation body, or an error status with a message. A purchase
 // confirmation is "not confirmed" unless a test sets Confirms, and even then only for a
 // transaction number the app store has taken payment for.
 using System.Collections.Generic;

@@ -1,4 +1,4 @@
-// Stand-in for the engine's renderer (not the project's code). A camera's M() starts a frame; every
+// Stand-in for the engine's renderer (not the project's code). A camera's Apply() starts a frame; every
 // submitted mesh is kept with its world transform and that camera until the next frame, so a run
 // can print what was drawn, together with the shown model instances, and where each lands on the screen.
 using System;

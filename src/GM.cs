@@ -3,13 +3,13 @@ using System;
 namespace A {
 	/// <summary>
 	/// Abstract catalogue of content definitions; one concrete subclass per game edition is
-	/// installed as the shared instance by TF(String), and every static accessor below forwards to
+	/// installed as the shared instance by SelectEdition(String), and every static accessor below forwards to
 	/// that instance.
 	/// </summary>
 	public abstract class SpriteCatalogue : SpriteAtlas {
 
 		/// <summary>
-		/// Written only through the private INSTANCE setter, so TF(String) is the only place the
+		/// Written only through the private INSTANCE setter, so SelectEdition(String) is the only place the
 		/// active catalogue changes.
 		/// </summary>
 		private static SpriteCatalogue instance;
@@ -21,8 +21,8 @@ namespace A {
 		}
 
 		/// <summary>
-		/// Null until TF(String) has run; readers should not cache the value across a call to
-		/// TF(String).
+		/// Null until SelectEdition(String) has run; readers should not cache the value across a call to
+		/// SelectEdition(String).
 		/// </summary>
 		public static SpriteCatalogue INSTANCE {
 			get {
@@ -49,9 +49,9 @@ namespace A {
 		/// </summary>
 		public static void SelectEdition(String gameName) {
 			// The comparison is exact and case-sensitive, and calling Equals on the literal keeps
-			// a null gameName from throwing; null, empty or any other spelling selects IM.
+			// a null gameName from throwing; null, empty or any other spelling selects DefaultSpriteCatalogue.
 			if("doom2".Equals(gameName)) {
-				// Calling TF again replaces the shared instance, so definitions fetched earlier
+				// Calling SelectEdition again replaces the shared instance, so definitions fetched earlier
 				// may come from the previous catalogue while later calls use the new one.
 				SpriteCatalogue.INSTANCE = new AlternateSpriteCatalogue();
 			}
@@ -334,7 +334,7 @@ namespace A {
 		protected abstract Sprite KF();
 
 		/// <summary>
-		/// Overloads TF(String) by arity only: the no-argument form reads a definition, the string
+		/// Overloads SelectEdition(String) by arity only: the no-argument form reads a definition, the string
 		/// form installs the catalogue.
 		/// </summary>
 		public static Sprite TF() {
@@ -626,7 +626,7 @@ namespace A {
 		}
 
 		/// <summary>
-		/// Shares its name with the base type MI; inside this class an unqualified MI as a method
+		/// Shares its name with the base type SpriteAtlas; inside this class an unqualified MI as a method
 		/// group refers to this accessor.
 		/// </summary>
 		public static Sprite MI() {
@@ -686,7 +686,7 @@ namespace A {
 		}
 
 		/// <summary>
-		/// Shares its name with the return type AJ; inside this class, the bare name AJ in a
+		/// Shares its name with the return type Sprite; inside this class, the bare name AJ in a
 		/// method-call position means this accessor, not the type.
 		/// </summary>
 		public static Sprite AJ() {
@@ -886,11 +886,11 @@ namespace A {
 		}
 		
 		/// <summary>
-		/// The only definition not routed through INSTANCE: it works before TF(String) has run and
+		/// The only definition not routed through INSTANCE: it works before SelectEdition(String) has run and
 		/// is the same for every edition.
 		/// </summary>
 		public static Sprite XK() {
-			// Builds a new AJ on each call, so two calls never return the same object and
+			// Builds a new Sprite on each call, so two calls never return the same object and
 			// reference comparison between results fails.
 			return new Sprite("cssplus", new UvRegion(), 1, 1, false);
 		}
