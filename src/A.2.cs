@@ -2,11 +2,11 @@ namespace A {
     
     
     /// <summary>
-    /// XN class.
+    /// FacebookButtonScreen class.
     /// 
     /// Defines facebook button!
     /// 
-    /// Wrapper: WN.
+    /// Wrapper: Page.
     /// </summary>
     public sealed class FacebookButtonScreen : InterfaceScreen {
 
@@ -54,8 +54,8 @@ namespace A {
         }
 
         /// <summary>
-        /// This hides the base IK() with the typed wrapper. The cast throws when na was
-        /// set to something other than an XN.WN.
+        /// This hides the base GetPage() with the typed wrapper. The cast throws when pageWrapper was
+        /// set to something other than a FacebookButtonScreen.Page.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
         public new FacebookButtonScreen.Page GetPage() {
@@ -63,7 +63,7 @@ namespace A {
         }
 
         /// <summary>
-        /// WN
+        /// Page
         /// </summary>
         public sealed class Page : InterfacePage {
             
@@ -73,7 +73,7 @@ namespace A {
             private FacebookButtonRoot _main;
             
             /// <summary>
-            /// This stays null until A(YDB) is called. A() dereferences it without a check, so a
+            /// This stays null until SetController(FacebookButtonPageController) is called. PressButton() dereferences it without a check, so a
             /// click that arrives before the controller is set throws NullReferenceException.
             /// </summary>
             private FacebookButtonPageController _facebookButtonController;
@@ -83,8 +83,8 @@ namespace A {
             /// </summary>
             private Page(string id, long lastModified) : 
                         base(id, lastModified) {
-                // The base constructor runs first. main is only as valid as whatever base.A()
-                // returns at this point, and A(SI) replaces it once the real content is added.
+                // The base constructor runs first. main is only as valid as whatever base.GetRoot()
+                // returns at this point, and SetRoot(Element) replaces it once the real content is added.
                 this.main = ((FacebookButtonRoot)(base.GetRoot()));
             }
             
@@ -120,7 +120,7 @@ namespace A {
             
             /// <summary>
             /// This keeps main in step with the added content. The cast throws unless the element
-            /// is a YN.
+            /// is a FacebookButtonRoot.
             /// </summary>
             public void SetRoot(Element ele) {
                 base.SetRoot(ele);
@@ -137,7 +137,7 @@ namespace A {
             }
             
             /// <summary>
-            /// The controller must be set before any click reaches A().
+            /// The controller must be set before any click reaches PressButton().
             /// </summary>
             public void SetController(FacebookButtonPageController controller) {
                 this.facebookButtonController = controller;
@@ -153,7 +153,7 @@ namespace A {
     }
 
     /// <summary>
-    /// YN class.
+    /// FacebookButtonRoot class.
     /// </summary>
     public sealed class FacebookButtonRoot : Element {
         
@@ -185,14 +185,14 @@ namespace A {
         /// </summary>
         public override Element Init(UiContext layoutParams) {
             // Ids 1 to 3 are used in this page by this container, its button and the logo.
-            this.id = ((int)(1));
+            this.id = 1;
             this.name = "facebookButton";
             this.visible = true;
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
-            // CL.A gives no drawn visual, so this element only groups and sizes its children.
+            // NoVisual.Instance gives no drawn visual, so this element only groups and sizes its children.
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -200,7 +200,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @facebookButton
             this.facebookButton = new FacebookButton(this.interfacePageContent);
@@ -213,7 +213,7 @@ namespace A {
     }
 
     /// <summary>
-    /// ZN class.
+    /// FacebookButton class.
     /// </summary>
     public sealed class FacebookButton : Element {
         
@@ -244,14 +244,14 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(2));
+            this.id = 2;
             this.name = "facebookButton";
             this.visible = true;
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             // A container with no visual. The clickable part is the logo inside it.
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -259,7 +259,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @facebookLogo
             this.facebookLogo = new FacebookButtonLogo(this.interfacePageContent);
@@ -272,7 +272,7 @@ namespace A {
     }
 
     /// <summary>
-    /// AO class.
+    /// FacebookButtonLogo class.
     /// </summary>
     public sealed class FacebookButtonLogo : Element {
 
@@ -284,14 +284,14 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(3));
+            this.id = 3;
             this.name = "logo";
             this.visible = true;
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = new SpriteVisual(SpriteCatalogue.JG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The logo is centred in its parent, and its size comes from the sprite.
-            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
             // @facebookButtonEvent
             this.AddEventHandler<TouchEventArgs>(
                 ZPB.A(7792), 
@@ -302,8 +302,8 @@ namespace A {
         }
         
         private FacebookButtonScreen.Page currentInterfacePage() {
-            // The cast throws unless the page is an XN.WN. That holds when the page is built by
-            // XN.WN.A.
+            // The cast throws unless the page is a FacebookButtonScreen.Page. That holds when the page is built by
+            // FacebookButtonScreen.Page.Create.
             return ((FacebookButtonScreen.Page)(this.interfacePageContent));
         }
         
@@ -311,18 +311,18 @@ namespace A {
         /// Action press event response to change element content.
         /// </summary>
         public void OnPress(object eventHandler, TouchEventArgs eventParams) {
-            // The controller call happens inside the wrapper's A(), so the logo itself knows
+            // The controller call happens inside the wrapper's PressButton(), so the logo itself knows
             // nothing about the controller.
             this.currentInterfacePage().PressButton();
         }
     }
 
     /// <summary>
-    /// CO class.
+    /// FreeCoinsScreen class.
     /// 
     /// It defines freeCoinsScreen!
     /// 
-    /// Wrapper: BO.
+    /// Wrapper: Page.
     /// </summary>
     public sealed class FreeCoinsScreen : InterfaceScreen {
 
@@ -370,8 +370,8 @@ namespace A {
         }
 
         /// <summary>
-        /// This hides the base IK() with the typed wrapper. The cast throws when na is not
-        /// a CO.BO.
+        /// This hides the base GetPage() with the typed wrapper. The cast throws when pageWrapper is not
+        /// a FreeCoinsScreen.Page.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName()]
         public new FreeCoinsScreen.Page GetPage() {
@@ -379,7 +379,7 @@ namespace A {
         }
 
         /// <summary>
-        /// BO
+        /// Page
         /// </summary>
         public sealed class Page : InterfacePage {
             
@@ -389,7 +389,7 @@ namespace A {
             private FreeCoinsRoot _main;
             
             /// <summary>
-            /// This stays null until A(KEB) is called. The back button dereferences it without a
+            /// This stays null until SetController(FreeCoinsPageController) is called. The back button dereferences it without a
             /// check.
             /// </summary>
             private FreeCoinsPageController _freeCoinsController;
@@ -399,7 +399,7 @@ namespace A {
             /// </summary>
             private Page(string id, long lastModified) : 
                         base(id, lastModified) {
-                // The value from the base content is only provisional. A(SI) sets the real main
+                // The value from the base content is only provisional. SetRoot(Element) sets the real main
                 // after the content is built.
                 this.main = ((FreeCoinsRoot)(this.GetRoot()));
             }
@@ -427,7 +427,7 @@ namespace A {
                 // create content
                 Element ele = 
                     new FreeCoinsRoot(wrapper);
-                // XC runs before the wrapper adds the content, so main only ever refers to an
+                // Init runs before the wrapper adds the content, so main only ever refers to an
                 // element that is already set up.
                 ele.Init(context);
                 // Add content
@@ -438,7 +438,7 @@ namespace A {
             
             /// <summary>
             /// This keeps main in step with the added content. The cast throws unless the element
-            /// is a DO.
+            /// is a FreeCoinsRoot.
             /// </summary>
             public void SetRoot(Element ele) {
                 base.SetRoot(ele);
@@ -470,7 +470,7 @@ namespace A {
     }
 
     /// <summary>
-    /// DO class.
+    /// FreeCoinsRoot class.
     /// </summary>
     public sealed class FreeCoinsRoot : Element {
         
@@ -501,7 +501,7 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(1));
+            this.id = 1;
             // The name matches the root element of the facebookButton page. This element belongs
             // to the freeCoinsScreen page.
             this.name = "facebookButton";
@@ -509,7 +509,7 @@ namespace A {
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -517,7 +517,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @freeCoinsScreen
             this.freeCoinsScreen = new FreeCoinsArea(this.interfacePageContent);
@@ -530,7 +530,7 @@ namespace A {
     }
 
     /// <summary>
-    /// EO class.
+    /// FreeCoinsArea class.
     /// </summary>
     public sealed class FreeCoinsArea : Element {
         
@@ -589,13 +589,13 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(2));
+            this.id = 2;
             this.name = "xPercentContainer";
             this.visible = true;
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -603,7 +603,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @freeCoinsPanel
             this.freeCoinsPanel = new FreeCoinsPanel(this.interfacePageContent);
@@ -637,7 +637,7 @@ namespace A {
         }
 
         /// <summary>
-        /// Plays the disappearance animation and runs the callback through JK.
+        /// Plays the disappearance animation and runs the callback through PlayAnimation.
         /// </summary>
         public void PlayDisappearance(System.Action callback) {
             this.PlayAnimation(this._disapperance, callback);
@@ -645,7 +645,7 @@ namespace A {
     }
 
     /// <summary>
-    /// FO class.
+    /// FreeCoinsPanel class.
     /// </summary>
     public sealed class FreeCoinsPanel : Element {
         
@@ -704,7 +704,7 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(3));
+            this.id = 3;
             this.name = "centerPanel";
             this.visible = true;
             this.clipChildren = false;
@@ -712,7 +712,7 @@ namespace A {
             // The scale is 1 by 1.12, so the panel is drawn 12% larger than the sprite on the
             // second axis.
             this.elementVisual = new SpriteVisual(SpriteCatalogue.UK(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1.12f));
-            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.5f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
             // The children are added in this order: title, iOS panel, general panel, back button.
             // The back button comes last of all.
             this.AddDecorator(new ContainerDecorator());
@@ -757,7 +757,7 @@ namespace A {
                     commons.ui.visual.TextFormattingType.NONE);
             // The title takes the full width in a band that starts and ends at 0.12 on the second
             // axis. With no offsets it relies on its text settings rather than on a size.
-            ele.layout = ((Layout)(new AnchorLayout(new float[] {
+            ele.layout = new AnchorLayout(new float[] {
                             0f,
                             0.12f,
                             1f,
@@ -765,13 +765,13 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             return ele;
         }
     }
 
     /// <summary>
-    /// GO class.
+    /// FreeCoinsBackButton class.
     /// </summary>
     public sealed class FreeCoinsBackButton : Element {
 
@@ -783,7 +783,7 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(29));
+            this.id = 29;
             this.name = "backButtonZone";
             this.visible = true;
             this.clipChildren = false;
@@ -791,7 +791,7 @@ namespace A {
             this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The anchor puts the back button 87% of the way along the second axis, and its size
             // comes from the sprite.
-            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.87f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.87f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
             // The label fills the button, so clicks on it land within the button's area.
             this.AddDecorator(new ContainerDecorator());
             // @backButtonLabel
@@ -817,7 +817,7 @@ namespace A {
                     22, 
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
-            ele.layout = ((Layout)(new AnchorLayout(new float[] {
+            ele.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -825,17 +825,17 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             return ele;
         }
 
         private FreeCoinsScreen.Page currentInterfacePage() {
-            // The cast throws unless the page is a CO.BO.
+            // The cast throws unless the page is a FreeCoinsScreen.Page.
             return ((FreeCoinsScreen.Page)(this.interfacePageContent));
         }
 
         /// <summary>
-        /// Closing goes through the controller. It throws if A(KEB) was never called on the page.
+        /// Closing goes through the controller. It throws if SetController(FreeCoinsPageController) was never called on the page.
         /// </summary>
         public void OnPress(object param_1, TouchEventArgs eventParams) {
             this.currentInterfacePage().freeCoinsController.Close();
@@ -843,7 +843,7 @@ namespace A {
     }
 
     /// <summary>
-    /// HO class.
+    /// FreeCoinsContentPanel class.
     /// </summary>
     public sealed class FreeCoinsContentPanel : Element {
         
@@ -916,7 +916,7 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(15));
+            this.id = 15;
             this.name = "contentPanel";
             // Hidden at build time. Its four groups are built and attached anyway, so showing the
             // panel later needs no extra setup.
@@ -924,7 +924,7 @@ namespace A {
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -932,7 +932,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @addFriendGroup
             this.addFriendGroup = new AddFriendGroup(this.interfacePageContent);
@@ -960,7 +960,7 @@ namespace A {
     }
 
     /// <summary>
-    /// IO class.
+    /// FreeCoinsIosContentPanel class.
     /// </summary>
     public sealed class FreeCoinsIosContentPanel : Element {
         
@@ -1019,7 +1019,7 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(5));
+            this.id = 5;
             this.name = "contentPanelIOS";
             // Hidden at build time, in the same way as contentPanel. Which of the two is shown is
             // decided outside this class.
@@ -1027,7 +1027,7 @@ namespace A {
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -1035,7 +1035,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @likeFacebookGroup
             this.likeFacebookGroup = new IosLikeFacebookGroup(this.interfacePageContent);
@@ -1058,7 +1058,7 @@ namespace A {
     }
 
     /// <summary>
-    /// JO class.
+    /// IosLikeFacebookGroup class.
     /// </summary>
     public sealed class IosLikeFacebookGroup : Element {
         
@@ -1089,7 +1089,7 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(6));
+            this.id = 6;
             this.name = "likeFacebookGroup";
             this.visible = true;
             this.clipChildren = false;
@@ -1097,7 +1097,7 @@ namespace A {
             this.elementVisual = NoVisual.Instance;
             // The group spans 5% to 95% across, between 0.25 and 0.4 on the second axis.
             // missionsGroup takes 0.55 to 0.7, so the two bands do not overlap.
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0.05f,
                             0.25f,
                             0.95f,
@@ -1105,7 +1105,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @likeToEarnCoinsLabel
             this.GetManager().Add(this.createLikeToEarnCoinsLabel(layoutParams));
@@ -1136,7 +1136,7 @@ namespace A {
                     commons.ui.visual.TextFormattingType.NONE);
             // The label takes the left 60% of the group. The button instance sits at 80%, clear of
             // the text.
-            ele.layout = ((Layout)(new AnchorLayout(new float[] {
+            ele.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             0.6f,
@@ -1144,18 +1144,18 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             return ele;
         }
     }
 
     /// <summary>
-    /// KO class.
+    /// IosFacebookButtonHost class.
     /// </summary>
     public sealed class IosFacebookButtonHost : Element {
         
         /// <summary>
-        /// This is the embedded facebookButton page, created in XC and also registered with
+        /// This is the embedded facebookButton page, created in Init and also registered with
         /// layoutParams.
         /// </summary>
         public FacebookButtonScreen.Page page;
@@ -1168,7 +1168,7 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(8));
+            this.id = 8;
             this.name = "facebookButtonInstance";
             this.visible = true;
             this.clipChildren = false;
@@ -1176,7 +1176,7 @@ namespace A {
             this.elementVisual = NoVisual.Instance;
             // Both anchor pairs meet at 0.8 and 0.5, so the size comes only from the offsets. -35
             // to +35 gives a 70 by 70 box centred on that point.
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0.8f,
                             0.5f,
                             0.8f,
@@ -1184,11 +1184,11 @@ namespace A {
                             -35f,
                             -35f,
                             35f,
-                            35f})));
+                            35f});
             // No consumer page is passed in. The button page is built on its own with the same
             // layoutParams.
-            this.page = FacebookButtonScreen.CreatePage((InterfaceScreen)null, layoutParams);
-            // The KJ controller gets the wrapper together with the name "facebookButton", which is
+            this.page = FacebookButtonScreen.CreatePage(null, layoutParams);
+            // The EmbeddedPageDecorator controller gets the wrapper together with the name "facebookButton", which is
             // the id the wrapper was created with.
             this.AddDecorator(new EmbeddedPageDecorator(this.page, "facebookButton"));
             // @Add_page_to_context
@@ -1200,7 +1200,7 @@ namespace A {
     }
 
     /// <summary>
-    /// LO class.
+    /// IosMissionsGroup class.
     /// </summary>
     public sealed class IosMissionsGroup : Element {
         
@@ -1231,14 +1231,14 @@ namespace A {
         /// @param layoutParams Layout params.
         /// </summary>
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(11));
+            this.id = 11;
             this.name = "missionsGroup";
             // Hidden at build time. Its label asks the user to log in first.
             this.visible = false;
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = NoVisual.Instance;
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0.05f,
                             0.55f,
                             0.95f,
@@ -1246,7 +1246,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.AddDecorator(new ContainerDecorator());
             // @addFriendLabel
             this.GetManager().Add(this.createAddFriendLabel(layoutParams));
@@ -1277,7 +1277,7 @@ namespace A {
                     18, 
                     null, 
                     commons.ui.visual.TextFormattingType.BREAK_LINES);
-            ele.layout = ((Layout)(new AnchorLayout(new float[] {
+            ele.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             0.6f,
@@ -1285,7 +1285,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             return ele;
         }
     }

@@ -2,7 +2,7 @@ namespace A {
     
     
     /// <summary>
-    /// QN class.
+    /// CannotPlayCloseButton class.
     /// </summary>
     public sealed class CannotPlayCloseButton : Element {
         
@@ -35,7 +35,7 @@ namespace A {
         public override Element Init(UiContext layoutParams) {
             // Element ids are numbered per page; the close zone below takes 8, so a new element
             // here needs an id not already used in this file.
-            this.id = ((int)(7));
+            this.id = 7;
             this.name = "mainPage";
             this.visible = true;
             this.clipChildren = false;
@@ -43,14 +43,14 @@ namespace A {
             this.elementVisual = new SpriteVisual(SpriteCatalogue.CG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The size comes from the sprite visual passed in, so a new image changes the page
             // size without touching this line.
-            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(1f, 0f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 10f, -10f))));
-            // The child must be built with XC before it is added, so that it already has its id,
+            this.layout = new PivotLayout(this.elementVisual, new RelativePoint(1f, 0f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 10f, -10f));
+            // The child must be built with Init before it is added, so that it already has its id,
             // visual and layout when the parent takes it.
             this.AddDecorator(new ContainerDecorator());
             // @closeButtonZone
             this.closeButtonZone = new CannotPlayCloseZone(this.interfacePageContent);
-            // Construction and XC are separate steps: the constructor only ties the element to its
-            // page, and nothing is set up until XC runs.
+            // Construction and Init are separate steps: the constructor only ties the element to its
+            // page, and nothing is set up until Init runs.
             this.closeButtonZone.Init(layoutParams);
             // end
             this.GetManager().Add(this.closeButtonZone);
@@ -75,7 +75,7 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(8));
+            this.id = 8;
             this.name = "closeButtonZone";
             this.visible = true;
             this.clipChildren = false;
@@ -84,7 +84,7 @@ namespace A {
             // The first array runs from -1 to 2, unlike the 0 to 1 ranges used elsewhere in this
             // file, so the zone reaches past its parent on every side. The second array adds no
             // pixel offsets.
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             -1f,
                             -1f,
                             2f,
@@ -92,7 +92,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             // @close_button_behaviour
             this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new System.EventHandler<TouchEventArgs>(this.OnPress));
             // end
@@ -101,13 +101,13 @@ namespace A {
         }
 
         private CannotPlayScreen.Page interfacePage() {
-            // This cast throws InvalidCastException when the element sits on a page that is not an
-            // MN.LN, so this class only works on that page.
+            // This cast throws InvalidCastException when the element sits on a page that is not a
+            // CannotPlayScreen.Page, so this class only works on that page.
             return ((CannotPlayScreen.Page)(this.interfacePageContent));
         }
 
         /// <summary>
-        /// Routes the click to the page's agl member. It throws if agl is still null when the click
+        /// Routes the click to the page's closeController member. It throws if closeController is still null when the click
         /// arrives.
         /// </summary>
         public void OnPress(object param_1, TouchEventArgs eventParams) {
@@ -125,7 +125,7 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(6));
+            this.id = 6;
             this.name = "initZone";
             this.visible = true;
             this.clipChildren = false;
@@ -142,7 +142,7 @@ namespace A {
                     commons.ui.visual.TextFormattingType.AUTO_RESIZE);
             // The label takes 6% to 94% of the width and 47% to 70% of the height, with no pixel
             // offsets.
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0.06f,
                             0.47f,
                             0.94f,
@@ -150,7 +150,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
@@ -166,13 +166,13 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(5));
+            this.id = 5;
             this.name = "logoZone";
             this.visible = true;
             this.clipChildren = false;
             this.color = new RgbaColor(1f, 1f, 1f, 1f);
             this.elementVisual = new SpriteVisual(SpriteCatalogue.MG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
-            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.37f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.37f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
             this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }
@@ -210,7 +210,7 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(9));
+            this.id = 9;
             this.name = "fbLogzInEnvelop";
             this.visible = true;
             this.clipChildren = false;
@@ -218,7 +218,7 @@ namespace A {
             this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "pivot", new Scale(1f, 1f));
             // The anchor puts this panel 79% of the way along one axis while the pivot stays at
             // the centre. Its size comes from the sprite.
-            this.layout = ((Layout)(new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.79f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f))));
+            this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.79f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
             this.AddDecorator(new ContainerDecorator());
             // @fbButton
             this.GetManager().Add(this.createFurtherInfo(layoutParams));
@@ -254,7 +254,7 @@ namespace A {
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
             // The text fills its parent, so the clickable area matches the panel sprite.
-            ele.layout = ((Layout)(new AnchorLayout(new float[] {
+            ele.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -262,7 +262,7 @@ namespace A {
                             0f,
                             0f,
                             0f,
-                            0f})));
+                            0f});
             return ele;
         }
 
@@ -275,14 +275,14 @@ namespace A {
         }
 
         /// <summary>
-        /// Plays the appearance animation and passes the callback on to JK.
+        /// Plays the appearance animation and passes the callback on to PlayAnimation.
         /// </summary>
         public void PlayAppearance(System.Action callback) {
             this.PlayAnimation(this._apperance, callback);
         }
 
         /// <summary>
-        /// Plays the disappearance animation and passes the callback on to JK.
+        /// Plays the disappearance animation and passes the callback on to PlayAnimation.
         /// </summary>
         public void PlayDisappearance(System.Action callback) {
             this.PlayAnimation(this._disapperance, callback);
@@ -299,7 +299,7 @@ namespace A {
         }
 
         public override Element Init(UiContext layoutParams) {
-            this.id = ((int)(4));
+            this.id = 4;
             this.name = "errorZone";
             this.visible = true;
             this.clipChildren = false;
@@ -315,7 +315,7 @@ namespace A {
                     null, 
                     commons.ui.visual.TextFormattingType.NONE);
             // The notice covers the full width and the first 30% of the height.
-            this.layout = ((Layout)(new AnchorLayout(new float[] {
+            this.layout = new AnchorLayout(new float[] {
                             0f,
                             0f,
                             1f,
@@ -323,7 +323,7 @@ namespace A {
                             0f,
                             17f,
                             0f,
-                            0f})));
+                            0f});
             this.RaiseEvent<UiEventArgs>(new UiEventArgs("OnPageInitiated"));
             return this;
         }

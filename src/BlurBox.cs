@@ -41,9 +41,9 @@ namespace A
 
 		public void Draw(IMeshService renderer)
 		{
-			// The scale is applied before the placement transform, so the offset set by SAB is not
+			// The scale is applied before the placement transform, so the offset set by PlayerDisplay is not
 			// scaled.
-			Matrix scale = Matrix.Scale(75f);
+			Matrix scale = Matrix.Scale(Scale);
 			renderer.Submit(_model, Matrix.Multiply(scale, transformation));
 		}
 	}

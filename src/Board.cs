@@ -68,7 +68,7 @@ namespace A
 			InitTileOffsets();
 			_wrap = wrap;
 			_objects = new SceneryLayer(objectModels);
-			_projection = new SphereProjection(groundSphere.GetRadius(), 150f);
+			_projection = new SphereProjection(groundSphere.GetRadius(), TileSize);
 			BuildMesh(context);
 		}
 
@@ -102,11 +102,11 @@ namespace A
 			_mesh.SetCounts(720, 1920);
 			int num = 0;
 			int num2 = 0;
-			for(int i = 0; i < 80; i++)
+			for(int i = 0; i < TileCount; i++)
 			{
-				for(int j = 0; j < 2; j++)
+				for(int j = 0; j < CellsPerTile; j++)
 				{
-					for(int k = 0; k < 2; k++)
+					for(int k = 0; k < CellsPerTile; k++)
 					{
 						_mesh.Reserve(num++, num2 + k + j * 3);
 						_mesh.Reserve(num++, num2 + k + 1 + j * 3);
@@ -127,9 +127,9 @@ namespace A
 			int num = 0;
 			Vec2 cell = default(Vec2);
 			// The vertex order here (row, column, j, k) must match the order in UpdateTexCoords.
-			for(int row = -4; row < 4; row++)
+			for(int row = MinRow; row < MaxRow; row++)
 			{
-				for(int column = -5; column < 5; column++)
+				for(int column = MinColumn; column < MaxColumn; column++)
 				{
 					for(int j = 0; j < 3; j++)
 					{
@@ -181,15 +181,14 @@ namespace A
 
 		private void UpdateMesh()
 		{
-			int num = (int)_position.x - 5;
-			int num2 = (int)_position.y - 4;
+			int firstColumn = (int)_position.x + MinColumn;
+			int firstRow = (int)_position.y + MinRow;
 			// UVs are rebuilt only when the integer window moves. Sub-tile motion is shown by
 			// rotating the mesh.
-			bool flag = num != _firstColumn || num2 != _firstRow;
-			if(flag)
+			if(firstColumn != _firstColumn || firstRow != _firstRow)
 			{
-				_firstColumn = num;
-				_firstRow = num2;
+				_firstColumn = firstColumn;
+				_firstRow = firstRow;
 				UpdateTexCoords();
 			}
 			float angleX;
@@ -208,15 +207,15 @@ namespace A
 		{
 			int num = 0;
 			InitTileOffsets();
-			int num2 = _firstColumn + 10;
-			int num3 = _firstRow + 8;
-			for(int i = _firstRow; i < num3; i++)
+			int endColumn = _firstColumn + Columns;
+			int endRow = _firstRow + Rows;
+			for(int i = _firstRow; i < endRow; i++)
 			{
 				int row = (int)_wrap.WrapY(i);
-				for(int j = _firstColumn; j < num2; j++)
+				for(int j = _firstColumn; j < endColumn; j++)
 				{
 					int column = (int)_wrap.WrapX(j);
-					// The tile map is row-major with a width of _wrap.ata.
+					// The tile map is row-major with a width of _wrap.width.
 					int tile = _tileMap[column + row * _wrap.width];
 					UvRegion region = _tileSet.GetTiles()[tile].GetRegion();
 					for(int k = 0; k < 3; k++)
@@ -236,7 +235,7 @@ namespace A
 
 		public void Render(IMeshService renderer)
 		{
-			renderer.Submit((MeshHandle)_mesh, global::A.Matrix.Identity());
+			renderer.Submit(_mesh, global::A.Matrix.Identity());
 			_objects.Render(renderer);
 		}
 

@@ -56,7 +56,7 @@ namespace A
 
 		public void SetVisual(Visual visual)
 		{
-			_visual = (SpriteVisual)(object)visual;
+			_visual = (SpriteVisual)visual;
 		}
 
 		public Layout Copy()

@@ -3,7 +3,7 @@ namespace A
 	public sealed class FacebookButtonHost : Element
 	{
 		/// <summary>
-		/// Set in XC; null until then.
+		/// Set in Init; null until then.
 		/// </summary>
 		public FacebookButtonScreen.Page page;
 		public FacebookButtonHost(InterfacePage __manager) : base(__manager)
@@ -27,9 +27,9 @@ namespace A
 			layout = new AnchorLayout(new float[]{0.8f, 0.5f, 0.8f, 0.5f}, new float[]{-35f, -35f, 35f, 35f});
 
 			// Built with no owner and attached to __parent, not to this element.
-			page = FacebookButtonScreen.CreatePage((InterfaceScreen) null, __parent);
+			page = FacebookButtonScreen.CreatePage(null, __parent);
 	  
-			// The decorator forwards this element's Click to A.
+			// The decorator forwards this element's Click to page.
 			AddDecorator(new EmbeddedPageDecorator(page, "Click"));
 
 			__parent.AddPage(page);

@@ -5,7 +5,7 @@ using System;
 namespace A
 {
 	/// <summary>
-	/// Screen controller for the main game page. Instances come only from the static IK factories,
+	/// Screen controller for the main game page. Instances come only from the static Create factories,
 	/// because the private constructor alone leaves the page content unset.
 	/// </summary>
 	public sealed class GameScreen : InterfaceScreen
@@ -15,7 +15,7 @@ namespace A
 		
 		public static new GameScreen Create (RootContext interfaceController, InterfaceScreen.Signature title)
 		{
-			// Uses BM.E as the default MI type, so both overloads build the screen the same way
+			// Uses AtlasRegistry.Standard as the default SpriteAtlas type, so both overloads build the screen the same way
 			// apart from that argument.
 			return Create (interfaceController, title, AtlasRegistry.Standard);
 		}
@@ -23,16 +23,16 @@ namespace A
 		public static new GameScreen Create (RootContext interfaceController, InterfaceScreen.Signature title, SpriteAtlas type)
 		{
 			GameScreen zGameScreenController = new GameScreen (interfaceController, title, type);
-			// The page has to exist and be attached before BD runs, because BD may reach the page
-			// through na.
-			zGameScreenController.SetPage (GameScreen.Page.Create (zGameScreenController, (UiContext) interfaceController));
+			// The page has to exist and be attached before Show runs, because Show may reach the page
+			// through pageWrapper.
+			zGameScreenController.SetPage (GameScreen.Page.Create (zGameScreenController, interfaceController));
 			zGameScreenController.Show ();
 			return zGameScreenController;
 		}
 		
 		public new GameScreen.Page GetPage ()
 		{
-			// The cast holds only while na is the ZP that the factory attached. Any other WI
+			// The cast holds only while pageWrapper is the GameScreen.Page that the factory attached. Any other InterfacePage
 			// stored there makes this throw InvalidCastException.
 			return (GameScreen.Page) pageWrapper;
 		}
@@ -167,7 +167,7 @@ namespace A
 			private Page (string name, long id) : base (name, id)
 			{
 				// Picks up whatever content the base already holds. The factory then replaces it
-				// through A(SI).
+				// through SetRoot.
 				this.main = (GameRoot) base.GetRoot ();
 			}
 			
@@ -186,8 +186,8 @@ namespace A
 			#region static method
 			public static Page Create (InterfaceScreen owner, UiContext context)
 			{
-				// The panel table and HUD groups are still empty here, so H must run before A(WP)
-				// or B(WP) is used.
+				// The panel table and HUD groups are still empty here, so Setup must run before ShowPanel
+				// or HidePanel is used.
 				Page page = new Page (ZPB.A (16628), 1355152883000);
 				Element content = new GameRoot (page);
 				content.Init (context);
@@ -199,7 +199,7 @@ namespace A
 			public void SetRoot (Element content)
 			{
 				base.SetRoot (content);
-				// Keeps main in step with the base content. Passing anything other than a BQ
+				// Keeps main in step with the base content. Passing anything other than a GameRoot
 				// throws here.
 				this.main = (GameRoot) content;
 			}
@@ -208,7 +208,7 @@ namespace A
 			public void SetController (GameScreenController controller)
 			{
 				this.controller = controller;
-				// Forwards the controller to the menu bar as well. IQ later reads aht when its
+				// Forwards the controller to the menu bar as well. RefillEnergyButton later reads controller when its
 				// button is pressed.
 				this.main.hubScreen.menuBarInstance.page.SetController (controller);
 			}
@@ -222,7 +222,7 @@ namespace A
 			private void UpdateHudGroups (System.Collections.Generic.List<HudButtonGroupId> visibleGroups)
 			{
 				// Walks every enum value, not only the registered groups, so a group with no
-				// elements still gets a lookup through ccd.
+				// elements still gets a lookup through GetValues.
 				Array hudButtonGroupIdArray = Enum.GetValues (typeof (Page.HudButtonGroupId));
 				
 				foreach (Page.HudButtonGroupId groupId in hudButtonGroupIdArray) {
@@ -271,13 +271,13 @@ namespace A
 			#endregion
 			
 			/// <summary>
-			/// Shows a panel. It throws KeyNotFoundException if H has not registered panelId.
+			/// Shows a panel. It throws KeyNotFoundException if Setup has not registered panelId.
 			/// </summary>
 			public void ShowPanel (PanelId panelId)
 			{
 				PanelEntry panel = this.panels [panelId];
 				panel.element.visible = true;
-				// C is set together with visible when shown and cleared first when hidden. It seems to
+				// interactive is set together with visible when shown and cleared first when hidden. It seems to
 				// gate interaction while the panel is visible.
 				panel.element.interactive = true;
 				SlideAnimation appearance = panel.element.GetAnimation (ZPB.A (16662));
@@ -303,7 +303,7 @@ namespace A
 				HideCallback hideCallback = new HideCallback();
 				hideCallback.callback = onHidden;
 				hideCallback.entry = panels [panelId];
-				// C is cleared before the slide-out starts, so the panel is already off while it
+				// interactive is cleared before the slide-out starts, so the panel is already off while it
 				// animates.
 				hideCallback.entry.element.interactive = false;
 				SlideAnimation disappearance = hideCallback.entry.element.GetAnimation (ZPB.A (16635));
@@ -328,7 +328,7 @@ namespace A
 			private void PressResumeButton ()
 			{
 				// Sends a press with null sender and args, the same as a click. These handlers are
-				// hooked up only when BX.anz is set.
+				// hooked up only when DebugMode.enabled is set.
 				this.main.startScreenInstance.page.main.startScreen.resumeButton.image.IK (null, null);
 			}
 			
@@ -393,11 +393,11 @@ namespace A
 				this.panels.Add (PanelId.I, new PanelEntry (this.main.friendAddingPanelInstance, new HudButtonGroupId[] {  }));
 				this.panels.Add (PanelId.J, new PanelEntry (this.main.messagePanelInstance, new HudButtonGroupId[] {  }));
 				this.panels.Add (PanelId.K, new PanelEntry (this.main.startPushPanelInstance, new HudButtonGroupId[] {  }));
-				// Assigned before the BX.anz block. When that flag is set, the shop's onShown is
-				// left untouched, since the block never touches WP.F.
+				// Assigned before the DebugMode.enabled block. When that flag is set, the shop's onShown is
+				// left untouched, since the block never touches PanelId.F.
 				this.panels [PanelId.F].onShown = this.main.shopPanelInstance.page.Show;
 				
-				// When BX.anz is set, six panels press their own button or background as soon as
+				// When DebugMode.enabled is set, six panels press their own button or background as soon as
 				// they finish appearing.
 				if (DebugMode.enabled) {
 					this.panels [PanelId.A].onShown = new System.Action(this.PressResumeButton);
@@ -410,7 +410,7 @@ namespace A
 					this.panels [PanelId.A].visibleGroups.Add (HudButtonGroupId.DEBUG);
 				}
 				
-				// Everything starts hidden and non-interactive. Panels appear only through A(WP).
+				// Everything starts hidden and non-interactive. Panels appear only through ShowPanel.
 				Dictionary<PanelId, PanelEntry>.ValueCollection.Enumerator panelEnumerator = this.panels.Values.GetEnumerator ();
 				
 				try {

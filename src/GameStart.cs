@@ -110,9 +110,9 @@ namespace A
 			main.hubScreen.menuBarInstance.page.main.playerNameTextFieldInstance.page.texts.Set("playerName", this.settings["playerName"]);
 			main.startScreenInstance.page.SetController(this.hub);
 			main.levelUpScreenInstance.page.SetModel(this.hub);
-			main.cannotPlayScreenInstance.page.SetCloseController((CannotPlayCloseController)this.hub);
+			main.cannotPlayScreenInstance.page.SetCloseController(this.hub);
 			FacebookButtonController facebook = new FacebookButtonController(this.hub);
-			main.cannotPlayScreenInstance.page.SetEnvelopeController((FacebookEnvelopeController)facebook);
+			main.cannotPlayScreenInstance.page.SetEnvelopeController(facebook);
 			main.applicationRatingScreenInstance.page.SetController(this.hub);
 			main.rankingScreenInstance.page.main.backButton.A(this.hub, GameScreen.Page.PanelId.B);
 			LevelUpPanel levelUpPanel = main.levelUpScreenInstance.page.main.levelUpScreen.levelUpPanel;
@@ -187,7 +187,7 @@ namespace A
 			this.state.Start();
 		}
 
-		/// <summary>The billing service: bridge messages (HNB), the native plugin (JNB) or none (CNB).</summary>
+		/// <summary>The billing service: bridge messages (BridgeBilling), the native plugin (NativeBilling) or none (DisabledBilling).</summary>
 		private BillingService CreateBilling(string name)
 		{
 			switch (name)
@@ -216,7 +216,7 @@ namespace A
 			}
 		}
 
-		/// <summary>The native side answers through NNB, or through the channel of the editor bridge.</summary>
+		/// <summary>The native side answers through NativeTextReceiver, or through the channel of the editor bridge.</summary>
 		private void ConnectReceiver()
 		{
 			if (this.platform is AndroidBridge)
@@ -234,7 +234,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Posts the request; an error status or a failed request throws, for DKB to report.
+		/// Posts the request; an error status or a failed request throws, for GameServerClient to report.
 		/// </summary>
 		private static byte[] Post(string url, byte[] body)
 		{

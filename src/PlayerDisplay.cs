@@ -87,7 +87,7 @@ namespace A
 			_modelScale = facing.GetScale();
 			_boardCameraController = new PlayerModelLoader(this, boardType);
 			_cameraMovement = facing;
-			_cameraMovement.AddListener((PlayerModelListener)_boardCameraController);
+			_cameraMovement.AddListener(_boardCameraController);
 			// This replaces the field initializer's 0.025 with the configured value.
 			_fastBlinkInterval = WorldViewConfig.INSTANCE.fastBlinkInterval;
 		}
@@ -116,8 +116,8 @@ namespace A
 			}
 			else
 			{
-				// The first model starts with the default placement, moved to -100 on bm, and kept
-				// hidden until YC shows it.
+				// The first model starts with the default placement, moved to -100 on z, and kept
+				// hidden until Render shows it.
 				placement = Placement.Identity();
 				placement.position.z = -100f;
 				model.SetShown(false);
@@ -189,7 +189,7 @@ namespace A
 			float freeDeltaTime = time.GetDelta();
 			PlayerState kY = _gameplayState.GetPlayer();
 			float num = ZoomFactor();
-			// The name sprite is drawn 1.2 times larger while cfo() holds. For example, a zoom
+			// The name sprite is drawn 1.2 times larger while IsRaised() holds. For example, a zoom
 			// factor of 0.5 gives a size of 0.6.
 			_cameraOverlayController.SetSize(kY.IsRaised() ? (num * RaisedOverlayScale) : num);
 			_cameraOverlayController.Advance(freeDeltaTime);
@@ -233,7 +233,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// Returns SF/RF scaled so that a ratio of 0.05 or more gives 1. For example, a ratio of
+		/// Returns GetFirst/GetSecond scaled so that a ratio of 0.05 or more gives 1. For example, a ratio of
 		/// 0.025 gives 0.5. There is no lower clamp.
 		/// </summary>
 		internal float ZoomFactor()
@@ -249,7 +249,7 @@ namespace A
 		private Placement BuildPlacement(Vec3 rotation, Vec3 location)
 		{
 			Placement result = default(Placement);
-			// Rotations are composed in the order bl, bk, bm.
+			// Rotations are composed in the order y, x, z.
 			Matrix b = Matrix.RotationY(rotation.y);
 			b = Matrix.Multiply(b, Matrix.RotationX(rotation.x));
 			b = Matrix.Multiply(b, Matrix.RotationZ(rotation.z));
@@ -261,7 +261,7 @@ namespace A
 		private Matrix BuildOverlayTransform(Vec3 rotation, Matrix orientation)
 		{
 			Vec3 anchor = Vec3.Transform(OverlayOffset, orientation);
-			// The sideways shift grows with bl. The depth term uses RE.K of bl, so it has the same
+			// The sideways shift grows with y. The depth term uses FloatMath.Abs of y, so it has the same
 			// sign for either direction.
 			Vec3 shift = new Vec3(4f * rotation.y, 0f, FloatMath.Abs(rotation.y));
 			Matrix bZ = Matrix.RotationX(OverlayTilt);
@@ -273,7 +273,7 @@ namespace A
 		private Matrix BuildBlurboxTransform(Matrix orientation)
 		{
 			Vec3 position = orientation.GetTranslation();
-			// bm is zeroed so the blur box stays on its own plane, then it is moved by
+			// z is zeroed so the blur box stays on its own plane, then it is moved by
 			// BlurboxOffset.
 			position.z = 0f;
 			position = Vec3.Add(position, BlurboxOffset);
@@ -281,7 +281,7 @@ namespace A
 		}
 
 		/// <summary>
-		/// While A() holds, visibility alternates every interval. For example, with an interval of
+		/// While IsBlinking() holds, visibility alternates every interval. For example, with an interval of
 		/// 0.1, elapsed 0.15 gives phase 1 and the model is hidden; elapsed 0.25 gives phase 0 and
 		/// it is shown.
 		/// </summary>
@@ -318,7 +318,7 @@ namespace A
 		private void ApplyZoom(float zoom)
 		{
 			// The zoom is scaled by 3/5, so a zoom of 1 gives 0.6.
-			float scaledZoom = zoom * 3f / 5f;
+			float scaledZoom = zoom * ZoomNumerator / ZoomDenominator;
 			_model.SetScale(scaledZoom);
 		}
 

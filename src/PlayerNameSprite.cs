@@ -40,7 +40,7 @@ namespace A
 			AnimationMode animation = new LoopAnimationMode();
 			_sprite = new AnimatedSprite(renderContext, frameUv, frames, animation, assets.CreateSource(material));
 			_size = 1f;
-			// The scale is zero until SAB sets a transformation, so nothing is visible before
+			// The scale is zero until PlayerDisplay sets a transformation, so nothing is visible before
 			// then.
 			transformation = global::A.Matrix.Scale(0f);
 		}
@@ -72,9 +72,9 @@ namespace A
 		/// </summary>
 		public void Draw(IMeshService renderer, float scale)
 		{
-			Matrix transform = global::A.Matrix.Scale(scale * 60.952385f * _size);
+			Matrix transform = global::A.Matrix.Scale(scale * PixelScale * _size);
 			// The sprite is moved down by half its scaled height.
-			transform.SetTranslation(new Vec3(0f, -_sprite.size.y * _size * 60.952385f * scale / 2f, 0f));
+			transform.SetTranslation(new Vec3(0f, -_sprite.size.y * _size * PixelScale * scale / 2f, 0f));
 			_sprite.Draw(renderer, global::A.Matrix.Multiply(transform, transformation));
 		}
 

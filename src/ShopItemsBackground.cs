@@ -6,7 +6,7 @@ namespace A
 {
 	/// <summary>
 	/// Background of the shop's item list. It shows one row per item of the shown category in
-	/// itemsContainer (a GJ list), with the item's id and price, scrolled up by the scroll
+	/// itemsContainer (a ListManager list), with the item's id and price, scrolled up by the scroll
 	/// position, and marks the selected item's row. A tap on a row hands its item on to the page.
 	/// </summary>
 	public sealed class ShopItemsBackground : Element
@@ -128,7 +128,7 @@ namespace A
 		public void OnPress(object sender, TouchEventArgs args)
 		{
 			DisplayableShopItem item = this.shown[this.itemsContainer.GetManager().IndexOf((Element)sender)];
-			((ShopScreen.Page)this.interfacePageContent).PressItem((PurchasableItem)item);
+			((ShopScreen.Page)this.interfacePageContent).PressItem(item);
 		}
 
 		private void Show()

@@ -23,11 +23,11 @@ namespace A
 			_textures = AtlasRegistry.Get(ZPB.A(25522) + settings.textureSet);
 			_sky = SkyScreen.Create(rK, InterfaceScreen.Signature.A, _textures);
 			SkyLayers layers = _sky.GetPage().main.sky;
-			SpriteVisual fL = (SpriteVisual)(object)layers.gradient.elementVisual;
+			SpriteVisual fL = (SpriteVisual)layers.gradient.elementVisual;
 			string text = ZPB.A(25531) + settings.skyName;
 			fL.SetSprite(_textures.GetSprite(text + ZPB.A(25544)));
 			this.SetupBackground(settings, layers, text);
-			this.SetupClouds(settings, layers, (UiContext)rK);
+			this.SetupClouds(settings, layers, rK);
 			Element sI = _sky.pageWrapper.GetRoot();
 			this.SetTexturePath(sI, ZPB.A(25522) + settings.textureSet);
 			_sky.GetPage().ShowScreen();
@@ -36,9 +36,9 @@ namespace A
 		private void SetTexturePath(Element element, string path)
 		{
 			// Sets the texture path on this element and on all its children, recursively.
-			if((object)element.elementVisual is SpriteVisual)
+			if(element.elementVisual is SpriteVisual)
 			{
-				SpriteVisual fL = (SpriteVisual)(object)element.elementVisual;
+				SpriteVisual fL = (SpriteVisual)element.elementVisual;
 				fL.texturePath = path;
 			}
 			int num = element.GetManager().GetCount();
@@ -59,17 +59,17 @@ namespace A
 				// Each cloud is a copy of the template. The template itself is removed afterwards.
 				Element sI = template.Clone(context);
 				sI.name = ZPB.A(25569) + num++;
-				((SpriteVisual)(object)sI.elementVisual).SetSprite(_textures.GetSprite(ZPB.A(25531) + item.spriteName));
-				sI.layout = (Layout)new CloudLayout(item);
-				((Element)clouds).GetManager().Add(sI);
+				((SpriteVisual)sI.elementVisual).SetSprite(_textures.GetSprite(ZPB.A(25531) + item.spriteName));
+				sI.layout = new CloudLayout(item);
+				clouds.GetManager().Add(sI);
 			}
-			((Element)clouds).GetManager().Remove(template);
+			clouds.GetManager().Remove(template);
 		}
 
 		private void SetupBackground(WorldSettings settings, SkyLayers layers, string prefix)
 		{
-			((SpriteVisual)(object)layers.background.elementVisual).SetSprite(_textures.GetSprite(prefix + ZPB.A(25580)));
-			layers.background.layout = (Layout)new BackgroundLayout(settings.backgroundOffset);
+			((SpriteVisual)layers.background.elementVisual).SetSprite(_textures.GetSprite(prefix + ZPB.A(25580)));
+			layers.background.layout = new BackgroundLayout(settings.backgroundOffset);
 		}
 
 		public void Advance(FrameClock time)

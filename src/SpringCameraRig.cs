@@ -115,7 +115,7 @@ namespace A
 			// Reset starts at the far target with no velocity, so the first frame does not spring.
 			_target = _farTarget;
 			this.UpdateDesired();
-			_stiffness = new Vec3(2.5f, 0f, 15.4f);
+			_stiffness = new Vec3(SpringX, 0f, SpringZ);
 			_position = _desired;
 			_velocity = Vec3.Zero();
 		}
@@ -136,9 +136,9 @@ namespace A
 			{
 				zoom = 1f;
 			}
-			_stiffness.x = 2.5f * (2f * zoom - 1f);
+			_stiffness.x = SpringX * (2f * zoom - 1f);
 			_stiffness.y = 0f;
-			_stiffness.z = 15.4f * zoom;
+			_stiffness.z = SpringZ * zoom;
 		}
 
 		private void UpdateDesired()
@@ -157,10 +157,10 @@ namespace A
 			float num2 = time.GetDelta();
 			// Fixed 0.02 second steps keep the spring stable. For example, a 0.05 second frame
 			// runs steps of 0.02, 0.02 and 0.01.
-			while(num2 > 0.02f)
+			while(num2 > StepSize)
 			{
-				this.Integrate(0.02f);
-				num2 -= 0.02f;
+				this.Integrate(StepSize);
+				num2 -= StepSize;
 			}
 			this.Integrate(num2);
 			_position.y = _desired.y;
@@ -196,8 +196,8 @@ namespace A
 			// offset.
 			float sway = _position.x - _desired.x;
 			Matrix y = global::A.Matrix.RotationX(-1.5707964f);
-			y = global::A.Matrix.Multiply(y, global::A.Matrix.RotationY(sway * -0.00083333335f));
-			y.SetTranslation(new Vec3(sway * 0.25f, _position.y, _position.z));
+			y = global::A.Matrix.Multiply(y, global::A.Matrix.RotationY(sway * RollFactor));
+			y.SetTranslation(new Vec3(sway * SwayFactor, _position.y, _position.z));
 			camera.SetTransform(y);
 		}
 	}

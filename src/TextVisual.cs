@@ -5,7 +5,7 @@ namespace A
 {
 	/// <summary>
 	/// Text visual. text is either the words shown or a key: a key that the element's child
-	/// manager or its page (WI.no) has a value for shows that value.
+	/// manager or its page (InterfacePage.texts) has a value for shows that value.
 	/// </summary>
 	public sealed class TextVisual : Visual
 	{
@@ -34,7 +34,7 @@ namespace A
 		/// <summary>
 		/// The form that places the text by ItemVerticalAlignType; it is drawn with the default font.
 		/// </summary>
-		public TextVisual(string text, TextAlign align, ItemVerticalAlignType placement, int size, TextOutline effect, TextFormattingType format) : this(text, new TextAlign(align.horizontal, TextAlign.VerticalAlign.VCENTER), (string)null, size, effect, format)
+		public TextVisual(string text, TextAlign align, ItemVerticalAlignType placement, int size, TextOutline effect, TextFormattingType format) : this(text, new TextAlign(align.horizontal, TextAlign.VerticalAlign.VCENTER), null, size, effect, format)
 		{
 		}
 

@@ -56,12 +56,12 @@ namespace A
 			_board = board;
 			_board.SetOrigin(new Vec2(0f, -350f));
 			_board.SetGameplayState(_gameplayState);
-			_playerCamera.SetNormalHeight(new Vec3(0f, -550f, 0f));
-			_playerCamera.SetZoomHeight(new Vec3(0f, -350f, 0f));
+			_playerCamera.SetNormalHeight(new Vec3(0f, NormalHeight, 0f));
+			_playerCamera.SetZoomHeight(new Vec3(0f, ZoomHeight, 0f));
 			_playerCamera.SetGameplayState(_gameplayState);
 			_cameraRig.SetGameplayState(_gameplayState);
 			// All three handlers get gameplay events. The rig is registered first.
-			_gameplayState.AddHandler((GameplayListener)(object)_cameraRig);
+			_gameplayState.AddHandler((GameplayListener)_cameraRig);
 			_gameplayState.AddHandler((GameplayListener)_playerCamera);
 			_gameplayState.AddHandler((PlayerDisplayListener)_playerCamera);
 		}

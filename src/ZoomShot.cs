@@ -41,13 +41,13 @@ namespace A
 		public void Advance(FrameClock time)
 		{
 			float delta = time.GetDelta();
-			float progress = _elapsed / 1.5f;
+			float progress = _elapsed / Period;
 			// The angle swings between plus and minus 0.8975979, and is zero at the start of each
 			// cycle.
-			_angle = FloatMath.Sin(progress * (float)Math.PI * 2f) * 0.8975979f;
+			_angle = FloatMath.Sin(progress * (float)Math.PI * 2f) * MaxAngle;
 			// Motion follows the current angle, so the path curves rather than running straight.
-			_location.x += -FloatMath.Sin(_angle) * 350f * delta;
-			_location.y += FloatMath.Cos(_angle) * 350f * delta;
+			_location.x += -FloatMath.Sin(_angle) * Speed * delta;
+			_location.y += FloatMath.Cos(_angle) * Speed * delta;
 			// Elapsed time grows after the angle is computed, so the first frame uses angle 0.
 			_elapsed += delta;
 		}

@@ -16,11 +16,11 @@ namespace A
 		{
 			this.id = 10;
 			this.name = ZPB.A(20892);
-			((Element) this).visible = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
 			this.elementVisual = NoVisual.Instance;
-			((Element) this).layout = new AnchorLayout(new float[]{0f, 0.3f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.layout = new AnchorLayout(new float[]{0f, 0.3f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			// The first handler swaps the visual for three bottom-centred labels; the second
 			// pushes the element's content into them. The event raised on the next lines triggers
 			// the first, so the visual exists before any content update.
@@ -45,7 +45,7 @@ namespace A
 		
 		public void OnContentUpdated(object sender, UiEventArgs e)
 		{
-			LabelContentManager content = (LabelContentManager) ((Element) this).GetManager();
+			LabelContentManager content = (LabelContentManager) this.GetManager();
 			((ThreeLabelVisual) this.elementVisual).SetContent(content);
 		}
 	}
@@ -64,11 +64,11 @@ namespace A
 		{
 			this.id = 4;
 			this.name = ZPB.A(20925);
-			((Element) this).visible = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.SG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.1f, 0f, 0f), new RelativePoint(0.5f, 1f, 0f, 0f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.1f, 0f, 0f), new RelativePoint(0.5f, 1f, 0f, 0f));
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -99,10 +99,10 @@ namespace A
 		
 		public static ShopScreen Create(RootContext root, InterfaceScreen.Signature state, SpriteAtlas mode)
 		{
-			// The page is built and attached before BD runs, so anything BD touches already has
+			// The page is built and attached before Show runs, so anything Show touches already has
 			// its elements.
 			ShopScreen hub = new ShopScreen(root, state, mode);
-			hub.SetPage((InterfacePage) ShopScreen.Page.Create(hub, (UiContext) root));
+			hub.SetPage(ShopScreen.Page.Create(hub, root));
 			hub.Show();
 			return hub;
 		}
@@ -144,7 +144,7 @@ namespace A
 			{
 				// The fixed timestamp is passed straight to the base page with the page name.
 				ShopScreen.Page page = new ShopScreen.Page(ZPB.A(17288), 1353089850000L);
-				// The root element is configured by XC before it is handed to the page, and A then
+				// The root element is configured by Init before it is handed to the page, and SetRoot then
 				// also caches it as main.
 				Element rootElement = new ShopRoot(page);
 				rootElement.Init(context);
@@ -170,7 +170,7 @@ namespace A
 			
 			/// <summary>
 			/// The flag is cleared before the disappearance animation starts, so item events during
-			/// the fade-out are already dropped; the controller's LH callback runs when that
+			/// the fade-out are already dropped; the controller's Close callback runs when that
 			/// animation ends.
 			/// </summary>
 			public void Hide()
@@ -187,7 +187,7 @@ namespace A
 			
 			public void PlayHideAnimation()
 			{
-				// This reads the controller through A(), so a controller must have been assigned
+				// This reads the controller through GetController(), so a controller must have been assigned
 				// before the page is hidden.
 				this.main.shopPanel.shopTitle.PlayAnimation(this.main.shopPanel.shopTitle.disappearance, new Action(this.GetController().Close));
 			}
@@ -200,7 +200,7 @@ namespace A
 				// The item list is refilled before its container's layout is refreshed on the next
 				// line, so the refresh sees the new items.
 				this.main.shopPanel.shopItemsList.itemsBg.SetItems(this.GetController().GetItems());
-				((ListManager) ((Element) this.main.shopPanel.shopItemsList.itemsBg.itemsContainer).GetManager()).Relayout();
+				((ListManager) this.main.shopPanel.shopItemsList.itemsBg.itemsContainer.GetManager()).Relayout();
 				// The affordable count drives both the badge visibility and its text; zero hides
 				// the badge but its text is still set to "0".
 				Int32 affordableCount = this.GetController().GetAffordableCostumeCount();
@@ -210,7 +210,7 @@ namespace A
 			
 			public void SetBlocked(Boolean blocked)
 			{
-				((Element) this.main.blockingElement).visible = blocked;
+				this.main.blockingElement.visible = blocked;
 				// The controller message is only fetched when blocking; unblocking leaves the last
 				// message text in place.
 				if (blocked)
@@ -262,12 +262,12 @@ namespace A
 				// message from the controller as non-dismissible, so a tap on the overlay cannot
 				// hide it while the popup is open.
 				this.SetBlocked(true);
-				((Element) this.main.buyResultPopup).visible = true;
+				this.main.buyResultPopup.visible = true;
 				texts.Set(ZPB.A(20996), title);
 				BuyResultLogo logo = this.main.buyResultPopup.logo;
 				((SpriteVisual) logo.elementVisual).SetSprite(screen.atlas.GetSprite(logoName));
-				RelativePoint anchor = ((PivotLayout) ((Element) logo).layout).anchor;
-				RelativePoint pivot = ((PivotLayout) ((Element) logo).layout).pivot;
+				RelativePoint anchor = ((PivotLayout) logo.layout).anchor;
+				RelativePoint pivot = ((PivotLayout) logo.layout).pivot;
 				// A title of 17 characters or fewer gets a -5 vertical offset on the logo anchor;
 				// longer titles get 0. The anchor's other three components and the pivot are
 				// copied from the current layout so only that offset changes.
@@ -287,13 +287,13 @@ namespace A
 				// handler and the shop button all route through this so neither is left visible
 				// alone.
 				this.SetBlocked(false);
-				((Element) this.main.buyResultPopup).visible = false;
+				this.main.buyResultPopup.visible = false;
 			}
 			
 			public void PressItem(PurchasableItem item)
 			{
-				// Items are forwarded to the controller only while the page is visible; B sets the
-				// flag and cew clears it, so anything arriving after the back button is ignored.
+				// Items are forwarded to the controller only while the page is visible; Show sets the
+				// flag and Hide clears it, so anything arriving after the back button is ignored.
 				if (this.visible)
 				{
 					this.controller.BuyItem(item);
@@ -435,13 +435,13 @@ namespace A
 		{
 			this.id = 50;
 			this.name = ZPB.A(15076);
-			((Element) this).visible = false;
+			this.visible = false;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(1f, 1f, -10f, -5f), new RelativePoint(1f, 1f, 0f, 0f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(1f, 1f, -10f, -5f), new RelativePoint(1f, 1f, 0f, 0f));
 			this.AddDecorator(new ContainerDecorator());
-			((Element) this).GetManager().Add(this.CreateLabel(context));
+			this.GetManager().Add(this.CreateLabel(context));
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -501,16 +501,16 @@ namespace A
 		{
 			this.id = 54;
 			this.name = ZPB.A(15725);
-			((Element) this).visible = false;
+			this.visible = false;
 			// Clipping is on so the in-app message cannot draw outside the dimmed overlay.
 			this.clipChildren = true;
 			this.color = new RgbaColor(0f, 0f, 0f, 0.7529412f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.AddDecorator(new ContainerDecorator());
 			this.inAppMessage = new ShopInAppMessage(this.interfacePageContent);
 			this.inAppMessage.Init(context);
-			((Element) this).GetManager().Add(this.inAppMessage);
+			this.GetManager().Add(this.inAppMessage);
 			// These handlers are empty but registered, so taps and other input on the overlay are
 			// absorbed instead of reaching the shop behind it.
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
@@ -554,11 +554,11 @@ namespace A
 		{
 			this.id = 55;
 			this.name = ZPB.A(15756);
-			((Element) this).visible = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
 			this.elementVisual = new TextVisual(ZPB.A(21076), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
-			((Element) this).layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
+			this.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -586,7 +586,7 @@ namespace A
 		/// </summary>
 		public void SetMessage(String message, Boolean dismissible)
 		{
-			((Element) this).GetManager().SetText(ZPB.A(21076), message);
+			this.GetManager().SetText(ZPB.A(21076), message);
 			this.dismissible = dismissible;
 		}
 	}
@@ -658,24 +658,24 @@ namespace A
 		{
 			this.id = 56;
 			this.name = ZPB.A(21111);
-			((Element) this).visible = false;
+			this.visible = false;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.AG(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.55f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.55f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
 			this.AddDecorator(new ContainerDecorator());
 			this.title = new BuyResultTitle(this.interfacePageContent);
 			this.title.Init(context);
-			((Element) this).GetManager().Add(this.title);
+			this.GetManager().Add(this.title);
 			this.logo = new BuyResultLogo(this.interfacePageContent);
 			this.logo.Init(context);
-			((Element) this).GetManager().Add(this.logo);
+			this.GetManager().Add(this.logo);
 			this.closeButton = new BuyResultCloseButton(this.interfacePageContent);
 			this.closeButton.Init(context);
-			((Element) this).GetManager().Add(this.closeButton);
+			this.GetManager().Add(this.closeButton);
 			this.shopButton = new BuyResultShopButton(this.interfacePageContent);
 			this.shopButton.Init(context);
-			((Element) this).GetManager().Add(this.shopButton);
+			this.GetManager().Add(this.shopButton);
 			this.AddEventHandler<KeyEventArgs>(ZPB.A(7771), new EventHandler<KeyEventArgs>(OnKey));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -688,7 +688,7 @@ namespace A
 		
 		public void OnKey(object sender, KeyEventArgs e)
 		{
-			// Only an event whose rt is 0 closes the popup; any other value leaves it open.
+			// Only an event whose key is 0 closes the popup; any other value leaves it open.
 			if (e.key == 0)
 			{
 				this.Page().ClosePopup();
@@ -754,11 +754,11 @@ namespace A
 		{
 			this.id = 60;
 			this.name = ZPB.A(14698);
-			((Element) this).visible = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(0.9411765f, 0.05882353f, 1f, 0f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.WF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new AnchorLayout(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
+			this.layout = new AnchorLayout(new float[]{-1f, -1f, 2f, 2f}, new float[]{0f, 0f, 0f, 0f});
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -816,13 +816,13 @@ namespace A
 		{
 			this.id = 61;
 			this.name = ZPB.A(13001);
-			((Element) this).visible = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.8f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 0.8f, 0f, 0f), new RelativePoint(0.5f, 0.5f, 0f, 0f));
 			this.AddDecorator(new ContainerDecorator());
-			((Element) this).GetManager().Add(this.CreateLabel(context));
+			this.GetManager().Add(this.CreateLabel(context));
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -865,7 +865,7 @@ namespace A
 		public void SetCategory(DisplayableShopItemCategory category, String text)
 		{
 			opensCategory = true;
-			((TextVisual) ((Element) this).GetManager().GetChild(0).elementVisual).text = text;
+			((TextVisual) this.GetManager().GetChild(0).elementVisual).text = text;
 			this.category = category;
 			((SpriteVisual) this.elementVisual).scale.x = 1.70f;
 		}
@@ -876,7 +876,7 @@ namespace A
 		/// </summary>
 		public void SetText(String text)
 		{
-			((TextVisual) ((Element) this).GetManager().GetChild(0).elementVisual).text = text;
+			((TextVisual) this.GetManager().GetChild(0).elementVisual).text = text;
 			opensCategory = false;
 			((SpriteVisual) this.elementVisual).scale.x = 1f;
 		}
@@ -920,13 +920,13 @@ namespace A
 		{
 			this.id = 52;
 			this.name = ZPB.A(21185);
-			((Element) this).visible = true;
+			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
 			this.elementVisual = new SpriteVisual(SpriteCatalogue.YF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), ZPB.A(10791), new Scale(1f, 1f));
-			((Element) this).layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 1f, 0f, -5f), new RelativePoint(0.5f, 1f, 0f, 0f));
+			this.layout = new PivotLayout(this.elementVisual, new RelativePoint(0.5f, 1f, 0f, -5f), new RelativePoint(0.5f, 1f, 0f, 0f));
 			this.AddDecorator(new ContainerDecorator());
-			((Element) this).GetManager().Add(this.CreateLabel(context));
+			this.GetManager().Add(this.CreateLabel(context));
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
