@@ -3,7 +3,7 @@ namespace A
 	/// <summary>
 	/// Root of the cannot-play page: a panel centred in its parent and sized by its sprite, as the
 	/// free-coins panel is, so the close button on its corner lies on the screen; it holds the
-	/// elements of A.cs.
+	/// elements of CannotPlayElements.cs.
 	/// </summary>
 	public sealed class CannotPlayRoot : Element
 	{
