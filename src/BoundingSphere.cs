@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A bounding sphere: centre centre and a radius.
+	/// A bounding sphere: a centre and a radius.
 	/// </summary>
 	public sealed class BoundingSphere
 	{

@@ -47,7 +47,7 @@ namespace A
 			color = new RgbaColor (1F, 1F, 1F, 1F);
 			elementVisual = NoVisual.Instance;
 			this.layout = new AnchorLayout (new float[] { 0, 0, 1, 1 }, new float[4]);
-			// Registers page page with the context in the same way the other panels do.
+			// Registers the page with the context in the same way the other panels do.
 			this.page = CannotPlayScreen.CreatePage (null, context);
 			this.AddDecorator (new EmbeddedPageDecorator (this.page, ZPB.A (14621)));
 			context.AddPage (this.page);

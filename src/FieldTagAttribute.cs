@@ -3,7 +3,7 @@ using System;
 namespace A
 {
 	/// <summary>
-	/// Marks a message field as serialised under tag Tag; fields are written in tag order.
+	/// Marks a message field as serialised under its Tag; fields are written in tag order.
 	/// </summary>
 	[AttributeUsage(AttributeTargets.Field)]
 	public sealed class FieldTagAttribute : Attribute

@@ -334,8 +334,7 @@ namespace A {
 		protected abstract Sprite KF();
 
 		/// <summary>
-		/// Overloads SelectEdition(String) by arity only: the no-argument form reads a definition, the string
-		/// form installs the catalogue.
+		/// Reads a definition; SelectEdition(String) is the one that installs the catalogue.
 		/// </summary>
 		public static Sprite TF() {
 			return SpriteCatalogue.INSTANCE.I();
@@ -625,10 +624,6 @@ namespace A {
 			return SpriteCatalogue.INSTANCE.ZC();
 		}
 
-		/// <summary>
-		/// Shares its name with the base type SpriteAtlas; inside this class an unqualified MI as a method
-		/// group refers to this accessor.
-		/// </summary>
 		public static Sprite MI() {
 			return SpriteCatalogue.INSTANCE.AD();
 		}
@@ -685,10 +680,6 @@ namespace A {
 			return SpriteCatalogue.INSTANCE.ND();
 		}
 
-		/// <summary>
-		/// Shares its name with the return type Sprite; inside this class, the bare name AJ in a
-		/// method-call position means this accessor, not the type.
-		/// </summary>
 		public static Sprite AJ() {
 			return SpriteCatalogue.INSTANCE.OD();
 		}

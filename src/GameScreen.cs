@@ -10,7 +10,7 @@ namespace A
 	/// </summary>
 	public sealed class GameScreen : InterfaceScreen
 	{
-		#region VI override methods
+		#region InterfaceScreen override methods
 		private GameScreen (RootContext interfaceController, InterfaceScreen.Signature title, SpriteAtlas type) : base (interfaceController, title, type) {}
 		
 		public static new GameScreen Create (RootContext interfaceController, InterfaceScreen.Signature title)

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// The in-process channel the InProcessBridge bridge is built for: the other side sends requests, and the
+	/// The in-process channel the InProcessBridge is built for: the other side sends requests, and the
 	/// handler registered on it answers them.
 	/// </summary>
 	public sealed class InProcessChannel

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A screen: shows a page (pageWrapper) on the root context, drawn with the atlas atlas. SetPage(page) attaches
+	/// A screen: shows a page (pageWrapper) on the root context, drawn with its atlas. SetPage(page) attaches
 	/// the page, Show puts the screen on the context and lays it out, Frame runs a frame, Close takes it
 	/// off.
 	/// </summary>

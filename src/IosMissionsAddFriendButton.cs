@@ -24,7 +24,7 @@ namespace A
 			visible = true;
 			clipChildren = false;
 			color = new RgbaColor(1f, 1f, 1f, 1f);
-			// Sprite-sized image, so the PivotLayout layout below takes its size from this visual.
+			// Sprite-sized image, so the PivotLayout below takes its size from this visual.
 			elementVisual = new SpriteVisual(SpriteCatalogue.ZF(), new UvRegion(new Vec2(0f, 0f), new Vec2(1f, 1f)), "White", new Scale(1f, 1f));
 			layout = new PivotLayout(elementVisual, new RelativePoint(0.8f, 0.5f, 0f, 0f, false), new RelativePoint(0.5f, 0.5f, 0f, 0f, false));
 

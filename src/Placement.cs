@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A model placement: position position and rotation rotation.
+	/// A model placement: a position and a rotation.
 	/// </summary>
 	public struct Placement
 	{

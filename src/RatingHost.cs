@@ -47,7 +47,7 @@ namespace A
 			color = new RgbaColor (1F, 1F, 1F, 1F);
 			elementVisual = NoVisual.Instance;
 			this.layout = new AnchorLayout (new float[] { 0, 0, 1, 1 }, new float[4]);
-			// Page page is created and then registered with the context, so the context tracks it
+			// The page is created and then registered with the context, so the context tracks it
 			// beside this element.
 			this.page = RatingScreen.CreatePage (null, context);
 			this.AddDecorator (new EmbeddedPageDecorator (this.page, ZPB.A (14078)));

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Shop controller: Play play, BuyItem an item event, GetBlockingMessage the blocking message, Close the shop has left, GetAffordableCostumeCount the affordable costume count, GetItems the items the list shows, GetCoins and GetGems the shown amounts.
+	/// Shop controller: Play the play button, BuyItem an item event, GetBlockingMessage the blocking message, Close the shop has left, GetAffordableCostumeCount the affordable costume count, GetItems the items the list shows, GetCoins and GetGems the shown amounts.
 	/// </summary>
 	public interface ShopPageController
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// Sprite visual: an atlas sprite, the part of it shown, the atlas name and a scale scale. Its
+	/// Sprite visual: an atlas sprite, the part of it shown, the atlas name and a scale. Its
 	/// natural size is the sprite's pixel size times the scale.
 	/// </summary>
 	public sealed class SpriteVisual : Visual

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace A
 {
 	/// <summary>
-	/// Tracker registry. keys gives each tracker's key; Register and Register register LH and NH trackers under
+	/// Tracker registry. keys gives each tracker's key; the two Register overloads register LH and NH trackers under
 	/// them, and Find finds a registered tracker by key.
 	/// </summary>
 	public sealed class TrackerRegistry

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A 2-vector: x is x, y is y.
+	/// A 2-vector of x and y.
 	/// </summary>
 	public struct Vec2
 	{

@@ -1,7 +1,7 @@
 namespace A
 {
 	/// <summary>
-	/// A 3-vector: x is x, y is y, z is z.
+	/// A 3-vector of x, y and z.
 	/// </summary>
 	public struct Vec3
 	{
