@@ -40,7 +40,7 @@ namespace A
 			element.visible = true;
 			element.clipChildren = false;
 			element.color = new RgbaColor(1f, 1f, 1f, 1f);
-			element.elementVisual = new TextVisual(ZPB.A(20200), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), "Display", 18, null, TextFormattingType.NONE);
+			element.elementVisual = new TextVisual(ZPB.A(20200), new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), "Display", 18, null, TextFormattingType.NONE);
 			// The label fills the badge, shifted 3 units on x and 1 unit on y.
 			element.layout = new AnchorLayout(new float[]
 			{

@@ -196,10 +196,10 @@ namespace A
 			_projection.GetOffsetAngles(out angleX, out angleY);
 			// Rotation happens around the sphere centre: move to the centre, rotate, then move
 			// back.
-			Matrix bZ = global::A.Matrix.Translation(global::A.Vec3.Negate(groundSphere.centre));
-			bZ = global::A.Matrix.Multiply(bZ, global::A.Matrix.RotationX(angleY));
-			bZ = global::A.Matrix.Multiply(bZ, global::A.Matrix.RotationY(angleX));
-			bZ = global::A.Matrix.Multiply(bZ, global::A.Matrix.Translation(groundSphere.centre));
+			Matrix bZ = Matrix.Translation(Vec3.Negate(groundSphere.centre));
+			bZ = Matrix.Multiply(bZ, Matrix.RotationX(angleY));
+			bZ = Matrix.Multiply(bZ, Matrix.RotationY(angleX));
+			bZ = Matrix.Multiply(bZ, Matrix.Translation(groundSphere.centre));
 			_mesh.SetTransformation(bZ);
 		}
 
@@ -235,7 +235,7 @@ namespace A
 
 		public void Render(IMeshService renderer)
 		{
-			renderer.Submit(_mesh, global::A.Matrix.Identity());
+			renderer.Submit(_mesh, Matrix.Identity());
 			_objects.Render(renderer);
 		}
 

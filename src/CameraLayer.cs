@@ -15,7 +15,7 @@ namespace A
 
 		private float _far;
 
-		private Matrix _transform = global::A.Matrix.Identity();
+		private Matrix _transform = Matrix.Identity();
 
 		protected CameraLayer(float aspect)
 		{
@@ -56,7 +56,7 @@ namespace A
 		/// </summary>
 		public Matrix GetViewProjection()
 		{
-			Matrix view = global::A.Matrix.Identity();
+			Matrix view = Matrix.Identity();
 			Matrix t = _transform;
 			view.m00 = t.m00;
 			view.m01 = t.m10;
@@ -75,7 +75,7 @@ namespace A
 			projection.m22 = (_far + _near) / (_far - _near);
 			projection.m23 = 1f;
 			projection.m32 = -2f * _far * _near / (_far - _near);
-			return global::A.Matrix.Multiply(view, projection);
+			return Matrix.Multiply(view, projection);
 		}
 
 		public abstract void Apply();

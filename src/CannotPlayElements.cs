@@ -134,8 +134,8 @@ namespace A {
             // this file use NONE.
             this.elementVisual = new TextVisual(
                     "intalized!", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
-                        global::A.TextAlign.VerticalAlign.VCENTER), 
+                    new TextAlign(TextAlign.HorizontalAlign.HCENTER, 
+                        TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     16, 
                     null, 
@@ -247,8 +247,8 @@ namespace A {
             ele.color = new RgbaColor(0.45882353f, 0.09803922f, 0f, 1f);
             ele.elementVisual = new TextVisual(
                     "Login with Facebook,\nto earn even more coins!!", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
-                        global::A.TextAlign.VerticalAlign.VCENTER), 
+                    new TextAlign(TextAlign.HorizontalAlign.HCENTER, 
+                        TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     20, 
                     null, 
@@ -308,8 +308,8 @@ namespace A {
             this.color = new RgbaColor(1f, 0f, 0f, 1f);
             this.elementVisual = new TextVisual(
                     "an error occurred! \noffline mode enabled! =(", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
-                        global::A.TextAlign.VerticalAlign.TOP), 
+                    new TextAlign(TextAlign.HorizontalAlign.HCENTER, 
+                        TextAlign.VerticalAlign.TOP), 
                     "Arial", 
                     24, 
                     null, 

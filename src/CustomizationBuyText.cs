@@ -22,7 +22,7 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(0.4862745f, 0.101960786f, 0f, 1f);
-			this.elementVisual = new TextVisual("BuyButtonIdLabel", new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), "LilitaOne", 16, null, TextFormattingType.NONE);
+			this.elementVisual = new TextVisual("BuyButtonIdLabel", new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.BOTTOM), "LilitaOne", 16, null, TextFormattingType.NONE);
 			// Fills the parent box. The last offset of -6 shifts the bottom-aligned text edge by
 			// six units.
 			this.layout = new AnchorLayout(new float[]

@@ -57,7 +57,7 @@ namespace A
 			element.clipChildren = false;
 			element.color = new RgbaColor(1f, 1f, 1f, 1f);
 			// Text sits centered at the top of the full-size box, with a one-unit vertical offset.
-			element.elementVisual = new TextVisual("CustomizedUnitIdLabel", new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.TOP), "Display", 18, null, TextFormattingType.NONE);
+			element.elementVisual = new TextVisual("CustomizedUnitIdLabel", new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.TOP), "Display", 18, null, TextFormattingType.NONE);
 			element.layout = new AnchorLayout(new float[]
 			{
 				0f, 0f, 1f, 1f

@@ -1052,7 +1052,7 @@ namespace A
                 // The message is logged under typeof(SpriteCatalogue), the base type, not DefaultSpriteCatalogue. The stripped name
                 // is appended, so the log shows the key actually searched for rather than the full
                 // path passed in.
-                global::A.Logger.For(typeof(SpriteCatalogue)).Warning(ZPB.A(10920) + w);
+                Logger.For(typeof(SpriteCatalogue)).Warning(ZPB.A(10920) + w);
                 // default(Sprite) is the "empty region" result; nothing is added to the table, so
                 // repeated misses log again every time.
                 return default(Sprite);

@@ -749,8 +749,8 @@ namespace A {
             ele.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
             ele.elementVisual = new TextVisual(
                     "Facebook Login is NOT active!", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
-                        global::A.TextAlign.VerticalAlign.VCENTER), 
+                    new TextAlign(TextAlign.HorizontalAlign.HCENTER, 
+                        TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     26, 
                     null, 
@@ -811,8 +811,8 @@ namespace A {
             ele.color = new RgbaColor(0.4627451f, 0.08235294f, 0f, 1f);
             ele.elementVisual = new TextVisual(
                     "go back", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, 
-                        global::A.TextAlign.VerticalAlign.VCENTER), 
+                    new TextAlign(TextAlign.HorizontalAlign.HCENTER, 
+                        TextAlign.VerticalAlign.VCENTER), 
                     "Arial", 
                     22, 
                     null, 
@@ -1128,8 +1128,8 @@ namespace A {
             ele.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
             ele.elementVisual = new TextVisual(
                     "Share or Invite:", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.RIGHT, 
-                        global::A.TextAlign.VerticalAlign.TOP), 
+                    new TextAlign(TextAlign.HorizontalAlign.RIGHT, 
+                        TextAlign.VerticalAlign.TOP), 
                     "Arial", 
                     18, 
                     null, 
@@ -1271,8 +1271,8 @@ namespace A {
             // and would not wrap.
             ele.elementVisual = new TextVisual(
                     "To enable Add friend mission, you must be logged in:", 
-                    new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.RIGHT, 
-                        global::A.TextAlign.VerticalAlign.TOP), 
+                    new TextAlign(TextAlign.HorizontalAlign.RIGHT, 
+                        TextAlign.VerticalAlign.TOP), 
                     "Arial", 
                     18, 
                     null, 

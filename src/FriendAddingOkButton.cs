@@ -48,7 +48,7 @@ namespace A
 			elementInstance.color = new RgbaColor(0.45882353f, 0.09803922f, 0f, 1f);
 			elementInstance.elementVisual = new TextVisual(
 				"IA_ok_text", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 
+				new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				20, 
 				null, 

@@ -24,7 +24,7 @@ namespace A
 			color = new RgbaColor(1f, 1f, 1f, 1f);
 			elementVisual = new TextVisual(
 				"id_simple_mail_message_label", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 
+				new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), 
 				"simple_message", 
 				22, 
 				null, 

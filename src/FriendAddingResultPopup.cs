@@ -61,7 +61,7 @@ namespace A
 			// "friendAddingResultValue".
 			elementInstance.elementVisual = new TextVisual(
 				"friendAddingResultValue", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 
+				new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				20, 
 				null, 

@@ -33,7 +33,7 @@ namespace A
 			visible = true;
 			clipChildren = false;
 			color = new RgbaColor(0.0627451f, 0.63529414f, 1f, 1f);
-			elementVisual = new TextVisual(TextKey, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, commons.ui.visual.TextFormattingType.NONE);
+			elementVisual = new TextVisual(TextKey, new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, commons.ui.visual.TextFormattingType.NONE);
 			layout = new AnchorLayout(new float[]{0.1f, 0.3f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
 
 			text = string.Empty;

@@ -920,7 +920,7 @@ namespace A
             {
                 // Unknown names are logged with the name that was looked up, after stripping, not
                 // the caller's original argument.
-                global::A.Logger.For(typeof(SpriteCatalogue)).Warning(ZPB.A(10920) + spriteName);
+                Logger.For(typeof(SpriteCatalogue)).Warning(ZPB.A(10920) + spriteName);
                 // Callers get the default value of the entry type instead of an exception and must
                 // check for it.
                 return default(Sprite);

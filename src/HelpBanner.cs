@@ -58,7 +58,7 @@ namespace A
 			element.visible = true;
 			element.clipChildren = false;
 			element.color = new RgbaColor(0.4862745f, 0.101960786f, 0f, 1f);
-			element.elementVisual = new TextVisual("UnlockAllItemsLabel", new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), "LilitaOne", 24, new TextOutline(new RgbaColor(1f, 0.8901961f, 0.627451f, 1f)), TextFormattingType.NONE);
+			element.elementVisual = new TextVisual("UnlockAllItemsLabel", new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), "LilitaOne", 24, new TextOutline(new RgbaColor(1f, 0.8901961f, 0.627451f, 1f)), TextFormattingType.NONE);
 			// The label spans the full width on the vertical midline, with a 2-unit offset.
 			element.layout = new AnchorLayout(new float[]
 			{

@@ -53,7 +53,7 @@ namespace A
 			elementInstance.color = new RgbaColor(0.4627451f, 0.08235294f, 0f, 1f);
 			elementInstance.elementVisual = new TextVisual(
 				"id_add_friend_label", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 
+				new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				22, 
 				null, 

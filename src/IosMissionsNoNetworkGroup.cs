@@ -49,7 +49,7 @@ namespace A
 			// overflow.
 			elementInstance.elementVisual = new TextVisual(
 				"id_friend_instruction_text", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 
+				new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				18, 
 				null, 

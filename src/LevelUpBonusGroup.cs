@@ -48,7 +48,7 @@ namespace A
             z . visible = true;
             z . clipChildren = false;
             z . color = new RgbaColor ( .6117647F , .003921569F , 1F , 1F );
-            z . elementVisual = new TextVisual ( ZPB . A ( 19802 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . RIGHT , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 26 , null , commons . ui . visual . TextFormattingType . NONE );
+            z . elementVisual = new TextVisual ( ZPB . A ( 19802 ) , new TextAlign ( TextAlign . HorizontalAlign . RIGHT , TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 26 , null , commons . ui . visual . TextFormattingType . NONE );
             z . layout = new AnchorLayout ( new float[]{ 0F , .5F , .48F , .5F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;

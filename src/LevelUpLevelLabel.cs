@@ -15,7 +15,7 @@ namespace A
             visible = true;
             clipChildren = false;
             color = new RgbaColor ( .0627451F , .63529414F , 1F , 1F );
-            elementVisual = new TextVisual ( ZPB . A ( 19728 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . HCENTER , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 38 , null , commons . ui . visual . TextFormattingType . NONE );
+            elementVisual = new TextVisual ( ZPB . A ( 19728 ) , new TextAlign ( TextAlign . HorizontalAlign . HCENTER , TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 38 , null , commons . ui . visual . TextFormattingType . NONE );
             // Both vertical anchors sit at 0.24 with an 8-unit offset; the size-38 font makes this
             // the largest text on the panel.
             layout = new AnchorLayout ( new float[]{ 0F , .24F , 1F , .24F } , new float[]{ 0F , -8F , 0F , 0F } );

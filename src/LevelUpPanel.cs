@@ -121,7 +121,7 @@ namespace A
             z . visible = true;
             z . clipChildren = false;
             z . color = new RgbaColor ( .90588236F , .16862746F , 0F , 1F );
-            z . elementVisual = new TextVisual ( ZPB . A ( 19674 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . HCENTER , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 16 , null , commons . ui . visual . TextFormattingType . NONE );
+            z . elementVisual = new TextVisual ( ZPB . A ( 19674 ) , new TextAlign ( TextAlign . HorizontalAlign . HCENTER , TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 14238 ) , 16 , null , commons . ui . visual . TextFormattingType . NONE );
             // Both vertical anchors are at 0.5, so the caption sits on the panel's midline,
             // shifted 34 units by its offset.
             z . layout = new AnchorLayout ( new float[]{ 0F , .5F , 1F , .5F } , new float[]{ 0F , -34F , 0F , 0F } );

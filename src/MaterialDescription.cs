@@ -24,7 +24,7 @@ namespace A
 
 		public Sprite texture;
 
-		public Matrix textureTransform = global::A.Matrix.Identity();
+		public Matrix textureTransform = Matrix.Identity();
 
 		public CullMode cull;
 

@@ -99,7 +99,7 @@ namespace A
             z . color = new RgbaColor ( 0F , .019607844F , .41568628F , 1F );
             // Both labels share the dark text colour with white in TextOutline, 20-point text and the same
             // font key.
-            z . elementVisual = new TextVisual ( ZPB . A ( 20034 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . HCENTER , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
+            z . elementVisual = new TextVisual ( ZPB . A ( 20034 ) , new TextAlign ( TextAlign . HorizontalAlign . HCENTER , TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
             z . layout = new AnchorLayout ( new float[]{ 0F , .7F , 1F , .7F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;
@@ -116,7 +116,7 @@ namespace A
             z . visible = true;
             z . clipChildren = false;
             z . color = new RgbaColor ( 0F , .019607844F , .41568628F , 1F );
-            z . elementVisual = new TextVisual ( ZPB . A ( 20073 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . HCENTER , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
+            z . elementVisual = new TextVisual ( ZPB . A ( 20073 ) , new TextAlign ( TextAlign . HorizontalAlign . HCENTER , TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
             z . layout = new AnchorLayout ( new float[]{ 0F , .95F , 1F , .95F } , new float[]{ 0F , 0F , 0F , 0F } );
 
             return z;

@@ -89,7 +89,7 @@ namespace A
             z . visible = true;
             z . clipChildren = false;
             z . color = new RgbaColor ( 0F , .019607844F , .41568628F , 1F );
-            z . elementVisual = new TextVisual ( ZPB . A ( 20167 ) , new TextAlign ( global::A.TextAlign . HorizontalAlign . HCENTER , global::A.TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
+            z . elementVisual = new TextVisual ( ZPB . A ( 20167 ) , new TextAlign ( TextAlign . HorizontalAlign . HCENTER , TextAlign . VerticalAlign . VCENTER ) , ZPB . A ( 15834 ) , 20 , new TextOutline ( new RgbaColor ( 1F , 1F , 1F , 1F ) ) , commons . ui . visual . TextFormattingType . NONE );
             // The label fills the button's upper half, from 0.5 to 1 of its height.
             z . layout = new AnchorLayout ( new float[]{ 0F , .5F , 1F , 1F } , new float[]{ 0F , 0F , 0F , 0F } );
 

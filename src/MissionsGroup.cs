@@ -53,7 +53,7 @@ namespace A
 			elementInstance.color = new RgbaColor(0.23529412f, 0.627451f, 1f, 1f);
 			elementInstance.elementVisual = new TextVisual(
 				"IA_instruction_pressthisbutton_text", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.RIGHT, global::A.TextAlign.VerticalAlign.TOP), 
+				new TextAlign(TextAlign.HorizontalAlign.RIGHT, TextAlign.VerticalAlign.TOP), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				18, 
 				null, 

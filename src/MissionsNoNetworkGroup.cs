@@ -47,7 +47,7 @@ namespace A
 			// Same localization key as IosMissionsNoNetworkGroup, so editing the text changes both.
 			elementInstance.elementVisual = new TextVisual(
 				"id_friend_instruction_text", 
-				new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), 
+				new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), 
 				ItemVerticalAlignType.GEOMETRY_CENTER, 
 				18, 
 				null, 

@@ -25,7 +25,7 @@ namespace A
 			float y = rotation.y;
 			float z = rotation.z;
 			float w = rotation.w;
-			Matrix b = global::A.Matrix.Identity();
+			Matrix b = Matrix.Identity();
 			b.m00 = 1f - 2f * (y * y + z * z);
 			b.m01 = 2f * (x * y + w * z);
 			b.m02 = 2f * (x * z - w * y);

@@ -33,7 +33,7 @@ namespace A
 			material.SetBlend(true);
 			material.SetDepthWrite(false);
 			material.SetTexture(library.GetTexture(textureName));
-			material.SetTextureTransform(global::A.Matrix.Identity());
+			material.SetTextureTransform(Matrix.Identity());
 			material.SetCullMode(MaterialDescription.CullMode.Back);
 			// Frames advance every 0.04 seconds.
 			List<SpriteFrame> frames = SpriteFrame.Slice(frameUv, 0.04f);
@@ -42,7 +42,7 @@ namespace A
 			_size = 1f;
 			// The scale is zero until PlayerDisplay sets a transformation, so nothing is visible before
 			// then.
-			transformation = global::A.Matrix.Scale(0f);
+			transformation = Matrix.Scale(0f);
 		}
 
 		public Matrix transformation
@@ -72,10 +72,10 @@ namespace A
 		/// </summary>
 		public void Draw(IMeshService renderer, float scale)
 		{
-			Matrix transform = global::A.Matrix.Scale(scale * PixelScale * _size);
+			Matrix transform = Matrix.Scale(scale * PixelScale * _size);
 			// The sprite is moved down by half its scaled height.
 			transform.SetTranslation(new Vec3(0f, -_sprite.size.y * _size * PixelScale * scale / 2f, 0f));
-			_sprite.Draw(renderer, global::A.Matrix.Multiply(transform, transformation));
+			_sprite.Draw(renderer, Matrix.Multiply(transform, transformation));
 		}
 
 		public void Restart()

@@ -28,7 +28,7 @@ namespace A
 		static SceneryLayer()
 		{
 			// The parked transform shrinks a model to 0.05 and pushes it to -50.
-			_parkedTransform = global::A.Matrix.Scale(0.05f);
+			_parkedTransform = Matrix.Scale(0.05f);
 			_parkedTransform.SetTranslation(new Vec3(0f, 0f, -50f));
 		}
 
@@ -176,7 +176,7 @@ namespace A
 
 		private Matrix BuildTransform(PlacedObject item, Vec3 position, float angleX, float angleY)
 		{
-			Matrix bZ = global::A.Matrix.Multiply(global::A.Matrix.Multiply(global::A.Matrix.Multiply(global::A.Matrix.Scale(item.GetScale()), global::A.Matrix.RotationZ(-item.GetRotation())), global::A.Matrix.RotationX(-angleY)), global::A.Matrix.RotationY(-angleX));
+			Matrix bZ = Matrix.Multiply(Matrix.Multiply(Matrix.Multiply(Matrix.Scale(item.GetScale()), Matrix.RotationZ(-item.GetRotation())), Matrix.RotationX(-angleY)), Matrix.RotationY(-angleX));
 			bZ.SetTranslation(position);
 			return bZ;
 		}

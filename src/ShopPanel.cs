@@ -55,7 +55,7 @@ namespace A
 			label.visible = true;
 			label.clipChildren = false;
 			label.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
-			label.elementVisual = new TextVisual(key, new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = new TextVisual(key, new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, commons.ui.visual.TextFormattingType.NONE);
 			label.layout = new AnchorLayout(new float[] { left, 0f, left + 0.25f, 0.12f }, new float[4]);
 			return label;
 		}

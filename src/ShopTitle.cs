@@ -31,7 +31,7 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
-			this.elementVisual = new TextVisual("Shop", new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, commons.ui.visual.TextFormattingType.NONE);
+			this.elementVisual = new TextVisual("Shop", new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, commons.ui.visual.TextFormattingType.NONE);
 			this.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 0.12f }, new float[4]);
 			this.appearance = new SlideAnimation(0.3f, true, new SlideOffset(0f, -1f, 0f, 0f));
 			this.disappearance = new SlideAnimation(0.3f, false, new SlideOffset(0f, -1f, 0f, 0f));

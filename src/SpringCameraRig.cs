@@ -195,8 +195,8 @@ namespace A
 			// Lag behind the target on x turns into a small roll and a quarter-size sideways
 			// offset.
 			float sway = _position.x - _desired.x;
-			Matrix y = global::A.Matrix.RotationX(-1.5707964f);
-			y = global::A.Matrix.Multiply(y, global::A.Matrix.RotationY(sway * RollFactor));
+			Matrix y = Matrix.RotationX(-1.5707964f);
+			y = Matrix.Multiply(y, Matrix.RotationY(sway * RollFactor));
 			y.SetTranslation(new Vec3(sway * SwayFactor, _position.y, _position.z));
 			camera.SetTransform(y);
 		}

@@ -44,7 +44,7 @@ namespace A
 			label.visible = true;
 			label.clipChildren = false;
 			label.color = new RgbaColor(1f, 1f, 1f, 1f);
-			label.elementVisual = new TextVisual("message", new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 24, null, commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = new TextVisual("message", new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 24, null, commons.ui.visual.TextFormattingType.NONE);
 			label.layout = new AnchorLayout(new float[] { 0f, 0.4f, 1f, 0.6f }, new float[4]);
 			return label;
 		}

@@ -45,7 +45,7 @@ namespace A
 			label.visible = true;
 			label.clipChildren = false;
 			label.color = new RgbaColor(0f, 0.019607844f, 0.41568628f, 1f);
-			label.elementVisual = new TextVisual("Upgrade", new global::A.TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 16, null, commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = new TextVisual("Upgrade", new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 16, null, commons.ui.visual.TextFormattingType.NONE);
 			label.layout = new AnchorLayout(new float[] { 0f, 0f, 1f, 0.3f }, new float[4]);
 			return label;
 		}

@@ -37,9 +37,9 @@ namespace A
 		
 		public void OnPageInitiated(object sender, UiEventArgs e)
 		{
-			TextVisual firstLabel = new TextVisual(String.Empty, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			TextVisual secondLabel = new TextVisual(String.Empty, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
-			TextVisual thirdLabel = new TextVisual(String.Empty, new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			TextVisual firstLabel = new TextVisual(String.Empty, new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			TextVisual secondLabel = new TextVisual(String.Empty, new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			TextVisual thirdLabel = new TextVisual(String.Empty, new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.BOTTOM), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
 			this.elementVisual = new ThreeLabelVisual(firstLabel, secondLabel, thirdLabel);
 		}
 		
@@ -455,7 +455,7 @@ namespace A
 			label.visible = true;
 			label.clipChildren = false;
 			label.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
-			label.elementVisual = new TextVisual(ZPB.A(15097), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = new TextVisual(ZPB.A(15097), new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
 			label.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
@@ -557,7 +557,7 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(1f, 1f, 1f, 1f);
-			this.elementVisual = new TextVisual(ZPB.A(21076), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
+			this.elementVisual = new TextVisual(ZPB.A(21076), new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(15834), 22, null, global::commons.ui.visual.TextFormattingType.NONE);
 			this.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			this.AddEventHandler<TouchEventArgs>(ZPB.A(7792), new EventHandler<TouchEventArgs>(OnPress));
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
@@ -836,7 +836,7 @@ namespace A
 			label.visible = true;
 			label.clipChildren = false;
 			label.color = new RgbaColor(0.458823532f, 0.09803922f, 0f, 1f);
-			label.elementVisual = new TextVisual(ZPB.A(14856), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = new TextVisual(ZPB.A(14856), new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 20, null, global::commons.ui.visual.TextFormattingType.NONE);
 			label.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
@@ -899,7 +899,7 @@ namespace A
 			this.visible = true;
 			this.clipChildren = false;
 			this.color = new RgbaColor(0.0627451f, 0.63529414f, 1f, 1f);
-			this.elementVisual = new TextVisual(ZPB.A(20996), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
+			this.elementVisual = new TextVisual(ZPB.A(20996), new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, null, global::commons.ui.visual.TextFormattingType.BREAK_LINES);
 			this.layout = new AnchorLayout(new float[]{0.1f, 0.12f, 0.9f, 0.45f}, new float[]{0f, 0f, 0f, 0f});
 			this.RaiseEvent<UiEventArgs>(new UiEventArgs(ZPB.A(14122)));
 			return this;
@@ -940,7 +940,7 @@ namespace A
 			label.visible = true;
 			label.clipChildren = false;
 			label.color = new RgbaColor(0.4627451f, 0.08235294f, 0f, 1f);
-			label.elementVisual = new TextVisual(ZPB.A(21206), new TextAlign(global::A.TextAlign.HorizontalAlign.HCENTER, global::A.TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, new TextOutline(new RgbaColor(1f, 1f, 1f, 1f)), global::commons.ui.visual.TextFormattingType.NONE);
+			label.elementVisual = new TextVisual(ZPB.A(21206), new TextAlign(TextAlign.HorizontalAlign.HCENTER, TextAlign.VerticalAlign.VCENTER), ZPB.A(14238), 22, new TextOutline(new RgbaColor(1f, 1f, 1f, 1f)), global::commons.ui.visual.TextFormattingType.NONE);
 			label.layout = new AnchorLayout(new float[]{0f, 0f, 1f, 1f}, new float[]{0f, 0f, 0f, 0f});
 			return label;
 		}
